@@ -1,0 +1,11 @@
+using RALNONO.FundRaising.ViewModels;
+using MvvmCross.Platforms.Android.Presenters.Attributes;
+
+namespace RALNONO.FundRaising.Android.Views.Donation.Review;
+
+/// <summary>
+/// Donation review
+/// </summary>
+[MvxFragmentPresentation(typeof(TabbedHomeViewModel), Resource.Id.home_container, AddToBackStack = true)]
+public class DonationReviewCardFragment : DonationReviewFragmentBase<DonationReviewCardViewModel> {
+}

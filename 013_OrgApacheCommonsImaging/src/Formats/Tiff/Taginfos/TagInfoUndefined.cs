@@ -1,0 +1,95 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Org.Apache.Commons.Imaging.Formats.Tiff.Taginfos {
+
+/// <summary>
+///  <p>Records in TIFF and related file formats are identified by unique tags.</p>
+/// 
+///  <p>This information is effectively a constant, shared by all TIFF files,
+///  not exclusively by Exif files.</p>
+/// </summary>
+// Metadata.xml XPath class reference: path="/api/package[@name='org.apache.commons.imaging.formats.tiff.taginfos']/class[@name='TagInfoUndefined']"
+[global::Android.Runtime.Register ("org/apache/commons/imaging/formats/tiff/taginfos/TagInfoUndefined", DoNotGenerateAcw=true)]
+public class TagInfoUndefined : global::Org.Apache.Commons.Imaging.Formats.Tiff.Taginfos.TagInfoByte {
+
+	/// <summary>
+	/// JNI class handle for the Java TagInfoUndefined class. It is declared new so it hides the one
+	/// inherited from TagInfoByte.
+	/// </summary>
+	internal static new IntPtr class_ref {
+		get {
+			return _members.JniPeerType.PeerReference.Handle;
+		}
+	}
+
+	[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Trimming", "IL2113",
+	                 Justification = "Trimmer does not support marking CREATE_NEW_PEER constructor. Should be @JniConstructors meta-attribute.")]
+	[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+	[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
+	public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+		get { return _members; }
+	}
+
+	[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Trimming", "IL2113",
+	                 Justification = "Trimmer does not support marking CREATE_NEW_PEER constructor. Should be @JniConstructors meta-attribute.")]
+	[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+	[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
+	protected override IntPtr ThresholdClass {
+		// Used together with ThresholdType by the binding runtime to tell a plain wrapper of this
+		// Java class from a managed subclass.
+		get { return _members.JniPeerType.PeerReference.Handle; }
+	}
+
+	[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Trimming", "IL2113",
+	                 Justification = "Trimmer does not support marking CREATE_NEW_PEER constructor. Should be @JniConstructors meta-attribute.")]
+	[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+	[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
+	protected override global::System.Type ThresholdType {
+		get { return _members.ManagedPeerType; }
+	}
+
+	/// <summary>
+	/// Wraps an existing Java object. transfer says who owns the incoming JNI reference.
+	/// </summary>
+	protected TagInfoUndefined (IntPtr javaReference, global::Android.Runtime.JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+	// Metadata.xml XPath constructor reference: path="/api/package[@name='org.apache.commons.imaging.formats.tiff.taginfos']/class[@name='TagInfoUndefined']/constructor[@name='TagInfoUndefined' and count(parameter)=3 and parameter[1][@type='java.lang.String'] and parameter[2][@type='int'] and parameter[3][@type='org.apache.commons.imaging.formats.tiff.constants.TiffDirectoryType']]"
+	[global::Android.Runtime.Register (".ctor", "(Ljava/lang/String;ILorg/apache/commons/imaging/formats/tiff/constants/TiffDirectoryType;)V", "")]
+	[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Trimming", "IL2113",
+	                 Justification = "Trimmer does not support marking CREATE_NEW_PEER constructor. Should be @JniConstructors meta-attribute.")]
+	public unsafe TagInfoUndefined (string? name, int tag, global::Org.Apache.Commons.Imaging.Formats.Tiff.Constants.TiffDirectoryType? directoryType) : base (IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
+	{
+		// Skips creating a Java object when a peer is already attached, so an instance made from
+		// the Java side is not created twice.
+		if (Handle != IntPtr.Zero)
+			return;
+
+		// This local reference is deleted in the finally block, also when construction throws.
+		IntPtr native_name = global::Android.Runtime.JNIEnv.NewString (name);
+		try {
+			const string __id = "(Ljava/lang/String;ILorg/apache/commons/imaging/formats/tiff/constants/TiffDirectoryType;)V";
+			// The three arguments go in the same order as the JNI signature in __id.
+			global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [3];
+			__args [0] = new global::Java.Interop.JniArgumentValue (native_name);
+			__args [1] = new global::Java.Interop.JniArgumentValue (tag);
+			__args [2] = new global::Java.Interop.JniArgumentValue ((directoryType == null) ? IntPtr.Zero : ((global::Java.Lang.Object) directoryType).Handle);
+			var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), __args);
+			// The handle is set before FinishCreateInstance so calls made back from the Java
+			// constructor reach this object.
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
+		} finally {
+			global::Android.Runtime.JNIEnv.DeleteLocalRef (native_name);
+			// Keeps directoryType alive while its raw handle is in use.
+			GC.KeepAlive (directoryType);
+		}
+	}
+
+	/// <summary>
+	/// The Java class name here must match the Register attribute on the class.
+	/// </summary>
+	static readonly JniPeerMembers _members = new XAPeerMembers ("org/apache/commons/imaging/formats/tiff/taginfos/TagInfoUndefined", typeof (TagInfoUndefined));
+}
+}

@@ -1,0 +1,26 @@
+using System;
+using System.Globalization;
+using RALNONO.FundRaising.Enums;
+using MvvmCross.Converters;
+
+namespace RALNONO.FundRaising.Converters
+{
+    public class SharedToHiddenValueConverter : MvxValueConverter<Shared, bool>
+    {
+        /// <summary>
+        /// Hides when the user chose not to share; any other value throws.
+        /// </summary>
+        protected override bool Convert(Shared value, Type targetType, object parameter, CultureInfo culture)
+        {
+            switch (value)
+            {
+                case Shared.Dont:
+                    return true;
+                case Shared.NotYet:
+                    return false;
+                default:
+                    throw new ArgumentOutOfRangeException("value");
+            }
+        }
+    }
+}

@@ -1,0 +1,11 @@
+namespace RALNONO.FundRaising.Enums
+{
+    /// <summary>
+    /// Sharing state kept by ICachable.
+    /// </summary>
+    public enum Shared
+    {
+        Dont,
+        NotYet
+    }
+}

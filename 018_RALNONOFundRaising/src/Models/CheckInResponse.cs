@@ -1,0 +1,9 @@
+using RALNONO.FundRaising.Models;
+
+namespace RALNONO.FundRaising.Models
+{
+    /// <summary>
+    /// Carries only the common fields of Response.
+    /// </summary>
+    public class CheckInResponse : Response { }
+}

@@ -1,0 +1,11 @@
+namespace RALNONO.FundRaising.Models
+{
+    /// <summary>
+    /// Bank details for a check payment.
+    /// </summary>
+    public class CheckModel
+    {
+        public string RoutingNumber { get; set; }
+        public string AccountNumber { get; set; }
+    }
+}

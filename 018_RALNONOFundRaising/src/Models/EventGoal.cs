@@ -1,0 +1,11 @@
+namespace RALNONO.FundRaising.Models
+{
+	/// <summary>
+	/// Represents a event goal
+	/// </summary>
+	public class EventGoal
+	{
+		public decimal GoalAmount { get; set;}
+		public decimal TotalRaised { get; set; }
+	}
+}

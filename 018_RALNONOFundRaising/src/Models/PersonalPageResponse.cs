@@ -1,0 +1,9 @@
+namespace RALNONO.FundRaising.Models
+{
+    /// <summary>
+    /// Personal page response, which has the same shape as the base.
+    /// </summary>
+    public class PersonalPageResponse : PageResponse
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace RALNONO.FundRaising.Models
+{
+    /// <summary>
+    /// Rank envelope used for personal rankings.
+    /// </summary>
+    public class PersonalRankResponse : RankResponse
+    {
+    }
+}

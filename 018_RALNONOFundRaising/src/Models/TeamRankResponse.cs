@@ -1,0 +1,10 @@
+namespace RALNONO.FundRaising.Models
+{
+    /// <summary>
+    /// Rank response for teams.
+    /// </summary>
+    public class TeamRankResponse : RankResponse
+    {
+
+    }
+}

@@ -1,0 +1,11 @@
+namespace RALNONO.FundRaising
+{
+	/// <summary>
+	/// Direction used for paging.
+	/// </summary>
+	public enum ScrollDirection
+	{
+		Forward = 0,
+		Back = 1
+	}
+}

@@ -1,0 +1,12 @@
+namespace RALNONO.FundRaising
+{
+    /// <summary>
+    /// YoutubeNot means the URL is valid but is not a YouTube URL.
+    /// </summary>
+    public enum UrlStatus
+    {
+        InvalidUrl = 0,
+        Youtube = 1,
+        YoutubeNot = 2
+    }
+}

@@ -1,0 +1,26 @@
+using RALNONO.FundRaising.Constants;
+using RALNONO.FundRaising.Interfaces;
+using RALNONO.FundRaising.Repositories;
+
+namespace RALNONO.FundRaising.ViewModels.AppBoy
+{
+    /// <summary>
+    /// Notification setting for general information, stored under its own local key.
+    /// </summary>
+    public class NotificationGeneralInfoViewModel : NotificationChildViewModel
+    {
+        public NotificationGeneralInfoViewModel(IDeviceRepository deviceRepository, IAppBoy appBoy) : 
+            base(deviceRepository, appBoy)
+        {
+            
+        }
+
+        public override StorageKeysLocal Key
+        {
+            get
+            {
+                return StorageKeysLocal.AppBoySendGeneralInfo;
+            }
+        }
+    }
+}

@@ -81,7 +81,7 @@ namespace Com.Galritor.Cardscan.Base {
 		static readonly global::Java.Interop.JniPeerMembers _members = new global::Android.Runtime.XAPeerMembers ("com/galritor/cardscan/base/BuildConfig", typeof (BuildConfig));
 
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public BuildConfig () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe BuildConfig () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A handle that is already set means a Java object is already bound to this peer, so
 			// no second one is created.

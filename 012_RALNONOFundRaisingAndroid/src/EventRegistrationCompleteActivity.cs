@@ -1,6 +1,5 @@
 using Android.App;
 using RALNONO.FundRaising.Android.Views;
-using RALNONO.FundRaising.Android.Views.Base;
 using RALNONO.FundRaising.ViewModels.Registration;
 using Android.Content.PM;
 using Android.Views;

@@ -6,7 +6,6 @@ namespace RALNONO.FundRaising.Android {
     /// <summary>
     ///  Wrapper class that enables strongly-typed references to Android assets and resources
     /// </summary>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xamarin.Android.Build.Tasks", "1.0.0.0")]
     public partial class Resource {
         
         public partial class Styleable {

@@ -55,7 +55,7 @@ namespace IxdaZa.Android {
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.lanribex.android.sdk']/class[@name='LanribexLoginCallback']/constructor[@name='LanribexLoginCallback' and count(parameter)=0]"
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public LanribexLoginCallback () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe LanribexLoginCallback () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// Handle is already set when Java created the object first and the runtime is
 			// activating its managed peer. Creating a second Java instance here would leave two

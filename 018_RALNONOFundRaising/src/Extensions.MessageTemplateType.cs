@@ -5,7 +5,7 @@ using MvvmCross.Logging;
 
 namespace RALNONO.FundRaising
 {
-    public static partial class Extensions
+    public static partial class ExtensionsMessageTemplateType
     {
         /// <summary>
         /// This takes an incoming message template type from the server and adjusts that

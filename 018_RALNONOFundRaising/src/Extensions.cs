@@ -8,7 +8,7 @@ using MvvmCross.Logging;
 
 namespace RALNONO.FundRaising
 {
-    public static partial class Extensions
+    public static partial class ExtensionsMessageTemplateType
     {
         public static MessageTypeViewModel Create(this MessageTemplateType type, EventViewModel selectedEvent)
         {

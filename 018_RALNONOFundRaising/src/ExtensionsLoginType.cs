@@ -4,9 +4,9 @@ namespace RALNONO.FundRaising
     {
         public static bool IsSocial(this LoginType loginType)
         {
-            // This relies on declaration order: every value after EmailAndPassword counts as
+            // This relies on declaration order: every value after Site counts as
             // social.
-            return loginType > LoginType.EmailAndPassword;
+            return loginType > LoginType.Site;
         }
     }
 }

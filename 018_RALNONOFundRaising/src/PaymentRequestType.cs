@@ -12,6 +12,8 @@ namespace RALNONO.FundRaising
         [Description("Email")]
         Email = 1,
         [Description("Message")]
-        Text = 2
+        Text = 2,
+        PayByRequest = 3,
+        CorporateDigitalPay = 4
     }
 }

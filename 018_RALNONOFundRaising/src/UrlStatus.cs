@@ -7,6 +7,9 @@ namespace RALNONO.FundRaising
     {
         InvalidUrl = 0,
         Youtube = 1,
-        YoutubeNot = 2
+        YoutubeNot = 2,
+        NoValidconnection = 3,
+        FacebookTwitter = 4,
+        ImageOrVideo = 5
     }
 }

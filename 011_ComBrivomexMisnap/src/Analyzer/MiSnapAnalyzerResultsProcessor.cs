@@ -35,7 +35,7 @@ namespace Com.Brivomex.Misnap.Analyzer {
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.brivomex.misnap.analyzer']/class[@name='MiSnapAnalyzerResultsProcessor']/constructor[@name='MiSnapAnalyzerResultsProcessor' and count(parameter)=0]"
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public MiSnapAnalyzerResultsProcessor ()
+		public unsafe MiSnapAnalyzerResultsProcessor ()
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A handle is already set when this peer wraps an existing Java object; then no second

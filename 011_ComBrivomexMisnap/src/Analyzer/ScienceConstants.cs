@@ -141,7 +141,7 @@ namespace Com.Brivomex.Misnap.Analyzer {
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.brivomex.misnap.analyzer']/class[@name='ScienceConstants']/constructor[@name='ScienceConstants' and count(parameter)=0]"
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public ScienceConstants ()
+		public unsafe ScienceConstants ()
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// Already attached to an existing Java object; skip creating another.

@@ -2,7 +2,6 @@ using System;
 using Android.Graphics;
 using AndroidX.Core.Content;
 using AndroidX.Core.Content.Resources;
-using RALNONO.FundRaising.Android.Utilities;
 using RALNONO.FundRaising.Theme;
 
 namespace RALNONO.FundRaising.Android.Services

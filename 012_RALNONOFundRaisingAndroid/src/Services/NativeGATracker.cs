@@ -1,6 +1,7 @@
 using Android.Gms.Analytics;
 using Android.Gms.Analytics.HitBuilders;
 using RALNONO.FundRaising.Interfaces;
+using RALNONO.FundRaising.Android.Views;
 
 namespace RALNONO.FundRaising.Android.Services
 {

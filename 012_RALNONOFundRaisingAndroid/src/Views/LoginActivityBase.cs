@@ -1,12 +1,9 @@
 using RALNONO.FundRaising.Android.Controls;
-using RALNONO.FundRaising.Android.Exceptions;
 using RALNONO.FundRaising.Android.Extensions;
 using RALNONO.FundRaising.Android.Services;
-using RALNONO.FundRaising.Common;
 using RALNONO.FundRaising.Constants;
 using RALNONO.FundRaising.Exceptions;
 using RALNONO.FundRaising.Extensions;
-using RALNONO.FundRaising.Localization;
 using RALNONO.FundRaising.ViewModels;
 using Android.OS;
 using Android.Text;

@@ -16,6 +16,7 @@ using MvvmCross.Commands;
 using MvvmCross.Binding.BindingContext;
 using MvvmCross.ViewModels;
 using System.Drawing;
+using IMenuItem = Android.Views.IMenuItem;
 
 namespace RALNONO.FundRaising.Android.Views
 {

@@ -632,7 +632,7 @@ namespace IxdaZa.Android.Api {
 namespace IxdaZa.Android.Api {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.lanribex.android.sdk.api']/interface[@name='IApiRequestFactory']"
 	[global::Android.Runtime.Register ("com/lanribex/android/sdk/api/IApiRequestFactory", DoNotGenerateAcw=true)]
-	internal interface IApiRequestFactory : global::Java.Interop.IJavaPeerable {
+	public interface IApiRequestFactory : global::Android.Runtime.IJavaObject, global::Java.Interop.IJavaPeerable {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.lanribex.android.sdk.api']/interface[@name='IApiRequestFactory']/method[@name='create' and count(parameter)=3 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.util.Map&lt;java.lang.String, java.lang.Object&gt;'] and parameter[3][@type='com.lanribex.android.sdk.network.adapter.RestAdapter.HttpMethod']]"
 		[global::Android.Runtime.Register ("create", "(Ljava/lang/String;Ljava/util/Map;Lcom/lanribex/android/sdk/network/adapter/RestAdapter$HttpMethod;)Lcom/lanribex/android/sdk/api/LanribexApiRequest;", "GetCreate_Ljava_lang_String_Ljava_util_Map_Lcom_lanribex_android_sdk_network_adapter_RestAdapter_HttpMethod_Handler:IxdaZa.Android.Api.IApiRequestFactoryInvoker, LanribexBindings")]

@@ -7,7 +7,7 @@ using Java.Security;
 namespace IxdaZa.Android.Encryption {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.lanribex.android.sdk.encryption']/interface[@name='ISecureKey']"
 	[Register ("com/lanribex/android/sdk/encryption/ISecureKey", "", "IxdaZa.Android.Encryption.ISecureKeyInvoker")]
-	public interface ISecureKey : IJavaObject, IJavaPeerable {
+	public interface ISecureKey : IJavaObject, IDisposable, IJavaPeerable {
 		
 		/// <summary>
 		/// Alias of the key this object manages. The getter returns null when the Java method

@@ -174,7 +174,7 @@ namespace IxdaZa.Android.Session
         /// The value comes from Java on every read and is never cached; the unit is whatever the
         /// Java getInitialDelay returns.
         /// </summary>
-        public virtual global::System.Int64 InitialDelay {
+        public virtual unsafe global::System.Int64 InitialDelay {
             [global::Android.Runtime.Register ("getInitialDelay", "()J", "GetGetInitialDelayHandler")]
             get {
                 const string __id = "getInitialDelay.()J";

@@ -204,7 +204,7 @@ namespace IxdaZa.Android.UI {
 			JNIEnv.DeleteLocalRef (native_p3);
 		}
 
-		static readonly JniPeerMembers _members = new XAPeerMembers ("com/lanribex/android/sdk/ui/IPresenter", typeof (IPresenterInvoker));
+		static readonly global::Java.Interop.JniPeerMembers _members = new XAPeerMembers ("com/lanribex/android/sdk/ui/IPresenter", typeof (IPresenterInvoker));
 
 	}
 }

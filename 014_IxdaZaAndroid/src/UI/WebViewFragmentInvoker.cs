@@ -31,7 +31,7 @@ namespace IxdaZa.Android.UI
         }
 
         [global::Android.Runtime.Register ("parseArguments", "()V", "GetParseArgumentsHandler")]
-        protected override void ParseArguments ()
+        protected override unsafe void ParseArguments ()
         {
             const string __id = "parseArguments.()V";
             // Abstract dispatch goes straight to the Java object's own implementation, avoiding a

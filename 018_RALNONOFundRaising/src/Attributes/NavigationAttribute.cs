@@ -20,6 +20,8 @@ namespace RALNONO.FundRaising.Attributes
         public bool HasTopBar { get; set; } = true;
         public bool NoBackButton { get; set; }
 
+        public string MvxName { get; set; }
+
         /// <summary>
         /// Child screens never change the top bar.
         /// </summary>

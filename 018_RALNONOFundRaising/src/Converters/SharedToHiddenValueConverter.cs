@@ -5,18 +5,18 @@ using MvvmCross.Converters;
 
 namespace RALNONO.FundRaising.Converters
 {
-    public class SharedToHiddenValueConverter : MvxValueConverter<Shared, bool>
+    public class SharedToHiddenValueConverter : MvxValueConverter<Enums.Shared, bool>
     {
         /// <summary>
         /// Hides when the user chose not to share; any other value throws.
         /// </summary>
-        protected override bool Convert(Shared value, Type targetType, object parameter, CultureInfo culture)
+        protected override bool Convert(Enums.Shared value, Type targetType, object parameter, CultureInfo culture)
         {
             switch (value)
             {
-                case Shared.Dont:
+                case Enums.Shared.Dont:
                     return true;
-                case Shared.NotYet:
+                case Enums.Shared.NotYet:
                     return false;
                 default:
                     throw new ArgumentOutOfRangeException("value");

@@ -7,6 +7,7 @@ namespace RALNONO.FundRaising.Enums
     {
         Disabled,
         CardIO,
-        CardscanIO
+        CardscanIO,
+        Unknown
     }
 }

@@ -7,6 +7,7 @@ namespace RALNONO.FundRaising.Enums
     {
         Accept,
         Review,
-        Success
+        Success,
+        Submitted
     }
 }

@@ -10,14 +10,14 @@ namespace RALNONO.FundRaising.Enums
     /// <summary>
     /// Reads display text from the app's own Description attribute on enum members.
     /// </summary>
-    public class EnumHelper
+    public static class EnumHelper
     {
-        public static string GetEnumDescription(Enum value)
+        public static string GetEnumDescription(this Enum value)
         {
             return GetEnumDescription(value, GetDescription);
         }
 
-        public static string GetEnumDescriptionOther(Enum value)
+        public static string GetEnumDescriptionOther(this Enum value)
         {
             return GetEnumDescription(value, GetDescriptionOther);
         }
@@ -59,7 +59,7 @@ namespace RALNONO.FundRaising.Enums
             return GetEnumType(value, GetType);
         }
 
-        public static IMvxViewModel<IParameter, IReturnType> GetViewModelFromEnum(Enum value)
+        public static IMvxViewModel<IParameter, IReturnType> GetViewModelFromEnum(this Enum value)
         {
             // Builds the view model through the IoC container, so its constructor dependencies get
             // injected; returns null if the member has no Type attribute or the built object lacks

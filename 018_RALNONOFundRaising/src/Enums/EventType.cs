@@ -39,6 +39,11 @@ namespace RALNONO.FundRaising.Enums
         ResearcHERS,
 
         [Description("WALKANDROLL", "WalkandRoll")]
-        WalkAndRoll
+        WalkAndRoll,
+
+        DonationKickstarter,
+        DonationMilestone,
+        DonationCrowdpower,
+        DonationAutobid
     }
 }

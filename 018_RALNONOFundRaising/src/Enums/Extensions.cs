@@ -76,13 +76,13 @@ namespace RALNONO.FundRaising.Enums
 
         public static bool NeedScroll(this MediaType mediaType)
         {
-            // Relies on enum order: every media type declared after Photo needs scrolling.
-            return mediaType > MediaType.Photo;
+            // Relies on enum order: every media type declared after Photo1 needs scrolling.
+            return mediaType > MediaType.Photo1;
         }
 
         public static bool IsPhoto(this MediaType mediaType)
         {
-            return mediaType == MediaType.Photo || mediaType == MediaType.Photo2;
+            return mediaType == MediaType.Photo1 || mediaType == MediaType.Photo2;
         }
 
         public static string GetDesc(this PaymentType paymentType)

@@ -35,6 +35,10 @@ namespace RALNONO.FundRaising.Enums
         [Description("copy", "Copy Link" )]
         Copy = 99,
 
-        None = 0
+        None = 0,
+
+        GooglePlus = 9,
+        Mms = 10,
+        PrintMail = 11
     }
 }

@@ -12,7 +12,7 @@ namespace RALNONO.FundRaising.Enums
         {
             switch (medium)
             {
-                case MessageMedium.Sms:
+                case MessageMedium.Text:
                 case MessageMedium.Email:
                 case MessageMedium.Facebook:
                 case MessageMedium.Twitter:

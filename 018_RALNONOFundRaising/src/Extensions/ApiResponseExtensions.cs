@@ -1,3 +1,6 @@
+// Refit has an ApiResponseExtensions class of its own; this alias makes the name mean this one in
+// every file that imports both namespaces.
+global using ApiResponseExtensions = RALNONO.FundRaising.Extensions.ApiResponseExtensions;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -29,7 +32,7 @@ namespace RALNONO.FundRaising.Extensions
             // errors are ignored.
             if (apiResponse.Error != null)
             {
-                var errorCode = apiResponse.Error.StatusCode;
+                var errorCode = (apiResponse.Error as ApiException)?.StatusCode;
                 return $"{errorCode}";
             }
             else
@@ -77,7 +80,8 @@ namespace RALNONO.FundRaising.Extensions
 
             return new ApiResponse<T>(new HttpResponseMessage
             {
-                StatusCode = HttpStatusCode.BadRequest
+                StatusCode = HttpStatusCode.BadRequest,
+                RequestMessage = new HttpRequestMessage()
             }, content, null);
         }
 
@@ -93,7 +97,8 @@ namespace RALNONO.FundRaising.Extensions
 
             return new ApiResponse<T>(new HttpResponseMessage
             {
-                StatusCode = HttpStatusCode.BadRequest
+                StatusCode = HttpStatusCode.BadRequest,
+                RequestMessage = new HttpRequestMessage()
             }, content, null);
         }
 
@@ -114,7 +119,8 @@ namespace RALNONO.FundRaising.Extensions
 
             return new ApiResponse<T>(new HttpResponseMessage
                                       {
-                                        StatusCode = HttpStatusCode.OK
+                                        StatusCode = HttpStatusCode.OK,
+                                        RequestMessage = new HttpRequestMessage()
                                       }, 
                                       content, 
                                       null);
@@ -122,7 +128,7 @@ namespace RALNONO.FundRaising.Extensions
 
         public static ApiResponse<T> CreateForceSuccess<T>(T response) where T : ResponseBase, new()
         {
-            return new ApiResponse<T>(new HttpResponseMessage {StatusCode = HttpStatusCode.OK},
+            return new ApiResponse<T>(new HttpResponseMessage {StatusCode = HttpStatusCode.OK, RequestMessage = new HttpRequestMessage()},
                                       response,
                                       null);
         }
@@ -131,11 +137,12 @@ namespace RALNONO.FundRaising.Extensions
         /// Only the status code and error carry over. The content is a new failed TResponseOut, so
         /// Success() on the result is always false.
         /// </summary>
-        public static ApiResponse<TResponseOut> Convert<TResponseOut, TResponseIn>(ApiResponse<TResponseIn> responseIn)
+        public static ApiResponse<TResponseOut> Convert<TResponseOut, TResponseIn>(this ApiResponse<TResponseIn> responseIn)
             where TResponseOut : ResponseBase, new() where TResponseIn : ResponseBase
         {
-            return new ApiResponse<TResponseOut>(new HttpResponseMessage() {StatusCode = responseIn.StatusCode},
+            return new ApiResponse<TResponseOut>(new HttpResponseMessage() {StatusCode = responseIn.StatusCode ?? HttpStatusCode.BadRequest, RequestMessage = new HttpRequestMessage()},
                                                  CreateResponse<TResponseOut>(false),
+                                                 null,
                                                  responseIn.Error);
         }
     }

@@ -108,7 +108,7 @@ namespace RALNONO.FundRaising.Extensions
         /// Each character is tested on its own, so spaces and dashes survive while other symbols
         /// are dropped.
         /// </summary>
-        public static string StripCharacters(string name, bool allowApostrophe = false)
+        public static string StripCharacters(this string name, bool allowApostrophe = false)
         {
             if (name.IsNullOrEmpty())
             {

@@ -4,7 +4,7 @@ namespace RALNONO.FundRaising.Helper
     /// Separators follow the current culture. The dollar sign is a literal, so a negative value
     /// gives "$-5".
     /// </summary>
-    public class FormatHelper
+    public static class FormatHelper
     {
         /// <summary>
         /// n0 rounds to whole units with group separators, so 1234.56 gives "$1,235" under en-US,
@@ -14,17 +14,17 @@ namespace RALNONO.FundRaising.Helper
         private const string DollarsFormatNoDecimalNoDollarSign = "{0:n0}";
         private const string DollarsFormatWithDecimal = "${0:n2}";
 
-        public static string FormatDollarsNoDecimal(double value)
+        public static string FormatDollarsNoDecimal(this double value)
         {
             return string.Format(DollarsFormatNoDecimal, value);
         }
 
-        public static string FormatDollarsNoDecimal(decimal value)
+        public static string FormatDollarsNoDecimal(this decimal value)
         {
             return string.Format(DollarsFormatNoDecimal, value);
         }
 
-        public static string FormatDollarsWithDecimal(decimal value)
+        public static string FormatDollarsWithDecimal(this decimal value)
         {
             return string.Format(DollarsFormatWithDecimal, value);
         }

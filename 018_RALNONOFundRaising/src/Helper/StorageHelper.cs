@@ -3,7 +3,7 @@ using System.Globalization;
 
 namespace RALNONO.FundRaising.Helper
 {
-    public class StorageHelper
+    public static class StorageHelper
     {
         /// <summary>
         /// Returns string representation of the <paramref name="value"/>.
@@ -50,7 +50,7 @@ namespace RALNONO.FundRaising.Helper
             return val.Value.ToString("O");
         }
 
-        public static bool ToBool(string val)
+        public static bool ToBool(this string val)
         {
             if (val == null)
             {
@@ -90,7 +90,7 @@ namespace RALNONO.FundRaising.Helper
             return iVal;
         }
 
-        public static DateTime? ToDateTime(string val)
+        public static DateTime? ToDateTime(this string val)
         {
             if (val == null)
             {

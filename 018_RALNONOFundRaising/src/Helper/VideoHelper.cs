@@ -153,7 +153,7 @@ namespace RALNONO.FundRaising.Helper
 
                             if (string.IsNullOrEmpty(response.ContentType))
                             {
-                                return UrlStatus.NotValid;
+                                return UrlStatus.InvalidUrl;
                             }
                             var mediaType = response.ContentType;
                             // This takes the top-level media type, for example "video/mp4" gives
@@ -161,20 +161,20 @@ namespace RALNONO.FundRaising.Helper
                             var type = mediaType.Split('/')[0];
                             return type.Contains("video") || type.Contains("image")
                                 ? UrlStatus.ImageOrVideo
-                                : UrlStatus.NotValid;
+                                : UrlStatus.InvalidUrl;
                         }
                     }
                 }
                 catch (Exception ex)
                 {
-                    // Network and parse errors are reported and end as NotValid.
+                    // Network and parse errors are reported and end as InvalidUrl.
                     Mvx.IoCProvider.Resolve<IInstrument>().ReportHandled(ex);
                 }
 
-                return UrlStatus.NotValid;
+                return UrlStatus.InvalidUrl;
             }
 
-            return UrlStatus.NotValid;
+            return UrlStatus.InvalidUrl;
         }
 
         public static string ToYouTubeEmbeddedUrl(string youTubeId)

@@ -13,7 +13,7 @@ namespace RALNONO.FundRaising.Interfaces
     {
         void SaveUser(User user, long? registeredTimestamp = null);
 
-        void LogCustomEvent(AppboyEvent appboyEvent, EventViewModel selectedEvent);
+        void LogCustomEvent(AppboyEvent appboyEvent, EventViewModel selectedEvent = null);
 
         void SaveUserPreferences(Notifications notifications);
 

@@ -9,6 +9,6 @@ namespace RALNONO.FundRaising.Interfaces
     {
         void SetShared();
 
-        Shared Shared { get; set; }
+        Enums.Shared Shared { get; set; }
     }
 }

@@ -210,7 +210,7 @@ namespace RALNONO.FundRaising.Interfaces
 		Task<ApiResponse<EventParticipantSearchResponse>> FindParticipantsByKeywordAsync(EventSubmitRequest submitRequest, string keyword, CancellationToken cancellationToken);
 
 		[Get("/api/event/eventhasfacebookfundraiserenabled")]
-		Task<ApiResponse<EventHasFacebookFundraiserEnabledResponse>> EventHasFacebookFundraiserEnabledAsync(SubmitRequest submitRequest, string eventId, CancellationToken cancellationToken);
+		Task<ApiResponse<EventHasFacebookFundraiserEnabledResponse>> EventHasFacebookFundraiserEnabledAsync(SubmitRequest submitRequest, string eventId, CancellationToken cancellationToken = default);
 
 		[Get("/api/event/confirmorunlinkfacebookfundraiser")]
 		Task<ApiResponse<ConfirmOrUnlinkFacebookFundraiserResponse>> ConfirmOrUnlinkFacebookFundraiserAsync(SubmitRequest submitRequest, string eventId, string constituentId, CancellationToken cancellationToken);
@@ -222,7 +222,7 @@ namespace RALNONO.FundRaising.Interfaces
 		Task<ApiResponse<FacebookFundraiserInfoResponse>> CreateAndLinkFacebookFundraiserAsync(SubmitRequest submitRequest, string eventId, string constituentId, string facebookUserAccessToken, CancellationToken cancellationToken);
 
 		[Get("/api/event/getfacebookusertoken")]
-		Task<ApiResponse<FacebookUserTokenResponse>> GetFacebookUserTokenAsync(SubmitRequest submitRequest, string inputToken, CancellationToken cancellationToken);
+		Task<ApiResponse<FacebookUserTokenResponse>> GetFacebookUserTokenAsync(SubmitRequest submitRequest, string inputToken, CancellationToken cancellationToken = default);
 
 		#endregion
 

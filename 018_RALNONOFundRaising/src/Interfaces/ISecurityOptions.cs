@@ -1,6 +1,4 @@
 using RALNONO.FundRaising.Attributes;
-using RALNONO.FundRaising.Models.Menu.Interfaces;
-using RALNONO.FundRaising.ViewModels.HomeMenu;
 
 namespace RALNONO.FundRaising.Interfaces
 {

@@ -5,7 +5,7 @@ namespace RALNONO.FundRaising.Interfaces
 {
     public class TopBarActionInfo : ITopBarActionInfo
     {
-        public TopBarActionInfo(IMvxCommand command, string title, string iconName)
+        public TopBarActionInfo(IMvxCommand command, string title, string iconName = null)
         {
             Command = command;
             Title = title;

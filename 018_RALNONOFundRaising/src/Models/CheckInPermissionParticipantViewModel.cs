@@ -2,7 +2,6 @@ using System;
 using System.Threading.Tasks;
 using RALNONO.FundRaising.Enums;
 using RALNONO.FundRaising.Extensions;
-using RALNONO.FundRaising.Loaders;
 using MvvmCross;
 
 

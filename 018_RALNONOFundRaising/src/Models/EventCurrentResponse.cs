@@ -3,7 +3,6 @@ using RALNONO.FundRaising.Extensions;
 using RALNONO.FundRaising.Interfaces;
 using RALNONO.FundRaising.Repositories;
 using RALNONO.FundRaising.Services;
-using RALNONO.FundRaising.TodaysEvent;
 using Microsoft.Extensions.Logging;
 using Newtonsoft.Json;
 using Polly;

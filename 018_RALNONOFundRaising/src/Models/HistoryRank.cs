@@ -1,5 +1,4 @@
 using RALNONO.FundRaising.Extensions;
-using RALNONO.FundRaising.Properties;
 using RALNONO.FundRaising.Services;
 using RALNONO.FundRaising.ViewModels;
 using Newtonsoft.Json;

@@ -61,7 +61,7 @@ namespace RALNONO.FundRaising.Models
                     default:
                         switch (this.LoginType)
                         {
-                            case LoginType.RALNONOAccount:
+                            case LoginType.Site:
                                 return "Society Account Login error";
                             default:
                                 // Uses the enum member name, so LoginType.X gives "Continue with X

@@ -1,4 +1,3 @@
-using RALNONO.FundRaising.Darwin.Utilities;
 using RALNONO.FundRaising.Extensions;
 using RALNONO.FundRaising.Interfaces;
 using RALNONO.FundRaising.ViewModels;

@@ -11,7 +11,7 @@ namespace RALNONO.FundRaising.Models
     /// </summary>
     public abstract class PersonalHistoryRecordBase : DonationSummaryRecord, ICachable, IActionShare, IAction, IActionReceipt
     {
-        private Shared _shared = Shared.NotYet;
+        private Enums.Shared _shared = Enums.Shared.NotYet;
 
         protected PersonalHistoryRecordBase()
         {
@@ -57,7 +57,7 @@ namespace RALNONO.FundRaising.Models
             UpdateHistoryCache();
         }
 
-        public bool NotYetShared => _shared == Shared.NotYet;
+        public bool NotYetShared => _shared == Enums.Shared.NotYet;
 
         /// <summary>
         /// Text appended to the share label after the record has been shared once.

@@ -1,4 +1,3 @@
-using RALNONO.FundRaising.Darwin.Utilities;
 using RALNONO.FundRaising.Enums;
 using RALNONO.FundRaising.Interfaces;
 using RALNONO.FundRaising.Repositories;

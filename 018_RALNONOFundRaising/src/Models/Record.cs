@@ -20,7 +20,7 @@ namespace RALNONO.FundRaising.Models
         /// Resolved on first use and then cached.
         /// </summary>
         private IThemeHelper _themeHelper;
-        private Shared _shared;
+        private Enums.Shared _shared;
 
         [Ignore]
         public FundraisingProviderType FundraisingPlatform { get; set; }
@@ -53,7 +53,7 @@ namespace RALNONO.FundRaising.Models
         }
 
         [Ignore]
-        public Shared Shared
+        public Enums.Shared Shared
         {
             get { return _shared; }
             set

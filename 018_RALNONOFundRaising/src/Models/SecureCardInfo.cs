@@ -43,7 +43,7 @@ namespace RALNONO.FundRaising.Models
             return zipPlusFour.IsNullOrEmpty() ? billingZipCode : $"{billingZipCode}-{zipPlusFour}";
         }
 
-        public SecureCardInfo(string number, string cvv, CreditCardExpirationViewModel creditCardExpirationViewModel, string billingZipCode, string zipPlusFour)
+        public SecureCardInfo(string number, string cvv, CreditCardExpirationViewModel creditCardExpirationViewModel, string billingZipCode, string zipPlusFour = null)
         {
             _cardTypeHelper = Mvx.IoCProvider.Resolve<ICardTypeHelper>();
             CardNumber = number;

@@ -265,7 +265,7 @@ namespace RALNONO.FundRaising.Repositories
             {
                 // Participants who are not on a team get an error response with a null message,
                 // and the server is not called.
-                return ApiResponseExtensions.CreateForceError<PersonalRankResponse>(null);
+                return ApiResponseExtensions.CreateForceError<PersonalRankResponse>();
             }
 
             ApiResponse<PersonalRankResponse> rankResult = await _gatewayApi.GetPersonalRankAsync(_requestHelper.GetEventTeamConstiuentSubmitRequest());

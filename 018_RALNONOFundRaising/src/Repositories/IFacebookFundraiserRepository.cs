@@ -18,11 +18,11 @@ namespace RALNONO.FundRaising.Repositories
         /// Only the info and create-and-link calls take cancellation tokens; the others cannot be
         /// cancelled.
         /// </summary>
-        Task<ApiResponse<FacebookFundraiserInfoResponse>> GetFacebookFundraiserInfo(string eventId, string constituentId, CancellationToken cancellationToken);
+        Task<ApiResponse<FacebookFundraiserInfoResponse>> GetFacebookFundraiserInfo(string eventId, string constituentId, CancellationToken cancellationToken = default);
 
         /// <summary>
         /// Creation also links the fundraiser to the constituent for this event.
         /// </summary>
-        Task<ApiResponse<FacebookFundraiserInfoResponse>> CreateAndLinkFacebookFundraiserAsync(string eventId, string constituentId, CancellationToken cancellationToken);
+        Task<ApiResponse<FacebookFundraiserInfoResponse>> CreateAndLinkFacebookFundraiserAsync(string eventId, string constituentId, CancellationToken cancellationToken = default);
     }
 }

@@ -132,7 +132,7 @@ namespace RALNONO.FundRaising.Repositories
         private async Task LogoutServerAsync()
         {
             SubmitRequest req = _requestHelper.GetSubmitRequest();
-            SelectEventResponse resp = await _gatewayApi.LogoutAsync(req.DeviceId, req.FundraisingPlatform, req.ApiVersion);
+            ApiResponse<SelectEventResponse> resp = await _gatewayApi.LogoutAsync(req.DeviceId, req.FundraisingPlatform, req.ApiVersion);
             // A failed server logout is only logged; local logout still proceeds.
             if (!resp.Success())
             {

@@ -140,11 +140,11 @@ namespace RALNONO.FundRaising.Services
 
         /// <summary>
         /// For example, a refresh rejected with 400 reaches the caller as 401. Every other code
-        /// passes through unchanged.
+        /// passes through unchanged, and a call that got no response at all counts as 401.
         /// </summary>
         private static HttpStatusCode ConvertBadRequestToUnauthorized(Refit.ApiResponse<AuthorizationResponse> authApiResponse)
         {
-            return authApiResponse.StatusCode == HttpStatusCode.BadRequest ? HttpStatusCode.Unauthorized : authApiResponse.StatusCode;
+            return authApiResponse.StatusCode == HttpStatusCode.BadRequest ? HttpStatusCode.Unauthorized : authApiResponse.StatusCode ?? HttpStatusCode.Unauthorized;
         }
 
         public string GetTokenFromCache() {

@@ -1,6 +1,5 @@
 using System;
 using System.Threading.Tasks;
-using RALNONO.FundRaising.Managers;
 using RALNONO.FundRaising.Models;
 using RALNONO.FundRaising.Constants;
 using RALNONO.FundRaising.Enums;
@@ -94,7 +93,7 @@ namespace RALNONO.FundRaising.Services
         /// </summary>
         public virtual void LogCustomEvent(AppboyEvent appboyEvent, EventViewModel selectedEvent)
         {
-            if (appboyEvent == AppboyEvent.FirstStepComplete)
+            if (appboyEvent == AppboyEvent.SelectEvent)
             {
                 Mvx.IoCProvider.Resolve<ILocalStorage>().Set(StorageKeysLocal.AppBoyDidSelectEvent, true);
             }

@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.Threading.Tasks;
 using RALNONO.FundRaising.Enums;
+using RALNONO.FundRaising.Extensions;
 using RALNONO.FundRaising.Interfaces;
 using RALNONO.FundRaising.Models;
 

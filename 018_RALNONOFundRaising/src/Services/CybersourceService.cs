@@ -5,7 +5,6 @@ using System.Net.Http;
 using System.Text.RegularExpressions;
 using System.Threading;
 using System.Threading.Tasks;
-using RALNONO.FundRaising.Constants.Features;
 using RALNONO.FundRaising.Enums;
 using RALNONO.FundRaising.Extensions;
 using RALNONO.FundRaising.Interfaces;

@@ -196,6 +196,24 @@ namespace RALNONO.FundRaising.Services
             return currentSessionDetails.ToString();
         }
 
+		/// <summary>
+		/// Adds the device and app facts under "Device." keys; a value that throws is stored as the
+		/// SafeDictionary placeholder.
+		/// </summary>
+		protected static void GetDeviceDetails(IDeviceRepository deviceRepo, SafeDictionary details)
+		{
+			details.AddSafe("Device.AppName", () => deviceRepo.AppName);
+			details.AddSafe("Device.AppVersion", () => deviceRepo.AppVersion);
+			details.AddSafe("Device.Guid", () => deviceRepo.Guid);
+			details.AddSafe("Device.SessionId", () => deviceRepo.SessionId.ToString());
+			details.AddSafe("Device.Manufacturer", () => deviceRepo.Manufacturer);
+			details.AddSafe("Device.Model", () => deviceRepo.Model);
+			details.AddSafe("Device.OS", () => deviceRepo.OS);
+			details.AddSafe("Device.OSVersion", () => deviceRepo.OSVersion?.ToString());
+			details.AddSafe("Device.Screen", () => $"{deviceRepo.ScreenWidth}x{deviceRepo.ScreenHeight}");
+			details.AddSafe("Device.Locale", () => deviceRepo.Locale?.Name);
+		}
+
 		private static void FillDeviceDetails(SafeDictionary currentSessionDetails)
 		{
 			try

@@ -23,6 +23,24 @@ namespace RALNONO.FundRaising.Services
 
         protected readonly ILogger<MessageHandlerBase> _log;
 
+        /// <summary>
+        /// Timeouts and server-side failures (408, 500, 502, 503, 504) are the codes worth a retry.
+        /// </summary>
+        protected MessageHandlerBase(HttpMessageHandler innerHandler, IInstrument instrument, ILogger<MessageHandlerBase> log)
+            : base(innerHandler)
+        {
+            _instrument = instrument;
+            _log = log;
+            _httpStatusCodesWorthRetrying = new[]
+            {
+                HttpStatusCode.RequestTimeout,
+                HttpStatusCode.InternalServerError,
+                HttpStatusCode.BadGateway,
+                HttpStatusCode.ServiceUnavailable,
+                HttpStatusCode.GatewayTimeout
+            };
+        }
+
         protected async Task<HttpResponseMessage> SendAndLogAsync(HttpRequestMessage req, CancellationToken cancellationToken, bool retry = false)
         {
             var stopWatch = Stopwatch.StartNew();

@@ -297,7 +297,7 @@ namespace RALNONO.FundRaising.Theme
     /// <summary>
     /// Builds the theme for an event type. It is resolved from the IoC container on every switch.
     /// </summary>
-    internal interface IThemeHelperFactory
+    public interface IThemeHelperFactory
     {
         IThemeHelperBase Create(RALNONO.FundRaising.Enums.EventType eventType);
     }

@@ -59,5 +59,25 @@ namespace RALNONO.FundRaising.Utilities
         /// </summary>
         protected static string GetLongName(IEnumerable<AddressComponent> components, AddressComponentType[] componentTypes) =>
                components.FirstOrDefault(e => e.Types.Any(t => componentTypes.Contains(t)))?.LongName;
+
+        /// <summary>
+        /// Street1 is the street number and route; name stands in for it only when the components
+        /// hold neither. The state and country are short names (e.g. "IL", "US").
+        /// </summary>
+        protected static Models.AddressWithPostalCode ToAddress(string name, IEnumerable<AddressComponent> components, string placeId)
+        {
+            var street1 = $"{GetLongName(components, AddressComponentType.StreetNumber)} {GetLongName(components, AddressComponentType.Route)}".Trim();
+
+            return new Models.AddressWithPostalCode
+            {
+                Street1 = string.IsNullOrEmpty(street1) ? name : street1,
+                Street2 = string.Empty,
+                City = GetLongName(components, new[] { AddressComponentType.Locality, AddressComponentType.PostalTown, AddressComponentType.Sublocality }),
+                State = GetShortName(components, AddressComponentType.AdministrativeAreaLevel1),
+                PostalCode = GetLongName(components, AddressComponentType.PostalCode),
+                Country = GetShortName(components, AddressComponentType.Country),
+                PlaceId = placeId
+            };
+        }
     }
 }

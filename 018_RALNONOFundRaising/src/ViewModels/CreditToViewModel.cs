@@ -224,7 +224,7 @@ namespace RALNONO.FundRaising.ViewModels
         
         public override async Task Initialize()
         {
-            StartLoading(subAction:nameof(Initialize));
+            StartLoading(membername: nameof(Initialize));
             await base.Initialize();
             // InitParam must be a CreditToViewParameter, or this cast throws.
             CreditToViewParameter initParam = (CreditToViewParameter) InitParam;

@@ -8,7 +8,6 @@ using MvvmCross.Commands;
 using MvvmCross.Navigation;
 using Newtonsoft.Json;
 using RALNONO.FundRaising.Attributes;
-using RALNONO.FundRaising.Infrastructure;
 using RALNONO.FundRaising.Enums;
 using RALNONO.FundRaising.Extensions;
 using RALNONO.FundRaising.Interfaces;
@@ -74,9 +73,9 @@ namespace RALNONO.FundRaising.ViewModels
             var c = DonationSubmitRequest.Donor;
             AddPrimaryDetails(c, toReview.DonorType);
             AddPaymentDetailsToReviews();
-            // Receipt rows are added only when a receipt is to be sent; Do_Not_Send leaves that
+            // Receipt rows are added only when a receipt is to be sent; None leaves that
             // section out of the review.
-            if (ReceiptVia.Via != Via.Do_Not_Send)
+            if (ReceiptVia.Via != Via.None)
             {
                 AddReceiptViaToReviews();
             }

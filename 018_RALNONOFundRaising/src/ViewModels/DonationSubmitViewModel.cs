@@ -107,7 +107,7 @@ namespace RALNONO.FundRaising.ViewModels
 
                 if (response.StatusCode == HttpStatusCode.Forbidden)
                 {
-                    failureReason = await HandleForbiddenErrors(error);
+                    failureReason = await HandleForbiddenErrors(error as ApiException);
                 }
                 else
                 {

@@ -4,7 +4,6 @@ using RALNONO.FundRaising.Enums;
 using RALNONO.FundRaising.Extensions;
 using RALNONO.FundRaising.Interfaces;
 using RALNONO.FundRaising.Models;
-using RALNONO.FundRaising.Models.Base;
 using RALNONO.FundRaising.Repositories;
 using RALNONO.FundRaising.ViewModels.Registration;
 using MvvmCross;

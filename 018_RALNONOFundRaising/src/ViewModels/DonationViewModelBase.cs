@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq.Expressions;
 using System.Threading.Tasks;
 using System.Windows.Input;
-using RALNONO.FundRaising.Commands;
 using RALNONO.FundRaising.Enums;
 using RALNONO.FundRaising.Extensions;
 using RALNONO.FundRaising.Interfaces;

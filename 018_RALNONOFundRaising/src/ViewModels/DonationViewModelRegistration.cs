@@ -47,7 +47,7 @@ namespace RALNONO.FundRaising.ViewModels
         /// </summary>
         public override async Task<ApiResponse<DonationSubmitResponse>> ShowDonationReviewAsync(IMvxViewModel<IParameter> reviewType, ToReview toReview)
         {
-            var child = Mvx.IoCProvider.IoCConstruct<DonationRegistrationSubmitViewModel>();
+            var child = Mvx.IoCProvider.IoCConstruct<Registration.DonationRegistrationSubmitViewModel>();
             child.Parent = this;
             child.DonationSubmitRequest = toReview.DonationSubmitRequest;
             child.EventRegistrationFeeViewModel = _eventRegistrationFeeViewModel;

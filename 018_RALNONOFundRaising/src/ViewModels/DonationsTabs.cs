@@ -23,7 +23,7 @@ namespace RALNONO.FundRaising.ViewModels
             _sortable = sortable;
             _option = option;
         }
-        public void Sort() => _sortable.Sort(_option);
+        public void Sort() => _sortable.Sort(_option, true);
     }
     public class NameSortOption : SortOption
     {

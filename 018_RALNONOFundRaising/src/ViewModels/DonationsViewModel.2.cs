@@ -9,7 +9,7 @@ using Microsoft.Extensions.Logging;
 using MvvmCross;
 using MvvmCross.Commands;
 using MvvmCross.Plugin.Messenger;
-using static RALNONO.FundRaising.ViewModels.ParameterTypes;
+using RALNONO.FundRaising.ViewModels.ParameterTypes;
 
 namespace RALNONO.FundRaising.ViewModels
 {

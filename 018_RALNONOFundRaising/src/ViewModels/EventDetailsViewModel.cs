@@ -223,7 +223,7 @@ namespace RALNONO.FundRaising.ViewModels
 
         private async Task ShowSharingDialogAsync()
         {
-            await global::Extensions.Create(MessageTemplateType.ShareEvent, SelectedEvent).RaiseDialogAsync(this, "Share Event Details");
+            await ExtensionsMessageTemplateType.Create(MessageTemplateType.ShareEvent, SelectedEvent).RaiseDialogAsync(this, "Share Event Details");
         }
 
         public ICommand OpenMapsCommand

@@ -1,4 +1,3 @@
-using RALNONO.FundRaising.Data;
 using RALNONO.FundRaising.Interfaces;
 using RALNONO.FundRaising.Messages;
 using RALNONO.FundRaising.Models;

@@ -13,7 +13,7 @@ namespace RALNONO.FundRaising.ViewModels
         {
             // The fee payment type is fixed to None at construction, and there are no child
             // validations.
-            PaymentType.Selected = Registration.RegistrationFeePaymentType.None;
+            PaymentType.Selected = RegistrationFeePaymentType.None;
         }
     }
 }

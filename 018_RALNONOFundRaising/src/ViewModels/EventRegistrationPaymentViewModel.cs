@@ -50,7 +50,7 @@ namespace RALNONO.FundRaising.ViewModels
             // Card is preselected once, so later appearances keep the user's choice.
             if (!_appeared)
             {
-                PaymentType.Selected = Registration.RegistrationFeePaymentType.Card;
+                PaymentType.Selected = RegistrationFeePaymentType.Card;
                 _appeared = true;
             }
         }

@@ -1,5 +1,4 @@
 using RALNONO.FundRaising.Attributes;
-using RALNONO.FundRaising.Types;
 using RALNONO.FundRaising.Interfaces;
 using RALNONO.FundRaising.ViewModels.Registration;
 using MvvmCross;

@@ -5,7 +5,6 @@ using RALNONO.FundRaising.Extensions;
 using RALNONO.FundRaising.Interfaces;
 using RALNONO.FundRaising.Models;
 using RALNONO.FundRaising.Repositories;
-using RALNONO.FundRaising.RequestResults;
 using RALNONO.FundRaising.Theme;
 using RALNONO.FundRaising.ViewModels;
 using RALNONO.FundRaising.ViewModels.ParameterTypes;
@@ -320,7 +319,7 @@ namespace RALNONO.FundRaising.ViewModels
 			if (response.Success())
 			{
 				LanribexSessionResponse answer = response.Content;
-				await NavService.Navigate<Registration.EventTypesViewModel>(new RegistrationParameter(answer, null, EventTypesBackTo.Events));
+				await NavService.Navigate<Registration.EventTypesViewModel, IParameter>(new RegistrationParameter(answer, null, EventTypesBackTo.Events));
 			}
 		}
     }

@@ -100,12 +100,13 @@ namespace RALNONO.FundRaising.ViewModels
                 //Both api requests are handled internally
                 var loadGoalAsync = this.CallServerHandleErrorsAsync(
                     async cts => await LoadGoalAsync(),
-                    onRequestCanceled: () => LoadIfNotLoadedAsync());
+                    onHandleInternetReConnected: () => LoadIfNotLoadedAsync());
 
-                // A cancelled request reruns LoadAsync unless another pass has already set Loaded.
+                // A request that failed for want of a network reruns LoadAsync once the connection is back,
+                // unless another pass has already set Loaded.
                 var loadRankAsync = this.CallServerHandleErrorsAsync(
                     async cts => await LoadRankAsync(),
-                    onRequestCanceled: () => LoadIfNotLoadedAsync());
+                    onHandleInternetReConnected: () => LoadIfNotLoadedAsync());
 
                 //The important thing here is that the async methods have begun
                 await Task.WhenAll(loadGoalAsync, loadRankAsync);

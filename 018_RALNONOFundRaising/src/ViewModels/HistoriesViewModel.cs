@@ -489,7 +489,7 @@ namespace RALNONO.FundRaising.ViewModels
             string message = valid
                 ? $"Press Send and a receipt will be sent to: '{initialEmail}' or enter a different email address then press Send"
                 : "Please enter a valid email address and press send to redeliver the donation receipt.";
-            PromptResult result = await PromptAsync(message, title, okText: "Send", cancelText: "Cancel", placeholder: "Enter valid email", InputType.EmailAddress);
+            PromptResult result = await PromptAsync(message, title, okText: "Send", cancelText: "Cancel", prompt: "Enter valid email", InputType.EmailAddress);
             if (result.Ok)
             {
                 email = result.Text;
@@ -514,7 +514,7 @@ namespace RALNONO.FundRaising.ViewModels
                     null,
                     null,
                     true,
-                    handleErrorAction: OnSendReceiptError);
+                    fnOnError: OnSendReceiptError);
 
                 if (serverResult.Success())
                 {
@@ -559,8 +559,8 @@ namespace RALNONO.FundRaising.ViewModels
             public int Compare(TRecord x, TRecord y)
             {
                 // The default order is applied lazily on first compare, so a ToggleOrder before
-                // any compare flips from Unspecified to Ascending, not from the default.
-                if (_order == SortOrder.Unspecified)
+                // any compare flips from None to Ascending, not from the default.
+                if (_order == SortOrder.None)
                 {
                     _order = DefaultOrder;
                 }

@@ -20,6 +20,14 @@ namespace RALNONO.FundRaising.ViewModels
 
         public IThemeHelper ThemeHelper => _themeHelper.Value;
 
+        public LoadingInfo(Func<Task> loadingTask, string errorText = null, LoadingInfo nextLoadingInfo = null)
+        {
+            _themeHelper = new Lazy<IThemeHelper>(() => Mvx.IoCProvider.Resolve<IThemeHelper>());
+            LoadingTask = loadingTask;
+            ErrorText = errorText;
+            NextLoadingInfo = nextLoadingInfo;
+        }
+
         private LoadingStatus _loadingStatus;
         public LoadingStatus LoadingStatus
         {

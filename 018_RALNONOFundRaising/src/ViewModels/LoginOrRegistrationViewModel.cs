@@ -23,9 +23,9 @@ namespace RALNONO.FundRaising.ViewModels
         /// </summary>
         private async Task CheckVersionAndNavigateAsync()
         {
-            StartLoading("", methodName: nameof(CheckVersionAndNavigateAsync));
+            StartLoading("", membername: nameof(CheckVersionAndNavigateAsync));
             _validVersion = await IsValidVersionAsync();
-            EndLoading(methodName: nameof(CheckVersionAndNavigateAsync));
+            EndLoading(membername: nameof(CheckVersionAndNavigateAsync));
 
             // Navigation only skips this screen when the version check passed; otherwise the user
             // stays here to log in or register.

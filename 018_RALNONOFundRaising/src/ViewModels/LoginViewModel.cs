@@ -11,6 +11,7 @@ using System.Threading.Tasks;
 using System.Windows.Input;
 using MvvmCross;
 using MvvmCross.Commands;
+using Microsoft.Extensions.Logging;
 using RALNONO.FundRaising.Enums;
 using RALNONO.FundRaising.Services;
 using RALNONO.FundRaising.Repositories;
@@ -181,9 +182,9 @@ namespace RALNONO.FundRaising.ViewModels
             }
             else
             {
-                StartLoading("Logging out", methodName: nameof(HandleLoginLinkedSuccess));
+                StartLoading("Logging out", membername: nameof(HandleLoginLinkedSuccess));
                 await _loginRepository.LogoutAsync(true);
-                EndLoading(methodName: nameof(HandleLoginLinkedSuccess));
+                EndLoading(membername: nameof(HandleLoginLinkedSuccess));
             }
             return success;
         }
@@ -334,14 +335,14 @@ namespace RALNONO.FundRaising.ViewModels
                 // seconds behind the loading indicator. The count is never reset in this class.
                 if (FailedLoginAttempts >= MaxFailedLoginAttempts)
                 {
-                    StartLoading(LoggingInText, methodName: nameof(ServerValidateAsync));
+                    StartLoading(LoggingInText, membername: nameof(ServerValidateAsync));
                     await Task.Delay(TimeSpan.FromSeconds(20));
                 }
 
                 if (isSocial && (DeviceRepository.IsIos && DeviceRepository.OSVersion.Major <= 12))
                 {
                     // Fix for IOS Social login issue < IOS 13
-                    EndLoading(methodName: nameof(ServerValidateAsync));
+                    EndLoading(membername: nameof(ServerValidateAsync));
                 }
 
                 var loginResponse = isSocial ?
@@ -350,9 +351,9 @@ namespace RALNONO.FundRaising.ViewModels
 
                 // Loading is restarted after the login call because social login may have ended it
                 // earlier.
-                StartLoading(LoggingInText, methodName: nameof(ServerValidateAsync));
+                StartLoading(LoggingInText, membername: nameof(ServerValidateAsync));
                 var success = await HandleLoginSuccessAsync(loginResponse);
-                EndLoading(methodName: nameof(ServerValidateAsync));
+                EndLoading(membername: nameof(ServerValidateAsync));
                 TraceDebugInfo("END");
                 return success;
             }
@@ -363,14 +364,14 @@ namespace RALNONO.FundRaising.ViewModels
             }
             catch (LanribexException exception)
             {
-                EndLoading(methodName: nameof(ServerValidateAsync));
+                EndLoading(membername: nameof(ServerValidateAsync));
                 await HandleLoginFailureAsync(exception);
                 return false;
             }
             catch (Exception exception)
             {
                 Instrument.ReportHandled(exception);
-                EndLoading(methodName: nameof(ServerValidateAsync));
+                EndLoading(membername: nameof(ServerValidateAsync));
                 await AlertAsync("Failed unexpectedly, please try again, or try different login method", "Login via " + loginType.GetEnumDescription());
                 return false;
             }
@@ -378,7 +379,7 @@ namespace RALNONO.FundRaising.ViewModels
             {
                 // Runs on every path, so loading always ends even if a catch block ended it
                 // already.
-                EndLoading(methodName: nameof(ServerValidateAsync));
+                EndLoading(membername: nameof(ServerValidateAsync));
             }
         }
 
@@ -440,7 +441,7 @@ namespace RALNONO.FundRaising.ViewModels
             var message = lanribexException.ErrorMessage;
             SendTrackingEventError(message);
 
-            EndLoading(methodName: nameof(HandleLoginFailureAsync));
+            EndLoading(membername: nameof(HandleLoginFailureAsync));
             // The counter is incremented before comparing, so the fifth failure (count 4 becomes
             // 5) is the first to show the 20-second notice.
             await RaiseAlert(lanribexException.ErrorTitle, ++FailedLoginAttempts >= MaxFailedLoginAttempts ? message + "\n\n For your protection, you will be able to log in again after a 20-second delay." : message);
@@ -460,7 +461,7 @@ namespace RALNONO.FundRaising.ViewModels
             SendTrackingEventError(message);
 
             var lanribexSessionResponse = result.Content;
-            EndLoading(methodName: nameof(HandleLoginLinkedFailure));
+            EndLoading(membername: nameof(HandleLoginLinkedFailure));
 
             // Only an explicit needs-registration flag offers account registration; a null
             // response shows a plain error.
@@ -491,7 +492,7 @@ namespace RALNONO.FundRaising.ViewModels
             // neither success nor no events.
             var register = Registered.Cancel;
 
-            var result = await CallServerHandleErrorsAsync(canlationToken => GatewayApi.GetRegisteredEventsAsync(RequestHelper.GetSubmitRequest(), canlationToken.Token), "Checking if registered for events", "Login", LoginError, cts: cts);
+            var result = await CallServerHandleErrorsAsync(canlationToken => GatewayApi.GetRegisteredEventsAsync(RequestHelper.GetSubmitRequest(), canlationToken.Token), "Checking if registered for events", "Login", LoginError, cancellationToken: cts);
             if (result.Success())
             {
                 if (result.Content.Events.Any())

@@ -7,15 +7,14 @@ using System.Threading.Tasks;
 using System.Windows.Input;
 using RALNONO.FundRaising.Attributes;
 using RALNONO.FundRaising.Enums;
-using RALNONO.FundRaising.ExtensionMethods;
 using RALNONO.FundRaising.Extensions;
 using RALNONO.FundRaising.Helper;
 using RALNONO.FundRaising.Interfaces;
 using RALNONO.FundRaising.Models.Menu;
 using RALNONO.FundRaising.Presentation;
 using RALNONO.FundRaising.Repositories;
-using RALNONO.FundRaising.RequestModel;
 using RALNONO.FundRaising.Services;
+using Microsoft.Extensions.Logging;
 using MvvmCross.Commands;
 using MvvmCross.ViewModels;
 
@@ -187,7 +186,7 @@ namespace RALNONO.FundRaising.ViewModels
                 LoggingOut = true;
             }
             
-            Tracking.SendEvent("Menu", "Tap: " + menuItem.Title);
+            Tracking.SendEvent("Menu", "Tap: " + menuItem.Title, TrackingLabel);
         }
         
         private bool _loggingOut;
@@ -230,9 +229,9 @@ namespace RALNONO.FundRaising.ViewModels
                 {
                     Tracking.SendEvent("UX", "Tap - Select Event",TrackingLabel);
                     var newEvent = await SwitchEventAsync(true);
-                    // A cancelled selection or an event with EventType.None leaves the current
+                    // A cancelled selection or an event with EventType.NotSet leaves the current
                     // screen unchanged, with no loading shown.
-                    if (newEvent == null || newEvent.EventType == EventType.None)
+                    if (newEvent == null || newEvent.EventType == EventType.NotSet)
                         return;
                     StartLoading();
                     if (newEvent != null)

@@ -20,8 +20,8 @@ namespace RALNONO.FundRaising.ViewModels
             var eventType = themeHelper.CurrentEventType;
             switch (eventType)
             {
-                case EventType.RALNONORelay:
-                case EventType.Walk:
+                case EventType.RelayForLife:
+                case EventType.MakingStrides:
                     Add(new TabBadges(tabHelper));
                     break;
             }

@@ -4,7 +4,6 @@ using RALNONO.FundRaising.Attributes;
 using RALNONO.FundRaising.Extensions;
 using RALNONO.FundRaising.Interfaces;
 using RALNONO.FundRaising.Models;
-using RALNONO.FundRaising.ViewModels.DonorHistory;
 using RALNONO.FundRaising.ViewModels.Registration;
 using MvvmCross;
 using SQLite;

@@ -61,7 +61,7 @@ namespace RALNONO.FundRaising.ViewModels
             return await Task.FromResult(true);
         }
 
-        override public MvvmCross.ViewModels.IMvxViewModel<ViewModels.ParameterTypes.IParameter> ReviewType => Mvx.IoCProvider.IoCConstruct<DonationReviewPaypalViewModel>();
+        override public MvvmCross.ViewModels.IMvxViewModel<ViewModels.ParameterTypes.IParameter> ReviewType => Mvx.IoCProvider.IoCConstruct<Registration.DonationReviewPaypalViewModel>();
 
         /// <summary>
         /// Throws if PayRequest was never created in Prepare.

@@ -1,5 +1,6 @@
 using System.Threading;
 using System.Threading.Tasks;
+using RALNONO.FundRaising.Extensions;
 using RALNONO.FundRaising.Interfaces;
 using RALNONO.FundRaising.Models;
 using RALNONO.FundRaising.ViewModels.ParameterTypes;

@@ -193,7 +193,7 @@ namespace RALNONO.FundRaising.ViewModels
         private async Task PickPhotoFromGalleryAsync()
         {
             Log.LogTrace("PhotoViewModel: Before Init");
-            StartLoading($"", caller: "" + nameof(PickPhotoFromGalleryAsync));
+            StartLoading($"", membername: "" + nameof(PickPhotoFromGalleryAsync));
             // The loading indicator shows while waiting for the lock and is cleared once the lock
             // is obtained, before the picker opens.
             await _pickPhotoLock.WaitAsync(PickPhotoTimeout);
@@ -256,7 +256,7 @@ namespace RALNONO.FundRaising.ViewModels
         private async Task SavePhotoAsync(MediaType mediaType, byte[] data, string origUrl)
         {
             // data - null when deleting photo
-            PhotoActionType actionType = (data == null) ? PhotoActionType.Delete : PhotoActionType.Upload;
+            PhotoActionType actionType = (data == null) ? PhotoActionType.Delete : PhotoActionType.Update;
 
             string title = actionType == PhotoActionType.Delete ? "Deleting Photo" : "Saving Photo";
             string errorText = actionType == PhotoActionType.Delete ? "Cannot Delete photo" : "Cannot Save photo";
@@ -268,7 +268,7 @@ namespace RALNONO.FundRaising.ViewModels
                 arg =>
                 {
                     return UploadPhotoAsync(mediaType, data, arg.Token);
-                }, title: title, errorText: errorText);
+                }, errorDialogTitle: title, errorDialogText: errorText);
 
             if (serverResult.Success())
             {
@@ -301,7 +301,7 @@ namespace RALNONO.FundRaising.ViewModels
 
         protected abstract Task<bool> HandlePhotoUrl(ApiResponse<PhotosResponse> serverResult);
 
-        protected Shared.Repositories.IProfileRepository ProfileRepository { get; }
+        protected global::Shared.Repositories.IProfileRepository ProfileRepository { get; }
 
         /// <summary>
         /// Builds the payload the server matches by position: for Photo2 an Ignore entry fills the
@@ -314,7 +314,7 @@ namespace RALNONO.FundRaising.ViewModels
             // Despite its name, this entry carries the actual upload or delete.
             var uploadToIgnore = new PhotoUpload()
             {
-                ActionType = (data == null) ? PhotoActionType.Delete : PhotoActionType.Upload,
+                ActionType = (data == null) ? PhotoActionType.Delete : PhotoActionType.Update,
                 Photo = data
             };
 
@@ -343,7 +343,7 @@ namespace RALNONO.FundRaising.ViewModels
         private async Task TakePhotoFromCameraAsync()
         {
 
-            StartLoading($"", caller: "" + nameof(TakePhotoFromCameraAsync));
+            StartLoading($"", membername: "" + nameof(TakePhotoFromCameraAsync));
             await _pickPhotoLock.WaitAsync(PickPhotoTimeout);
             try
             {

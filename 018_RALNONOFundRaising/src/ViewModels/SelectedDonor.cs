@@ -1,4 +1,3 @@
-using RALNONO.FundRaising.Common;
 using RALNONO.FundRaising.Enums;
 using RALNONO.FundRaising.ViewModels.Registration;
 using MvvmCross;

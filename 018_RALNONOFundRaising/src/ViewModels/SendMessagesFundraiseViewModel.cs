@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using RALNONO.FundRaising.Attributes;
-using RALNONO.FundRaising.Common;
 using RALNONO.FundRaising.Enums;
 using RALNONO.FundRaising.Interfaces;
 using RALNONO.FundRaising.Repositories;

@@ -104,7 +104,7 @@ namespace RALNONO.FundRaising.ViewModels
         /// </summary>
         private async Task ShareIfRequiredAsync()
         {
-            if (ShareInfo != null && ShareInfo.Template != MessageTemplateType.None  && ShareInfo.Medium != MessageMedium.None)
+            if (ShareInfo != null && ShareInfo.Template != MessageTemplateType.Unknown  && ShareInfo.Medium != MessageMedium.None)
             {
                 await ShareFromDeepLinkAsync(ShareInfo.Template, ShareInfo.Medium);
             }

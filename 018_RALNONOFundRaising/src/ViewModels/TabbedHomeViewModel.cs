@@ -12,7 +12,6 @@ using RALNONO.FundRaising.Messages;
 using RALNONO.FundRaising.Presentation;
 using RALNONO.FundRaising.Repositories;
 using RALNONO.FundRaising.ViewModels.ParameterTypes;
-using RALNONO.FundRaising.Loggers.Loggers;
 using RALNONO.FundRaising.Enums;
 using Microsoft.Extensions.Logging;
 using MvvmCross;
@@ -101,7 +100,7 @@ namespace RALNONO.FundRaising.ViewModels
 					else
 					{
 						//there is no event for this user anymore. This can happen if the user cancels his registration.
-						await _loginRepository.LogoutAsync(purgeInstanceVariables: true);
+						await _loginRepository.LogoutAsync(true);
 						toLogin = true;
 					}
 				}
@@ -305,9 +304,9 @@ namespace RALNONO.FundRaising.ViewModels
 				// Special handling to publish a message to the profile home.
 				if (hint is ShowTabMyProfileHint profileHint)
 				{
-					// Team-link hints open the profile page; every other profile hint opens the
-					// home page.
-					var page = profileHint.TriggeredFrom == "TriggeredFromTeamLink" ? Pages.Profile : Pages.Home;
+					// Team-link hints open the team page; every other profile hint opens the
+					// personal page.
+					var page = profileHint.TriggeredFrom == "TriggeredFromTeamLink" ? Pages.Team : Pages.Personal;
 					_messenger.Publish(new SelectProfileOptionMessage(this, new PersonalTeamPageParameter {Page = page}));
 				}
 

@@ -1,7 +1,5 @@
 using RALNONO.FundRaising.Extensions;
 using RALNONO.FundRaising.Models;
-using RALNONO.FundRaising.Validations;
-using RALNONO.FundRaising.Validations.ValidationRules;
 using Refit;
 using System;
 using System.Linq.Expressions;
@@ -17,7 +15,7 @@ namespace RALNONO.FundRaising.ViewModels
     {
         protected abstract bool ShowValidationErrors();
 
-        public virtual async Task<bool> ValidateAsync(int what, bool bypassOnValidationSuccess = false)
+        public virtual async Task<bool> ValidateAsync(int what = 0, bool bypassOnValidationSuccess = false)
         {
             // Turns on error display before reading the result, so the fields show their errors.
             SetShowValidationErrors();

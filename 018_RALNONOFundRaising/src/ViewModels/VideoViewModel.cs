@@ -12,7 +12,6 @@ using RALNONO.FundRaising.Helper;
 using RALNONO.FundRaising.Interfaces;
 using RALNONO.FundRaising.Models;
 using RALNONO.FundRaising.Repositories;
-using RALNONO.FundRaising.Data;
 using Shared.Repositories;
 
 namespace RALNONO.FundRaising.ViewModels
@@ -23,6 +22,8 @@ namespace RALNONO.FundRaising.ViewModels
         private const string OPTION_ENTER_URL = "Enter URL";
         private const string OPTION_ENTER_YOUTUBE_ID = "Enter YouTube ID";
         private const string OPTION_REMOVE_VIDEO = "Remove Video";
+        private const string OK = "OK";
+        private const string Cancel = "Cancel";
         private readonly ICurrentUser _currentUser;
 		private readonly IProfileRepository _profileRepository;
 		private PageInfo pageInitial;

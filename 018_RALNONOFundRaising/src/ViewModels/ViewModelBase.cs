@@ -10,7 +10,6 @@ using RALNONO.FundRaising.Models;
 using RALNONO.FundRaising.Presentation;
 using RALNONO.FundRaising.Repositories;
 using RALNONO.FundRaising.Utilities;
-using RALNONO.FundRaising.ViewModels.FigureOutView;
 using RALNONO.FundRaising.ViewModels.ParameterTypes;
 using RALNONO.FundRaising.ViewModels.Registration;
 using Microsoft.Extensions.Logging;
@@ -24,7 +23,6 @@ using Polly;
 using SQLite;
 using System.Net;
 using System.Net.Http;
-using RALNONO.FundRaising.Devices;
 using RALNONO.FundRaising.Extensions;
 
 namespace RALNONO.FundRaising.ViewModels
@@ -94,7 +92,7 @@ namespace RALNONO.FundRaising.ViewModels
             }
         }
 
-        protected async Task AlertAsync(string message, string title)
+        protected async Task AlertAsync(string message, string title = null)
         {
             try
             {
@@ -209,7 +207,7 @@ namespace RALNONO.FundRaising.ViewModels
         }
 
         public async Task<ApiResponse<T>> CallServerHandleErrorsAsync<T>(Func<CancellationTokenSource, Task<ApiResponse<T>>> fnCallServer,
-            string loadingText,
+            string loadingText = null,
             string errorDialogTitle = null,
             string errorDialogText = null,
             HttpStatusCode? ignoreStatusCode = null,
@@ -433,7 +431,7 @@ namespace RALNONO.FundRaising.ViewModels
         /// <summary>
         /// If the dialog fails, the answer is false, the same as Cancel.
         /// </summary>
-        protected async Task<bool> ConfirmAsync(string message, string title, string okText, string cancelText)
+        protected async Task<bool> ConfirmAsync(string message, string title, string okText = null, string cancelText = null)
         {
             try
             {
@@ -514,7 +512,7 @@ namespace RALNONO.FundRaising.ViewModels
         /// Shows the select default event dialog aiming to change the selected event for the observer
         /// </summary>
         /// <returns>The select default event.</returns>
-        protected async Task<EventViewModel> SwitchEventAsync(bool userInvoked)
+        protected async Task<EventViewModel> SwitchEventAsync(bool userInvoked = false)
         {
             var selectedEvent = await ShowSelectEventsAsync(new EventSelectionViewParameter(userInvoked, RegisteredEventsResponse));
             if (selectedEvent == null || selectedEvent.EventType == EventType.NotSet)
@@ -628,7 +626,7 @@ namespace RALNONO.FundRaising.ViewModels
             await NavService.ChangePresentation(new ReloadTabbedHomePresentationHint());
         }
 
-        public virtual void SendTrackingEvent(string action, EventViewModel selectedEvent)
+        public virtual void SendTrackingEvent(string action, EventViewModel selectedEvent = null)
         {
             if (TrackingInfo != null)
             {

@@ -3,7 +3,6 @@ using System.Threading.Tasks;
 using RALNONO.FundRaising.Extensions;
 using RALNONO.FundRaising.Interfaces;
 using RALNONO.FundRaising.Models;
-using RALNONO.FundRaising.Navigation;
 using RALNONO.FundRaising.Repositories;
 using RALNONO.FundRaising.Theme;
 using RALNONO.FundRaising.ViewModels.ParameterTypes;

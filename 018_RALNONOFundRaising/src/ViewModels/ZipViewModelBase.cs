@@ -2,7 +2,6 @@ using System;
 using RALNONO.FundRaising.Attributes;
 using RALNONO.FundRaising.Extensions;
 using RALNONO.FundRaising.Repositories;
-using RALNONO.FundRaising.ViewModels.LabelAndEntry;
 
 namespace RALNONO.FundRaising.ViewModels
 {

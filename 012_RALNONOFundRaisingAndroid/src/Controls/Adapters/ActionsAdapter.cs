@@ -27,7 +27,7 @@ namespace RALNONO.FundRaising.Android.Controls.Adapters
         private readonly bool _disableSwipe;
 
         protected ActionsAdapter(TCollection list,
-            Interfaces.IHistories histories,
+            FundRaising.Interfaces.IHistories histories,
             int itemTemplateId,
             IMvxAndroidBindingContext mvxAndroidBindingContext,
             bool disableSwipe = false
@@ -43,7 +43,7 @@ namespace RALNONO.FundRaising.Android.Controls.Adapters
 
         protected abstract string TrackingAction { get; }
 
-        protected Interfaces.IHistories Histories { get; private set; }
+        protected FundRaising.Interfaces.IHistories Histories { get; private set; }
 
         protected abstract bool TaskImmediateAction { get; }
 

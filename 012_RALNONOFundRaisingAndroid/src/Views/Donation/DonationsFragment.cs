@@ -106,3 +106,19 @@ public class SMSDeliveredReceiver : BroadcastReceiver {
 		}
 	}
 }
+
+/// <summary>
+/// Shows a toast with the outcome of sending an SMS.
+/// </summary>
+[BroadcastReceiver(Enabled = true)]
+public class SMSSentReceiver : BroadcastReceiver {
+	public override void OnReceive(Context context, Intent intent) {
+		var code = (int)ResultCode;
+		// -1 is the OK result; any other code is a sending failure.
+		if (code == -1) {
+			Toast.MakeText(global::Android.App.Application.Context, "SMS Sent", ToastLength.Short).Show();
+		} else {
+			Toast.MakeText(global::Android.App.Application.Context, "SMS not sent", ToastLength.Short).Show();
+		}
+	}
+}

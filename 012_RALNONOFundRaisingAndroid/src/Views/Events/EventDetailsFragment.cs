@@ -24,7 +24,6 @@ using MvvmCross.Binding.Extensions;
 using RALNONO.FundRaising.Android.Attributes;
 using RALNONO.FundRaising.Constants;
 using RALNONO.FundRaising.Extensions;
-using RALNONO.FundRaising.Localization.Localizers;
 using MvvmCross.Platforms.Android.Binding.Extensions;
 
 namespace RALNONO.FundRaising.Android.Views.Events;

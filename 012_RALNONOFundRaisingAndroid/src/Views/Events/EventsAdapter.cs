@@ -1,4 +1,3 @@
-using RALNONO.FundRaising.Localization;
 using RALNONO.FundRaising.ViewModels;
 using Android.Content;
 using Android.Text;

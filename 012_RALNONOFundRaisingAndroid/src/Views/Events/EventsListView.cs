@@ -1,4 +1,3 @@
-using RALNONO.FundRaising.Android.Adapters;
 using RALNONO.FundRaising.Android.Controls;
 using MvvmCross.Binding.BindingContext;
 using MvvmCross.Platforms.Android.Binding.Views;
@@ -23,7 +22,6 @@ using MvvmCross.Platforms.Android.Binding.Extensions;
 using Java.Util;
 using Android.Text.Format;
 using MvvmCross.Platforms.Android.Views;
-using RALNONO.FundRaising.Common;
 using RALNONO.FundRaising.Android.Interfaces;
 
 namespace RALNONO.FundRaising.Android.Views.Events;

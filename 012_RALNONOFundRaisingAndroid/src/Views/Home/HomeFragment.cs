@@ -11,7 +11,6 @@ using RALNONO.FundRaising.Android.Controls;
 using RALNONO.FundRaising.Android.Extensions;
 using RALNONO.FundRaising.Android.Interfaces;
 using RALNONO.FundRaising.Extensions;
-using RALNONO.FundRaising.Helpers.Logging;
 using RALNONO.FundRaising.Interfaces;
 using RALNONO.FundRaising.Theme;
 using RALNONO.FundRaising.ViewModels;

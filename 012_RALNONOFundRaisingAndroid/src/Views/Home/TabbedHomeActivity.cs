@@ -23,7 +23,6 @@ using MvvmCross;
 using MvvmCross.ViewModels;
 using RALNONO.FundRaising.Android.Helpers;
 using AndroidX.Fragment.App;
-using Code = RALNONO.FundRaising.Localization.Code;
 using RALNONO.FundRaising.Extensions;
 using RALNONO.FundRaising.ViewModels.Registration;
 using FragmentManager = AndroidX.Fragment.App.FragmentManager;
@@ -32,6 +31,10 @@ using XApplication = Android.App.Application;
 
 namespace RALNONO.FundRaising.Android.Views.Home
 {
+    // Registered like the other screens so that the presenter's intents and the fundraising://Home
+    // link can start it. SingleTop delivers a clear-top or link intent to the running home through
+    // OnNewIntent.
+    [Activity(Label = "FUNdraising", Theme = "@style/Theme.RALNONO.ActionBar.General", LaunchMode = global::Android.Content.PM.LaunchMode.SingleTop, ConfigurationChanges = global::Android.Content.PM.ConfigChanges.Orientation | global::Android.Content.PM.ConfigChanges.ScreenSize, ScreenOrientation = global::Android.Content.PM.ScreenOrientation.Portrait)]
     [IntentFilter(new[] { "android.intent.action.VIEW"},
         Categories = new[] { "android.intent.category.DEFAULT", "android.intent.category.BROWSABLE" }, DataScheme = "fundraising", DataHost = "Home")]
     [MvxActivityPresentation]

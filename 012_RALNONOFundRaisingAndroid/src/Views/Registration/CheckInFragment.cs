@@ -6,7 +6,7 @@ namespace RALNONO.FundRaising.Android.Views.Registration
 	/// Shown inside the tabbed home's navigation host.
 	/// </summary>
 	[MvxFragmentPresentation(typeof(ViewModels.TabbedHomeViewModel), Resource.Id.nav_host_fragment, true)]
-	public class CheckInFragment : SearchFragmentBase<Models.CheckInViewModel, Models.EventParticipantSearchResponse, Interfaces.ParticipantViewModel>
+	public class CheckInFragment : SearchFragmentBase<Models.CheckInViewModel, Models.EventParticipantSearchResponse, FundRaising.Interfaces.ParticipantViewModel>
 	{
 		protected override int Layout
 		{

@@ -8,7 +8,7 @@ namespace RALNONO.FundRaising.Android.Views.Registration
 	/// One step of the event registration flow, shown in the nav_contact host.
 	/// </summary>
 	[MvxFragmentPresentation(typeof(ViewModels.Registration.EventRegistrationViewModel), Resource.Id.nav_contact)]
-	public class ContactFragment : FragmentEntriesBase<ContactViewModel>
+	public class ContactFragment : FragmentEntriesBase<ViewModels.ContactViewModel>
 	{
 		protected override int Layout => Resource.Layout.EventRegistration_Contact;
 	}

@@ -28,10 +28,12 @@ namespace RALNONO.FundRaising.Android.Views.Registration
         protected override Entrys Entries => _entries;
 
         EventHandler _nextDoneHandler;
+        View _view;
 
         protected override void OnCreate(Bundle bundle)
         {
             base.OnCreate(bundle);
+            _view = FindViewById(global::Android.Resource.Id.Content);
             SetNextDoneHandler();
         }
 

@@ -10,7 +10,7 @@ namespace RALNONO.FundRaising.Android.Views.Registration
 	/// Takes the same payment slot as the no-payment fragment.
 	/// </summary>
 	[MvxFragmentPresentation(typeof(ViewModels.Registration.EventRegistrationFeeViewModel), Resource.Id.nav_registration_payment)]
-	public class EventRegistrationPaymentFragment : FragmentBase<EventRegistrationPaymentViewModel>
+	public class EventRegistrationPaymentFragment : FragmentBase<ViewModels.EventRegistrationPaymentViewModel>
 	{
 		protected override int Layout => Resource.Layout.EventRegistration_Payment;
 

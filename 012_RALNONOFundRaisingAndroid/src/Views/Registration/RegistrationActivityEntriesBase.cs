@@ -1,6 +1,5 @@
 using Android.OS;
 using RALNONO.FundRaising.Extensions;
-using RALNONO.FundRaising.Controls;
 using Android.InputMethodServices;
 using Android.Views;
 using Android.Widget;

@@ -44,7 +44,7 @@ namespace RALNONO.FundRaising.Android.Views.Registration
             }
             else 
             {
-                if (Extensions.StringUtilities.IsNullOrEmpty(_txtCompany.Text))
+                if (FundRaising.Extensions.StringUtilities.IsNullOrEmpty(_txtCompany.Text))
                     _txtCompany.Text = "No Company Affiliation";
             }
         }

@@ -43,7 +43,7 @@ public class MoreFragment : FragmentBase<MoreViewModel>
 
               ThemeToolbar(view);
 
-              Home.MoreListView list = view.FindViewById<Home.MoreListView>(Resource.Id.MoreList);
+              MoreListView list = view.FindViewById<MoreListView>(Resource.Id.MoreList);
               //handle footer load delegates in mvx adapter
               _adapter = (MvxRecyclerAdapterWithFooter)list.GetAdapter();
               _adapter.ViewModel = ViewModel;

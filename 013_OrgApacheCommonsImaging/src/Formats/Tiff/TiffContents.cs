@@ -26,7 +26,6 @@ namespace Org.Apache.Commons.Imaging.Formats.Tiff {
 				cb_getElements = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_GetElements);
 			return cb_getElements;
 
-			[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 			static IntPtr n_GetElements (IntPtr jnienv, IntPtr native__this)
 			{
 				// DoNotTransfer is used because JNI owns native__this only for the duration of
@@ -64,7 +63,6 @@ namespace Org.Apache.Commons.Imaging.Formats.Tiff {
 				cb_dissect = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_V) n_Dissect);
 			return cb_dissect;
 
-			[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 			static void n_Dissect (IntPtr jnienv, IntPtr native__this)
 			{
 				global::Org.Apache.Commons.Imaging.Formats.Tiff.TiffContents __this = global::Java.Lang.Object.GetObject<global::Org.Apache.Commons.Imaging.Formats.Tiff.TiffContents> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -89,7 +87,6 @@ namespace Org.Apache.Commons.Imaging.Formats.Tiff {
 				cb_findField_Lorg_apache_commons_imaging_formats_tiff_taginfos_TagInfo_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_FindField_Lorg_apache_commons_imaging_formats_tiff_taginfos_TagInfo_);
 			return cb_findField_Lorg_apache_commons_imaging_formats_tiff_taginfos_TagInfo_;
 
-			[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 			static IntPtr n_FindField_Lorg_apache_commons_imaging_formats_tiff_taginfos_TagInfo_ (IntPtr jnienv, IntPtr native__this, IntPtr native_tag)
 			{
 				global::Org.Apache.Commons.Imaging.Formats.Tiff.TiffContents __this = global::Java.Lang.Object.GetObject<global::Org.Apache.Commons.Imaging.Formats.Tiff.TiffContents> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;

@@ -6,7 +6,7 @@ using Java.Interop;
 namespace Org.Apache.Commons.Imaging.Formats.Wbmp {
 	// Metadata.xml XPath class reference: path="/api/package[@name='org.apache.commons.imaging.formats.wbmp']/class[@name='WbmpImageParser']"
 	[global::Android.Runtime.Register ("org/apache/commons/imaging/formats/wbmp/WbmpImageParser", DoNotGenerateAcw=true)]
-	public class WbmpImageParser : global::Org.Apache.Commons.Imaging.Formats.ImageParser {
+	public class WbmpImageParser : global::Org.Apache.Commons.Imaging.ImageParser {
 		/// <summary>
 		/// The JNI class name has to match the Register attribute on the class, or method lookups
 		/// resolve against the wrong Java class.

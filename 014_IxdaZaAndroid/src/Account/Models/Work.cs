@@ -71,7 +71,7 @@ namespace IxdaZa.Android.Account.Models {
         
         // Metadata.xml XPath constructor reference: path="/api/package[@name='com.lanribex.android.sdk.account.models']/class[@name='Work']/constructor[@name='Work' and count(parameter)=0]"
         [global::Android.Runtime.Register(".ctor", "()V", "")]
-        public Work() : base (global::System.IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
+        public unsafe Work() : base (global::System.IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
         {
             // A handle can already be set when the runtime builds this object for a Java instance
             // that already exists. Creating a second Java object here would orphan that one, so

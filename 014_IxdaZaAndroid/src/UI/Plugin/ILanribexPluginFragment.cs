@@ -289,13 +289,13 @@ namespace IxdaZa.Android.UI.Plugin
 		static void n_SetCallback_Lcom_lanribex_android_sdk_LanribexPluginCallback_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::IxdaZa.Android.UI.Plugin.ILanribexPluginFragment> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			var p0 = global::Java.Lang.Object.GetObject<global::IxdaZa.Android.UI.Plugin.LanribexPluginCallback> (native_p0, JniHandleOwnership.DoNotTransfer);
+			var p0 = global::Java.Lang.Object.GetObject<global::IxdaZa.Android.LanribexPluginCallback> (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.SetCallback (p0);
 		}
 #pragma warning restore 0169
 
 		IntPtr id_setCallback_Lcom_lanribex_android_sdk_LanribexPluginCallback_;
-		public unsafe void SetCallback (global::IxdaZa.Android.UI.Plugin.LanribexPluginCallback? p0)
+		public unsafe void SetCallback (global::IxdaZa.Android.LanribexPluginCallback? p0)
 		{
 			if (id_setCallback_Lcom_lanribex_android_sdk_LanribexPluginCallback_ == IntPtr.Zero)
 				id_setCallback_Lcom_lanribex_android_sdk_LanribexPluginCallback_ = JNIEnv.GetMethodID (class_ref, "setCallback", "(Lcom/lanribex/android/sdk/LanribexPluginCallback;)V");

@@ -100,7 +100,7 @@ namespace IxdaZa.Android.UI.Provider
             GetObject<ProviderFragment> (jnienv, native__this, JniHandleOwnership.DoNotTransfer).ParseArguments ();
         }
         [global::Android.Runtime.Register ("parseArguments", "()V", "GetParseArgumentsHandler")]
-        protected override void ParseArguments ()
+        protected override unsafe void ParseArguments ()
         {
             const string __id = "parseArguments.()V";
             // Virtual dispatch lets a Java or managed override of parseArguments run.

@@ -69,7 +69,7 @@ namespace Com.Brivomex.Misnap.Misnapworkflow_UX2.UI.Screen
 		}
 
 		[Register(".ctor", "()V", "")]
-		public VideoDetailedFailoverFragment() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe VideoDetailedFailoverFragment() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A handle is already set when the runtime builds this peer for a Java object that
 			// exists, so no second Java instance may be created.

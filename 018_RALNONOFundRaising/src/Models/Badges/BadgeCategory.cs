@@ -21,6 +21,13 @@ namespace RALNONO.FundRaising.Models.Badges
         PersonalMilestones = 2,
 
         [Description("STATUS BADGES")]
-        Status = 1
+        Status = 1,
+
+        [Description("PREVIOUS FUNDRAISING BADGES")]
+        PreviousPersonalMilestones = 5,
+
+        Donate = 6,
+
+        Coin = 7
     }
 }

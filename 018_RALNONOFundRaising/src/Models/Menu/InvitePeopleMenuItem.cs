@@ -1,6 +1,5 @@
 using System;
 using System.Threading.Tasks;
-using RALNONO.FundRaising.Resources;
 using RALNONO.FundRaising.ViewModels;
 
 namespace RALNONO.FundRaising.Models.Menu

@@ -1,7 +1,6 @@
 using System;
 using System.Threading.Tasks;
 using RALNONO.FundRaising.Enums;
-using RALNONO.FundRaising.Resources;
 using RALNONO.FundRaising.ViewModels;
 
 namespace RALNONO.FundRaising.Models.Menu

@@ -1,5 +1,4 @@
 using RALNONO.FundRaising.Attributes;
-using RALNONO.FundRaising.Entries;
 using RALNONO.FundRaising.Extensions;
 using RALNONO.FundRaising.Interfaces;
 using RALNONO.FundRaising.Models;

@@ -97,7 +97,7 @@ namespace RALNONO.FundRaising.ViewModels.MessageTypes
             return templates;
         }
 
-        public async Task ShareAsync(MessageTemplateDetail messageTemplateDetail, object item)
+        public async Task ShareAsync(MessageTemplateDetail messageTemplateDetail, object item = null)
         {
             this.SendTrackingEvent(messageTemplateDetail.MediumId.ToString(), SelectedEvent);
             Analytics.TrackEvent(AnalyticsEvent.FundraiseShareOptionTap, "share_option", messageTemplateDetail.MediumId.ToString());
@@ -110,7 +110,7 @@ namespace RALNONO.FundRaising.ViewModels.MessageTypes
         /// When a medium is given, shares directly with that medium's template. Otherwise a chooser
         /// is shown. Nothing happens when the fetch fails.
         /// </summary>
-        public async Task RaiseDialogAsync(ViewModelBase vm, string title, object item, MessageMedium? medium = null)
+        public async Task RaiseDialogAsync(ViewModelBase vm, string title, object item = null, MessageMedium? medium = null)
         {
             this.Parent = vm;
 

@@ -5,7 +5,7 @@ namespace RALNONO.FundRaising.ViewModels.ParameterTypes
 	/// </summary>
 	public class AccountParameter : ParameterBase
 	{
-		public AccountParameter(string email, string password)
+		public AccountParameter(string email, string password = null)
 		{
 			Email = email;
 			Password = password;

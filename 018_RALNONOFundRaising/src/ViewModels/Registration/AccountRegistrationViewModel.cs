@@ -3,7 +3,6 @@ using System.Threading.Tasks;
 using RALNONO.FundRaising.Interfaces;
 using RALNONO.FundRaising.Models;
 using RALNONO.FundRaising.Models.Menu;
-using RALNONO.FundRaising.ViewModels.Dialog;
 using MvvmCross;
 using MvvmCross.Commands;
 using System.Windows.Input;
@@ -66,7 +65,7 @@ namespace RALNONO.FundRaising.ViewModels.Registration
         {
             // The legal link is tracked before its command opens the page.
             Tracking.SendEvent(TrackingCategory, "Legal", menuItem.Title, 0);
-            menuItem.Command.Invoke(this);
+            menuItem.Command.Invoke(this, null);
         }
         public async Task ShowLoginAsync()
         {

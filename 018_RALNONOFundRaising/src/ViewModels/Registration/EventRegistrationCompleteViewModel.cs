@@ -99,7 +99,7 @@ namespace RALNONO.FundRaising.ViewModels.Registration
         /// </summary>
         protected override async Task<bool> ServerValidateAsync(int what)
         {
-            StartLoading(method: nameof(ServerValidateAsync));
+            StartLoading(membername: nameof(ServerValidateAsync));
             string eventId = SimpleRegistration.EventId;
 
             var selectEventResponse = await _eventRepository.SelectEventAsync(eventId, SimpleRegistration.TeamId);

@@ -164,7 +164,7 @@ namespace RALNONO.FundRaising.ViewModels.Registration
             // ahead.
             if (PaymentRequired)
             {
-                StartLoading( method: nameof(NextAsync));
+                StartLoading( membername: nameof(NextAsync));
                 var checkResult = await CallServerHandleErrorsAsync(
                     (cts) =>
                     {
@@ -179,7 +179,7 @@ namespace RALNONO.FundRaising.ViewModels.Registration
 
                 if (continueToPay && !checkResult.Content.IsFeePaid)
                 {
-                    continueToPay = await ValidateAsync(what, displayAlert: true);
+                    continueToPay = await ValidateAsync(what);
                     if (continueToPay)
                     {
                         // A cancelled payment stops registration even if the call reported

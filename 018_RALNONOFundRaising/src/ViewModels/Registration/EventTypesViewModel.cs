@@ -153,7 +153,7 @@ namespace RALNONO.FundRaising.ViewModels.Registration
                     .ToList();
 
                 // Cached events only; no new fetch happens here.
-                List<Event> events = await Task.Run(() => _eventCache.FetchEventsAsync(eventType, fetchNewEvents: false));
+                List<Event> events = await Task.Run(() => _eventCache.FetchEventsAsync(eventType, needsToRegister: false));
                 // Past events are dropped when their future equivalent is already among the cached
                 // events.
                 pastEvents.RemoveAll(p => events.Any(e => p.FutureEventEquivalentId == e.EventId));

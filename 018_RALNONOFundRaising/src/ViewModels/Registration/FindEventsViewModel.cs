@@ -11,7 +11,6 @@ using RALNONO.FundRaising.Interfaces;
 using RALNONO.FundRaising.Messages;
 using RALNONO.FundRaising.Models;
 using RALNONO.FundRaising.ViewModels.ParameterTypes;
-using RALNONO.FundRaising.ViewModels.Snacks;
 using Acr.UserDialogs;
 using MvvmCross;
 using MvvmCross.Commands;

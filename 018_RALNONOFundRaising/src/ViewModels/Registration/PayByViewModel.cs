@@ -1,4 +1,5 @@
 using RALNONO.FundRaising.Enums;
+using RALNONO.FundRaising.Extensions;
 using RALNONO.FundRaising.Interfaces;
 using RALNONO.FundRaising.Models;
 using RALNONO.FundRaising.ViewModels.ParameterTypes;
@@ -90,7 +91,7 @@ namespace RALNONO.FundRaising.ViewModels.Registration
 
             // Reached after a null request or any exception, so callers always get an error
             // response instead of an exception.
-            return ApiResponseExtensions.CreateForceError<DonationSubmitResponse>(null);
+            return ApiResponseExtensions.CreateForceError<DonationSubmitResponse>();
         }
         public virtual string PrimaryValue => string.Empty;
 

@@ -1,6 +1,5 @@
 using System;
 using System.Threading.Tasks;
-using System.Web.Services.Protocols;
 using RALNONO.FundRaising.Extensions;
 using RALNONO.FundRaising.Interfaces;
 using RALNONO.FundRaising.ViewModels.ParameterTypes;

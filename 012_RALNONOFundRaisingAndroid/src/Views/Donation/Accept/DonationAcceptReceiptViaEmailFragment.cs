@@ -3,7 +3,6 @@ using Android.Views;
 using MvvmCross.Platforms.Android.Binding.BindingContext;
 using MvvmCross.Platforms.Android.Presenters.Attributes;
 using RALNONO.FundRaising.Android.Extensions;
-using RALNONO.FundRaising.Api.Models;
 using RALNONO.FundRaising.Extensions;
 using RALNONO.FundRaising.ViewModels;
 using System.Linq.Expressions;

@@ -7,7 +7,6 @@ using RALNONO.FundRaising.Android.Attributes;
 using RALNONO.FundRaising.Android.Views.Registration;
 using RALNONO.FundRaising.Extensions;
 using RALNONO.FundRaising.Interfaces;
-using RALNONO.FundRaising.Resources;
 using RALNONO.FundRaising.ViewModels;
 using MvvmCross.Platforms.Android.Binding.Views;
 using MvvmCross.Platforms.Android.Presenters.Attributes;

@@ -20,7 +20,6 @@ using static Android.Views.View;
 using Android.Graphics;
 using Android.Text.Style;
 using Android.Text;
-using RALNONO.FundRaising.Android.Static;
 
 namespace RALNONO.FundRaising.Android.Views.Donation.Accept
 {

@@ -1,6 +1,5 @@
 using Android.OS;
 using Android.Views;
-using RALNONO.FundRaising.Resources;
 using RALNONO.FundRaising.ViewModels;
 using MvvmCross.Platforms.Android.Presenters.Attributes;
 

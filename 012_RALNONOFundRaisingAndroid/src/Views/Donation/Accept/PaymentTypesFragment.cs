@@ -5,7 +5,6 @@ using Android.OS;
 using Android.Views;
 using Android.Widget;
 using RALNONO.FundRaising.Android.Attributes;
-using RALNONO.FundRaising.Resources;
 using RALNONO.FundRaising.ViewModels;
 using Google.Android.Material.Card;
 using MvvmCross.Binding.BindingContext;

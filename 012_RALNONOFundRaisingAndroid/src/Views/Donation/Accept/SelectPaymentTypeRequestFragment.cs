@@ -1,7 +1,6 @@
 using Android.OS;
 using Android.Views;
 using RALNONO.FundRaising.Android.Attributes;
-using RALNONO.FundRaising.Resources;
 using RALNONO.FundRaising.ViewModels;
 using RALNONO.FundRaising.ViewModels.Registration;
 using MvvmCross.Platforms.Android.Presenters.Attributes;

@@ -10,6 +10,7 @@ using AndroidX.ViewPager.Widget;
 using Google.Android.Material.Tabs;
 using MvvmCross.Platforms.Android.Views.ViewPager;
 using MvvmCross.ViewModels;
+using IMenuItem = Android.Views.IMenuItem;
 
 namespace RALNONO.FundRaising.Android.Views.Donation.History;
 

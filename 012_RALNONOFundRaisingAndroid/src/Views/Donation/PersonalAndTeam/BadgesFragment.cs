@@ -1,4 +1,5 @@
 using RALNONO.FundRaising.Android.Controls.Adapters;
+using RALNONO.FundRaising.Android.Extensions;
 using RALNONO.FundRaising.Extensions;
 using RALNONO.FundRaising.Models.Badges;
 using RALNONO.FundRaising.ViewModels;

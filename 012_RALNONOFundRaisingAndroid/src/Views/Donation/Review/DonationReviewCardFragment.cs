@@ -1,4 +1,5 @@
 using RALNONO.FundRaising.ViewModels;
+using RALNONO.FundRaising.ViewModels.Registration;
 using MvvmCross.Platforms.Android.Presenters.Attributes;
 
 namespace RALNONO.FundRaising.Android.Views.Donation.Review;

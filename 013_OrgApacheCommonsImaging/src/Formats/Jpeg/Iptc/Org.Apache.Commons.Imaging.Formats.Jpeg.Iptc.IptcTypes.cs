@@ -477,7 +477,7 @@ namespace Org.Apache.Commons.Imaging.Formats.Jpeg.Iptc {
 		/// initializer, so it is set before any static member of the type can run.
 		/// </summary>
 		static readonly JniPeerMembers _members =  new XAPeerMembers ("org/apache/commons/imaging/formats/jpeg/iptc/IptcTypes", typeof (IptcTypes));
-		public string Name {
+		public unsafe string Name {
 			[Register ("getName", "()Ljava/lang/String;", "")]
 			get {
 				// getName is declared on the IptcType interface, so it is called through the
@@ -489,7 +489,7 @@ namespace Org.Apache.Commons.Imaging.Formats.Jpeg.Iptc {
 				}
 		}
 		
-		public int Type {
+		public unsafe int Type {
 			[Register ("getType", "()I", "")]
 			get {
 				// Returns the Java int unchanged, with no range check or mapping on this side.

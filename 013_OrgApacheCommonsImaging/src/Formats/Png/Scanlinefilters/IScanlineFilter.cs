@@ -4,7 +4,7 @@ namespace Org.Apache.Commons.Imaging.Formats.Png.Scanlinefilters;
 
 /// <summary>Java interface: org.apache.commons.imaging.formats.png.scanlinefilters.ScanlineFilter</summary>
 [Register("org/apache/commons/imaging/formats/png/scanlinefilters/ScanlineFilter", "", "Org.Apache.Commons.Imaging.Formats.Png.Scanlinefilters.IScanlineFilterInvoker")]
-public interface IScanlineFilter : IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable
+public partial interface IScanlineFilter : IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable
 {
     /// <summary>
     /// The signature "([B[B[B)V" takes three Java byte arrays and returns nothing, so any output

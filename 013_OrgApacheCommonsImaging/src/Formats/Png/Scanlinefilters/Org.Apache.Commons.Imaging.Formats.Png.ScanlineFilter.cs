@@ -4,8 +4,7 @@ using Java.Interop;
 
 namespace Org.Apache.Commons.Imaging.Formats.Png.Scanlinefilters {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='org.apache.commons.imaging.formats.png.scanlinefilters']/interface[@name='ScanlineFilter']"
-	[Register ("org/apache/commons/imaging/formats/png/scanlinefilters/ScanlineFilter", "", "Org.Apache.Commons.Imaging.Formats.Png.Scanlinefilters.IScanlineFilterInvoker")]
-	internal partial interface IScanlineFilter
+	public partial interface IScanlineFilter
 	{
 	}
 

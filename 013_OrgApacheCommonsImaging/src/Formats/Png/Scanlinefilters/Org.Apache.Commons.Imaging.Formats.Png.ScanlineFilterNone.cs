@@ -60,7 +60,7 @@ namespace Org.Apache.Commons.Imaging.Formats.Png.Scanlinefilters {
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='org.apache.commons.imaging.formats.png.scanlinefilters']/class[@name='ScanlineFilterNone']/constructor[@name='ScanlineFilterNone' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public ScanlineFilterNone () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe ScanlineFilterNone () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A handle already exists when this peer is made for a Java object created elsewhere.
 			// Skipping prevents a second instance.

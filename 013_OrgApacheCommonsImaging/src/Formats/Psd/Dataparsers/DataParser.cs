@@ -54,7 +54,7 @@ namespace Org.Apache.Commons.Imaging.Formats.Psd.Dataparsers
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='org.apache.commons.imaging.formats.psd.dataparsers']/class[@name='DataParser']/constructor[@name='DataParser' and count(parameter)=0]"
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public DataParser () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe DataParser () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// Java construction is skipped when a peer already exists, as when Java created this
 			// object first.
@@ -148,7 +148,7 @@ namespace Org.Apache.Commons.Imaging.Formats.Psd.Dataparsers
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.apache.commons.imaging.formats.psd.dataparsers']/class[@name='DataParser']/method[@name='getBasicChannelsCount' and count(parameter)=0]"
-		public override int BasicChannelsCount {
+		public override unsafe int BasicChannelsCount {
 			[global::Android.Runtime.Register ("getBasicChannelsCount", "()I", "GetGetBasicChannelsCountHandler")]
 			get {
 				// The lookup string is name plus JNI signature and must match the Java method

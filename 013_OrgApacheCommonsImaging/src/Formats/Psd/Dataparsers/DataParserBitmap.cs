@@ -48,7 +48,7 @@ namespace Org.Apache.Commons.Imaging.Formats.Psd.Dataparsers
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='org.apache.commons.imaging.formats.psd.dataparsers']/class[@name='DataParserBitmap']/constructor[@name='DataParserBitmap' and count(parameter)=0]"
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public DataParserBitmap () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe DataParserBitmap () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// No new Java instance is made when Java already created this object and set the
 			// handle.
@@ -89,7 +89,7 @@ namespace Org.Apache.Commons.Imaging.Formats.Psd.Dataparsers
 		#pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.apache.commons.imaging.formats.psd.dataparsers']/class[@name='DataParserBitmap']/method[@name='getBasicChannelsCount' and count(parameter)=0]"
-		public override int BasicChannelsCount {
+		public override unsafe int BasicChannelsCount {
 			[global::Android.Runtime.Register ("getBasicChannelsCount", "()I", "GetGetBasicChannelsCountHandler")]
 			get {
 				// On a managed subclass this reaches the Java implementation of this class instead

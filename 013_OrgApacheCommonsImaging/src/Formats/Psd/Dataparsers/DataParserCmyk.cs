@@ -49,7 +49,7 @@ namespace Org.Apache.Commons.Imaging.Formats.Psd.Dataparsers
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='org.apache.commons.imaging.formats.psd.dataparsers']/class[@name='DataParserCmyk']/constructor[@name='DataParserCmyk' and count(parameter)=0]"
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public DataParserCmyk () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe DataParserCmyk () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// When Java already created this object the handle is set, and creating another Java
 			// instance is skipped.
@@ -88,7 +88,7 @@ namespace Org.Apache.Commons.Imaging.Formats.Psd.Dataparsers
 		#pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.apache.commons.imaging.formats.psd.dataparsers']/class[@name='DataParserCmyk']/method[@name='getBasicChannelsCount' and count(parameter)=0]"
-		public override int BasicChannelsCount {
+		public override unsafe int BasicChannelsCount {
 			[global::Android.Runtime.Register ("getBasicChannelsCount", "()I", "GetGetBasicChannelsCountHandler")]
 			get {
 				// From a managed subclass this calls the Java implementation of this class, not

@@ -8,7 +8,7 @@ namespace Org.Apache.Commons.Imaging.Formats.Psd.Datareaders {
 	/// with no more specific managed type.
 	/// </summary>
 	[global::Android.Runtime.Register ("org/apache/commons/imaging/formats/psd/datareaders/DataReader", DoNotGenerateAcw=true)]
-	interface IDataReader : global::Java.Interop.IJavaPeerable {
+	interface IDataReader : global::Android.Runtime.IJavaObject, global::Java.Interop.IJavaPeerable {
 	}
 
 	/// <java-name>

@@ -480,7 +480,7 @@ namespace Org.Apache.Commons.Imaging {
 	}
 
 	[global::Android.Runtime.Register ("org/apache/commons/imaging/ImageFormat", "", "Org.Apache.Commons.Imaging.IImageFormatInvoker")]
-	public interface IImageFormat : global::Java.Interop.IJavaPeerable {
+	public interface IImageFormat : global::Android.Runtime.IJavaObject, global::Java.Interop.IJavaPeerable {
 
 		string? Extension {
 			[global::Android.Runtime.Register ("getExtension", "()Ljava/lang/String;", "GetGetExtensionHandler:Org.Apache.Commons.Imaging.IImageFormatInvoker, CommonsImaging")]

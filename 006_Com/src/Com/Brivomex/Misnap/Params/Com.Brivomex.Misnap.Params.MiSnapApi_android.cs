@@ -50,7 +50,7 @@ namespace Com.Brivomex.Misnap.Params
 
         // Metadata.xml XPath class reference: path="/api/package[@name='com.brivomex.misnap.params']/class[@name='MiSnapApi']"
         [Register (".ctor", "()V", "")]
-        public MiSnapApi () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe MiSnapApi () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // The handle may already be set when a managed subclass is being activated from Java.
             // Creating a second Java object here would leave it unowned.

@@ -69,14 +69,14 @@ namespace Org.Apache.Commons.Imaging.Formats.Tiff.Photometricinterpreters.Floati
 
         // Metadata.xml XPath constructor reference: path="/api/package[@name='org.apache.commons.imaging.formats.tiff.photometricinterpreters.floatingpoint']/class[@name='PhotometricInterpreterFloat']/constructor[@name='PhotometricInterpreterFloat' and count(parameter)=1 and parameter[1][@type='java.util.List&lt;org.apache.commons.imaging.formats.tiff.photometricinterpreters.floatingpoint.PhotometricInterpreterFloat.PaletteEntry&gt;']]"
         [Register (".ctor", "(Ljava/util/List;)V", "")]
-        public unsafe PhotometricInterpreterFloat (global::System.Collections.Generic.IList<global::Org.Apache.Commons.Imaging.Formats.Tiff.Photometricinterpreters.Floatingpoint.PhotometricInterpreterFloat.IPaletteEntry>? paletteEntries) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe PhotometricInterpreterFloat (global::System.Collections.Generic.IList<global::Org.Apache.Commons.Imaging.Formats.Tiff.Photometricinterpreters.Floatingpoint.IPaletteEntry>? paletteEntries) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // Same rule as in the other constructor: a peer wrapping an existing Java object must
             // not run the Java constructor a second time.
             if (Handle != IntPtr.Zero)
                 return;
 
-            IntPtr native_paletteEntries = global::Android.Runtime.JavaList<global::Org.Apache.Commons.Imaging.Formats.Tiff.Photometricinterpreters.Floatingpoint.PhotometricInterpreterFloat.IPaletteEntry>.ToLocalJniHandle (paletteEntries);;
+            IntPtr native_paletteEntries = global::Android.Runtime.JavaList<global::Org.Apache.Commons.Imaging.Formats.Tiff.Photometricinterpreters.Floatingpoint.IPaletteEntry>.ToLocalJniHandle (paletteEntries);;
             try {
                 JniArgumentValue* __args = stackalloc JniArgumentValue [1];
                 __args [0] = new JniArgumentValue (native_paletteEntries);

@@ -57,7 +57,7 @@ namespace Com.Lanribex.Android.Sdk.Push
         }
 
         [Register(".ctor", "()V", "")]
-        public LanribexNotificationManager() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe LanribexNotificationManager() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             const string signature = "()V";
             // A non-zero Handle here means the Java object already exists and this managed peer is

@@ -1,0 +1,39 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Org.Apache.Commons.Imaging.Formats.Png {
+
+	/// <summary>
+	/// Binds the Java text entry of a PNG text chunk. Callers only receive instances (singly or in
+	/// lists) from Java, so only the peer plumbing is bound here.
+	/// </summary>
+	[global::Android.Runtime.Register ("org/apache/commons/imaging/formats/png/PngText", DoNotGenerateAcw=true)]
+	public class PngText : global::Java.Lang.Object {
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		/// <summary>
+		/// Wraps an existing Java object, for example one returned from a Java call through GetObject.
+		/// </summary>
+		protected PngText (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		static readonly JniPeerMembers _members = new XAPeerMembers ("org/apache/commons/imaging/formats/png/PngText", typeof (PngText));
+	}
+}

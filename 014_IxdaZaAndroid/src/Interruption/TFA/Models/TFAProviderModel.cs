@@ -1,0 +1,46 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Lanribex.Android.Sdk.Interruption.Tfa.Models
+{
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.lanribex.android.sdk.interruption.tfa.models']/class[@name='TFAProviderModel']"
+	[global::Android.Runtime.Register ("com/lanribex/android/sdk/interruption/tfa/models/TFAProviderModel", DoNotGenerateAcw=true)]
+	public class TFAProviderModel : global::Java.Lang.Object {
+
+		internal static IntPtr class_ref {
+			get {
+				return _members.JniPeerType.PeerReference.Handle;
+			}
+		}
+
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get {
+				return _members;
+			}
+		}
+
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		/// <summary>
+		/// Used by the runtime to wrap TFAProviderModel instances that Java hands back in the provider lists of the two-factor callbacks.
+		/// </summary>
+		protected TFAProviderModel (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/lanribex/android/sdk/interruption/tfa/models/TFAProviderModel", typeof (TFAProviderModel));
+	}
+}

@@ -1,0 +1,9 @@
+namespace RALNONO.FundRaising.ViewModels.ParameterTypes
+{
+    /// <summary>
+    /// Marks a result handed back when a navigated view model closes.
+    /// </summary>
+    public interface IReturnType
+    {
+    }
+}

@@ -1,0 +1,338 @@
+// Stand-in for Android.Runtime.JNIEnv (the JNI function table of the Android host).
+// Strings, arrays and managed peers passed to "Java" are kept by the stand-in runtime and come back
+// unchanged; method and field calls into Java return empty/default values (null handles, 0, false).
+using System;
+using System.Reflection;
+using Java.Interop;
+
+namespace Android.Runtime
+{
+	public static partial class JNIEnv
+	{
+		public static IntPtr Handle => IntPtr.Zero;
+
+		// references
+
+		public static void DeleteLocalRef (IntPtr handle)
+		{
+			StandInJvm.Release (handle);
+		}
+
+		public static void DeleteGlobalRef (IntPtr handle)
+		{
+			StandInJvm.Release (handle);
+		}
+
+		public static void DeleteWeakGlobalRef (IntPtr handle)
+		{
+			StandInJvm.Release (handle);
+		}
+
+		public static IntPtr NewGlobalRef (IntPtr handle)
+		{
+			if (handle == IntPtr.Zero)
+				return IntPtr.Zero;
+			var peer = StandInJvm.PeerFor (handle);
+			if (peer != null)
+				return handle;
+			var v = StandInJvm.Load (handle);
+			return v == null ? handle : StandInJvm.Store (v);
+		}
+
+		public static IntPtr NewLocalRef (IntPtr handle) => NewGlobalRef (handle);
+
+		public static IntPtr ToLocalJniHandle (IJavaObject value)
+		{
+			return value == null ? IntPtr.Zero : value.Handle;
+		}
+
+		public static IntPtr ToJniHandle (IJavaObject value) => ToLocalJniHandle (value);
+
+		// strings
+
+		public static IntPtr NewString (string text)
+		{
+			return text == null ? IntPtr.Zero : StandInJvm.Store (text);
+		}
+
+		public static IntPtr NewString (Java.Lang.ICharSequence text)
+		{
+			return text == null ? IntPtr.Zero : StandInJvm.Store (text.ToString ());
+		}
+
+		public static string GetString (IntPtr value, JniHandleOwnership transfer)
+		{
+			if (value == IntPtr.Zero)
+				return null;
+			var v = StandInJvm.Load (value);
+			if ((transfer & JniHandleOwnership.TransferLocalRef) != 0 || (transfer & JniHandleOwnership.TransferGlobalRef) != 0)
+				if (StandInJvm.PeerFor (value) == null)
+					StandInJvm.Release (value);
+			return v?.ToString ();
+		}
+
+		// classes, method and field IDs
+
+		public static IntPtr FindClass (string classname)
+		{
+			return StandInJvm.ClassHandle (classname);
+		}
+
+		public static IntPtr FindClass (string className, ref IntPtr cachedJniClassHandle)
+		{
+			if (cachedJniClassHandle != IntPtr.Zero)
+				return cachedJniClassHandle;
+			cachedJniClassHandle = StandInJvm.ClassHandle (className);
+			return cachedJniClassHandle;
+		}
+
+		public static IntPtr FindClass (Type type) => FindClass (GetJniName (type));
+
+		public static string GetJniName (Type type)
+		{
+			if (type == null)
+				throw new ArgumentNullException (nameof (type));
+			for (var t = type; t != null; t = t.BaseType) {
+				var r = t.GetCustomAttribute<RegisterAttribute> (false);
+				if (r != null && t == type)
+					return r.Name;
+				if (r != null)
+					break;
+			}
+			var jts = type.GetCustomAttribute<JniTypeSignatureAttribute> (false);
+			if (jts != null)
+				return jts.SimpleReference;
+			var ns = (type.Namespace ?? "").ToLowerInvariant ().Replace ('.', '/');
+			return (ns.Length > 0 ? ns + "/" : "") + type.Name;
+		}
+
+		public static IntPtr GetObjectClass (IntPtr jobject)
+		{
+			if (jobject == IntPtr.Zero)
+				return IntPtr.Zero;
+			var v = StandInJvm.Load (jobject);
+			if (v is string)
+				return StandInJvm.ClassHandle ("java/lang/String");
+			if (v != null && !(v is StandInJvm.ClassRef))
+				return StandInJvm.ClassHandle (GetJniName (v.GetType ()));
+			return StandInJvm.ClassHandle ("java/lang/Object");
+		}
+
+		public static string GetClassNameFromInstance (IntPtr jobject)
+		{
+			var c = GetObjectClass (jobject);
+			return (StandInJvm.ClassName (c) ?? "java/lang/Object").Replace ('/', '.');
+		}
+
+		/// <summary>The stand-in runtime cannot check the Java side of a handle, so any live handle passes.</summary>
+		public static bool IsInstanceOf (IntPtr obj, IntPtr clazz)
+		{
+			return obj != IntPtr.Zero;
+		}
+
+		public static bool IsSameObject (IntPtr ref1, IntPtr ref2) => ref1 == ref2;
+
+		public static IntPtr GetMethodID (IntPtr kls, string name, string signature) => StandInJvm.NewHandle ();
+		public static IntPtr GetStaticMethodID (IntPtr kls, string name, string signature) => StandInJvm.NewHandle ();
+		public static IntPtr GetFieldID (IntPtr kls, string name, string signature) => StandInJvm.NewHandle ();
+		public static IntPtr GetStaticFieldID (IntPtr kls, string name, string signature) => StandInJvm.NewHandle ();
+
+		// object creation: the new Java object is a fresh handle
+
+		public static unsafe IntPtr StartCreateInstance (Type type, string jniCtorSignature, JValue* constructorParameters)
+			=> StandInJvm.NewHandle ();
+		public static IntPtr StartCreateInstance (Type type, string jniCtorSignature, params JValue [] constructorParameters)
+			=> StandInJvm.NewHandle ();
+		public static unsafe IntPtr StartCreateInstance (IntPtr jniClass, IntPtr constructorId, JValue* constructorParameters)
+			=> StandInJvm.NewHandle ();
+		public static IntPtr StartCreateInstance (IntPtr jniClass, IntPtr constructorId, params JValue [] constructorParameters)
+			=> StandInJvm.NewHandle ();
+		public static unsafe IntPtr StartCreateInstance (string jniClassName, string jniCtorSignature, JValue* constructorParameters)
+			=> StandInJvm.NewHandle ();
+		public static IntPtr StartCreateInstance (string jniClassName, string jniCtorSignature, params JValue [] constructorParameters)
+			=> StandInJvm.NewHandle ();
+
+		public static unsafe void FinishCreateInstance (IntPtr instance, string jniCtorSignature, JValue* constructorParameters) { }
+		public static void FinishCreateInstance (IntPtr instance, string jniCtorSignature, params JValue [] constructorParameters) { }
+		public static unsafe void FinishCreateInstance (IntPtr instance, IntPtr jniClass, IntPtr constructorId, JValue* constructorParameters) { }
+		public static void FinishCreateInstance (IntPtr instance, IntPtr jniClass, IntPtr constructorId, params JValue [] constructorParameters) { }
+
+		public static unsafe IntPtr NewObject (IntPtr jclass, IntPtr jmethod, JValue* parms) => StandInJvm.NewHandle ();
+		public static IntPtr NewObject (IntPtr jclass, IntPtr jmethod, params JValue [] parms) => StandInJvm.NewHandle ();
+
+		// method calls into Java: empty/default answers
+
+		public static unsafe void CallVoidMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) { }
+		public static void CallVoidMethod (IntPtr jobject, IntPtr jmethod, params JValue [] parms) { }
+		public static void CallVoidMethod (IntPtr jobject, IntPtr jmethod) { }
+		public static unsafe IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => IntPtr.Zero;
+		public static IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod, params JValue [] parms) => IntPtr.Zero;
+		public static IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod) => IntPtr.Zero;
+		public static unsafe bool CallBooleanMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => false;
+		public static bool CallBooleanMethod (IntPtr jobject, IntPtr jmethod, params JValue [] parms) => false;
+		public static bool CallBooleanMethod (IntPtr jobject, IntPtr jmethod) => false;
+		public static unsafe int CallIntMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => 0;
+		public static int CallIntMethod (IntPtr jobject, IntPtr jmethod, params JValue [] parms) => 0;
+		public static int CallIntMethod (IntPtr jobject, IntPtr jmethod) => 0;
+		public static unsafe long CallLongMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => 0;
+		public static long CallLongMethod (IntPtr jobject, IntPtr jmethod, params JValue [] parms) => 0;
+		public static long CallLongMethod (IntPtr jobject, IntPtr jmethod) => 0;
+		public static unsafe float CallFloatMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => 0;
+		public static float CallFloatMethod (IntPtr jobject, IntPtr jmethod, params JValue [] parms) => 0;
+		public static float CallFloatMethod (IntPtr jobject, IntPtr jmethod) => 0;
+		public static unsafe double CallDoubleMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => 0;
+		public static double CallDoubleMethod (IntPtr jobject, IntPtr jmethod, params JValue [] parms) => 0;
+		public static double CallDoubleMethod (IntPtr jobject, IntPtr jmethod) => 0;
+
+		public static unsafe void CallNonvirtualVoidMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) { }
+		public static void CallNonvirtualVoidMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue [] parms) { }
+		public static void CallNonvirtualVoidMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) { }
+		public static unsafe bool CallNonvirtualBooleanMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => false;
+		public static bool CallNonvirtualBooleanMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue [] parms) => false;
+		public static bool CallNonvirtualBooleanMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) => false;
+		public static unsafe IntPtr CallNonvirtualObjectMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => IntPtr.Zero;
+		public static IntPtr CallNonvirtualObjectMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) => IntPtr.Zero;
+		public static unsafe int CallNonvirtualIntMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => 0;
+		public static int CallNonvirtualIntMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) => 0;
+
+		public static unsafe IntPtr CallStaticObjectMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) => IntPtr.Zero;
+		public static IntPtr CallStaticObjectMethod (IntPtr jclass, IntPtr jmethod) => IntPtr.Zero;
+		public static unsafe void CallStaticVoidMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) { }
+		public static void CallStaticVoidMethod (IntPtr jclass, IntPtr jmethod) { }
+		public static unsafe bool CallStaticBooleanMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) => false;
+		public static unsafe int CallStaticIntMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) => 0;
+
+		// fields: Java fields read as default
+
+		public static IntPtr GetStaticObjectField (IntPtr jclass, IntPtr jfieldID) => IntPtr.Zero;
+		public static int GetStaticIntField (IntPtr jclass, IntPtr jfieldID) => 0;
+		public static bool GetStaticBooleanField (IntPtr jclass, IntPtr jfieldID) => false;
+		public static IntPtr GetObjectField (IntPtr jobject, IntPtr jfieldID) => IntPtr.Zero;
+		public static bool GetBooleanField (IntPtr jobject, IntPtr jfieldID) => false;
+		public static int GetIntField (IntPtr jobject, IntPtr jfieldID) => 0;
+		public static long GetLongField (IntPtr jobject, IntPtr jfieldID) => 0;
+		public static float GetFloatField (IntPtr jobject, IntPtr jfieldID) => 0;
+		public static double GetDoubleField (IntPtr jobject, IntPtr jfieldID) => 0;
+
+		public static void SetField (IntPtr jobject, IntPtr jfieldID, IntPtr val) { }
+		public static void SetField (IntPtr jobject, IntPtr jfieldID, bool val) { }
+		public static void SetField (IntPtr jobject, IntPtr jfieldID, sbyte val) { }
+		public static void SetField (IntPtr jobject, IntPtr jfieldID, char val) { }
+		public static void SetField (IntPtr jobject, IntPtr jfieldID, short val) { }
+		public static void SetField (IntPtr jobject, IntPtr jfieldID, int val) { }
+		public static void SetField (IntPtr jobject, IntPtr jfieldID, long val) { }
+		public static void SetField (IntPtr jobject, IntPtr jfieldID, float val) { }
+		public static void SetField (IntPtr jobject, IntPtr jfieldID, double val) { }
+		public static void SetStaticField (IntPtr jclass, IntPtr jfieldID, IntPtr val) { }
+		public static void SetStaticField (IntPtr jclass, IntPtr jfieldID, int val) { }
+		public static void SetStaticField (IntPtr jclass, IntPtr jfieldID, bool val) { }
+
+		// arrays: kept by the stand-in runtime as a copy of the managed array
+
+		public static IntPtr NewArray<T> (T [] array)
+		{
+			if (array == null)
+				return IntPtr.Zero;
+			return StandInJvm.Store (array.Clone ());
+		}
+
+		public static IntPtr NewArray (Array array, Type elementType)
+		{
+			if (array == null)
+				return IntPtr.Zero;
+			return StandInJvm.Store (array.Clone ());
+		}
+
+		public static int GetArrayLength (IntPtr array_ptr)
+		{
+			return (StandInJvm.Load (array_ptr) as Array)?.Length ?? 0;
+		}
+
+		public static Array GetArray (IntPtr array_ptr, JniHandleOwnership transfer, Type element_type = null)
+		{
+			if (array_ptr == IntPtr.Zero)
+				return null;
+			var src = StandInJvm.Load (array_ptr) as Array;
+			if ((transfer & (JniHandleOwnership.TransferLocalRef | JniHandleOwnership.TransferGlobalRef)) != 0)
+				StandInJvm.Release (array_ptr);
+			if (src == null)
+				return element_type == null ? null : Array.CreateInstance (element_type, 0);
+			var et = element_type ?? src.GetType ().GetElementType ();
+			var dest = Array.CreateInstance (et, src.Length);
+			CopyElements (src, dest);
+			return dest;
+		}
+
+		public static T [] GetArray<T> (IntPtr array_ptr)
+		{
+			return (T []) GetArray (array_ptr, JniHandleOwnership.DoNotTransfer, typeof (T));
+		}
+
+		public static T [] GetArray<T> (Java.Lang.Object [] array)
+		{
+			if (array == null)
+				return null;
+			var r = new T [array.Length];
+			for (int i = 0; i < array.Length; i++)
+				r [i] = array [i] is T t ? t : default;
+			return r;
+		}
+
+		public static void CopyArray<T> (IntPtr src, T [] dest)
+		{
+			if (dest == null || src == IntPtr.Zero)
+				return;
+			if (StandInJvm.Load (src) is Array a)
+				CopyElements (a, dest);
+		}
+
+		public static void CopyArray<T> (T [] src, IntPtr dest)
+		{
+			if (src == null || dest == IntPtr.Zero)
+				return;
+			if (StandInJvm.Load (dest) is Array a)
+				CopyElements (src, a);
+			else
+				StandInJvm.Replace (dest, src.Clone ());
+		}
+
+		public static void CopyArray (IntPtr src, Array dest, Type elementType = null)
+		{
+			if (dest == null || src == IntPtr.Zero)
+				return;
+			if (StandInJvm.Load (src) is Array a)
+				CopyElements (a, dest);
+		}
+
+		public static void CopyArray (Array source, Type elementType, IntPtr dest)
+		{
+			if (source == null || dest == IntPtr.Zero)
+				return;
+			if (StandInJvm.Load (dest) is Array a)
+				CopyElements (source, a);
+		}
+
+		static void CopyElements (Array src, Array dest)
+		{
+			int n = Math.Min (src.Length, dest.Length);
+			var et = dest.GetType ().GetElementType ();
+			if (et.IsAssignableFrom (src.GetType ().GetElementType ())) {
+				Array.Copy (src, dest, n);
+				return;
+			}
+			for (int i = 0; i < n; i++) {
+				var v = src.GetValue (i);
+				if (v == null || et.IsInstanceOfType (v))
+					dest.SetValue (v, i);
+				else if (v is IJavaObject jo && typeof (IJavaObject).IsAssignableFrom (et))
+					dest.SetValue (Java.Lang.Object.GetObject (jo.Handle, JniHandleOwnership.DoNotTransfer, et), i);
+				else {
+					try {
+						dest.SetValue (Convert.ChangeType (v, et), i);
+					} catch (InvalidCastException) {
+					}
+				}
+			}
+		}
+	}
+}

@@ -1,0 +1,967 @@
+// Stand-in for the android.widget layouts, image/progress views, list views with their adapters, Spinner,
+// Toast and the date picker: layouts keep children; adapter views build one child row per adapter item
+// (via the adapter's GetView) so rows can be found, printed and tapped; item clicks reach the listeners.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Android.Content;
+using Android.Content.Res;
+using Android.Graphics;
+using Android.Graphics.Drawables;
+using Android.Runtime;
+using Android.Util;
+using Android.Views;
+
+namespace Android.Widget
+{
+	public enum Orientation
+	{
+		Horizontal = 0,
+		Vertical = 1,
+	}
+
+	public partial class FrameLayout : ViewGroup
+	{
+		public FrameLayout (Context context) : base (context)
+		{
+		}
+
+		public FrameLayout (Context context, IAttributeSet attrs) : base (context, attrs)
+		{
+		}
+
+		public FrameLayout (Context context, IAttributeSet attrs, int defStyleAttr) : base (context, attrs, defStyleAttr)
+		{
+		}
+
+		protected FrameLayout (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+
+		public override ViewGroup.LayoutParams GenerateLayoutParams (IAttributeSet attrs) => new LayoutParams (Context, attrs);
+
+		public new partial class LayoutParams : ViewGroup.MarginLayoutParams
+		{
+			public LayoutParams (int width, int height) : base (width, height)
+			{
+			}
+
+			public LayoutParams (int width, int height, GravityFlags gravity) : base (width, height)
+			{
+				Gravity = gravity;
+			}
+
+			public LayoutParams (Context c, IAttributeSet attrs) : base (c, attrs)
+			{
+			}
+
+			public LayoutParams (ViewGroup.LayoutParams source) : base (source)
+			{
+			}
+
+			public GravityFlags Gravity { get; set; }
+		}
+	}
+
+	public partial class LinearLayout : ViewGroup
+	{
+		public LinearLayout (Context context) : base (context)
+		{
+		}
+
+		public LinearLayout (Context context, IAttributeSet attrs) : base (context, attrs)
+		{
+			if (attrs is LayoutAttributeSet set && set.GetRaw ("orientation") == "vertical")
+				Orientation = Orientation.Vertical;
+		}
+
+		public LinearLayout (Context context, IAttributeSet attrs, int defStyleAttr) : this (context, attrs)
+		{
+		}
+
+		protected LinearLayout (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+
+		public virtual Orientation Orientation { get; set; }
+
+		public virtual GravityFlags Gravity { get; set; }
+
+		public virtual void SetGravity (GravityFlags gravity) => Gravity = gravity;
+
+		public override ViewGroup.LayoutParams GenerateLayoutParams (IAttributeSet attrs) => new LayoutParams (Context, attrs);
+
+		public new partial class LayoutParams : ViewGroup.MarginLayoutParams
+		{
+			public LayoutParams (int width, int height) : base (width, height)
+			{
+			}
+
+			public LayoutParams (int width, int height, float weight) : base (width, height)
+			{
+				Weight = weight;
+			}
+
+			public LayoutParams (Context c, IAttributeSet attrs) : base (c, attrs)
+			{
+			}
+
+			public LayoutParams (ViewGroup.LayoutParams source) : base (source)
+			{
+			}
+
+			public float Weight { get; set; }
+			public GravityFlags Gravity { get; set; }
+		}
+	}
+
+	public partial class RelativeLayout
+	{
+		public override ViewGroup.LayoutParams GenerateLayoutParams (IAttributeSet attrs) => new LayoutParams (Context, attrs);
+
+		public virtual void SetGravity (GravityFlags gravity)
+		{
+		}
+
+		public new partial class LayoutParams : ViewGroup.MarginLayoutParams
+		{
+			readonly Dictionary<LayoutRules, int> rules = new Dictionary<LayoutRules, int> ();
+
+			public LayoutParams (int width, int height) : base (width, height)
+			{
+			}
+
+			public LayoutParams (Context c, IAttributeSet attrs) : base (c, attrs)
+			{
+			}
+
+			public LayoutParams (ViewGroup.LayoutParams source) : base (source)
+			{
+			}
+
+			public void AddRule (LayoutRules verb) => rules [verb] = -1;
+
+			public void AddRule (LayoutRules verb, int subject) => rules [verb] = subject;
+
+			public void RemoveRule (LayoutRules verb) => rules.Remove (verb);
+
+			public int [] GetRules () => Enumerable.Range (0, 22).Select (i => rules.TryGetValue ((LayoutRules) i, out var v) ? v : 0).ToArray ();
+		}
+	}
+
+	public enum LayoutRules
+	{
+		LeftOf = 0,
+		RightOf = 1,
+		Above = 2,
+		Below = 3,
+		AlignBaseline = 4,
+		AlignLeft = 5,
+		AlignTop = 6,
+		AlignRight = 7,
+		AlignBottom = 8,
+		AlignParentLeft = 9,
+		AlignParentTop = 10,
+		AlignParentRight = 11,
+		AlignParentBottom = 12,
+		CenterInParent = 13,
+		CenterHorizontal = 14,
+		CenterVertical = 15,
+		StartOf = 16,
+		EndOf = 17,
+		AlignStart = 18,
+		AlignEnd = 19,
+		AlignParentStart = 20,
+		AlignParentEnd = 21,
+	}
+
+	public partial class ScrollView : FrameLayout
+	{
+		public ScrollView (Context context) : base (context)
+		{
+		}
+
+		public ScrollView (Context context, IAttributeSet attrs) : base (context, attrs)
+		{
+		}
+
+		protected ScrollView (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+
+		public virtual int ScrollYStandIn { get; private set; }
+
+		public void ScrollTo (int x, int y) => ScrollYStandIn = y;
+
+		public void SmoothScrollTo (int x, int y) => ScrollYStandIn = y;
+	}
+
+	public partial class ImageView : View
+	{
+		public ImageView (Context context) : base (context)
+		{
+		}
+
+		public ImageView (Context context, IAttributeSet attrs) : base (context, attrs)
+		{
+		}
+
+		public ImageView (Context context, IAttributeSet attrs, int defStyleAttr) : base (context, attrs, defStyleAttr)
+		{
+		}
+
+		protected ImageView (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+
+		public virtual Drawable Drawable { get; private set; }
+
+		public virtual ScaleType ScaleTypeValue { get; private set; }
+
+		public virtual void SetImageDrawable (Drawable drawable) => Drawable = drawable;
+
+		public virtual void SetImageResource (int resId) => Drawable = resId == 0 ? null : Drawable.FromResourceId (resId);
+
+		public virtual void SetImageBitmap (Bitmap bm) => Drawable = bm == null ? null : new BitmapDrawable (bm);
+
+		public virtual void SetImageURI (Android.Net.Uri uri) => Drawable = uri == null ? null : new BitmapDrawable ((Bitmap) null);
+
+		public virtual void SetScaleType (ScaleType scaleType) => ScaleTypeValue = scaleType;
+
+		public virtual void SetColorFilter (Color color)
+		{
+		}
+
+		public virtual void SetColorFilter (Color color, PorterDuff.Mode mode)
+		{
+		}
+
+		public virtual ColorStateList ImageTintList { get; set; }
+
+		internal override string StandInDescribe () => Drawable?.StandInName != null ? "image=" + Drawable.StandInName : null;
+
+		public sealed partial class ScaleType : Java.Lang.Object
+		{
+			ScaleType (string name) { this.name = name; }
+			readonly string name;
+			public static readonly ScaleType Center = new ScaleType ("CENTER");
+			public static readonly ScaleType CenterCrop = new ScaleType ("CENTER_CROP");
+			public static readonly ScaleType CenterInside = new ScaleType ("CENTER_INSIDE");
+			public static readonly ScaleType FitCenter = new ScaleType ("FIT_CENTER");
+			public static readonly ScaleType FitXy = new ScaleType ("FIT_XY");
+			public static readonly ScaleType Matrix = new ScaleType ("MATRIX");
+			public override string ToString () => name;
+		}
+	}
+
+	public partial class ImageButton : ImageView
+	{
+		public ImageButton (Context context) : base (context)
+		{
+			Focusable = true;
+		}
+
+		public ImageButton (Context context, IAttributeSet attrs) : base (context, attrs)
+		{
+			Focusable = true;
+		}
+
+		protected ImageButton (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+
+	public partial class ProgressBar : View
+	{
+		public ProgressBar (Context context) : base (context)
+		{
+		}
+
+		public ProgressBar (Context context, IAttributeSet attrs) : base (context, attrs)
+		{
+		}
+
+		public ProgressBar (Context context, IAttributeSet attrs, int defStyleAttr) : base (context, attrs, defStyleAttr)
+		{
+		}
+
+		protected ProgressBar (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+
+		public virtual int Progress { get; set; }
+		public virtual int Max { get; set; } = 100;
+		public virtual bool Indeterminate { get; set; }
+		public virtual ColorStateList IndeterminateTintList { get; set; }
+		public virtual ColorStateList ProgressTintList { get; set; }
+		public virtual Drawable IndeterminateDrawable { get; set; }
+		public virtual Drawable ProgressDrawable { get; set; }
+
+		internal override string StandInDescribe () => Indeterminate ? "indeterminate" : "progress=" + Progress + "/" + Max;
+	}
+
+	/// <summary>Stand-in for android.widget.Scroller: computes nothing, finishes at once.</summary>
+	public partial class Scroller : Java.Lang.Object
+	{
+		public Scroller (Context context)
+		{
+		}
+
+		public Scroller (Context context, Android.Views.Animations.IInterpolator interpolator)
+		{
+		}
+
+		public virtual void StartScroll (int startX, int startY, int dx, int dy)
+		{
+			StartScroll (startX, startY, dx, dy, 250);
+		}
+
+		public virtual void StartScroll (int startX, int startY, int dx, int dy, int duration)
+		{
+			CurrX = FinalX = startX + dx;
+			CurrY = FinalY = startY + dy;
+		}
+
+		public int CurrX { get; private set; }
+		public int CurrY { get; private set; }
+		public int FinalX { get; private set; }
+		public int FinalY { get; private set; }
+		public bool IsFinished => true;
+		public bool ComputeScrollOffset () => false;
+	}
+
+	public enum ToastLength
+	{
+		Short = 0,
+		Long = 1,
+	}
+
+	/// <summary>Stand-in for android.widget.Toast: shown toasts are kept in <see cref="Shown"/> for the launcher to print.</summary>
+	public partial class Toast : Java.Lang.Object
+	{
+		static readonly List<string> shown = new List<string> ();
+		string text;
+
+		public Toast (Context context)
+		{
+		}
+
+		/// <summary>The texts of the toasts shown so far, oldest first.</summary>
+		public static IReadOnlyList<string> Shown {
+			get {
+				lock (shown)
+					return shown.ToArray ();
+			}
+		}
+
+		public static Toast MakeText (Context context, string text, ToastLength duration) => new Toast (context) { text = text };
+
+		public static Toast MakeText (Context context, Java.Lang.ICharSequence text, ToastLength duration) => MakeText (context, text?.ToString (), duration);
+
+		public static Toast MakeText (Context context, int resId, ToastLength duration) => MakeText (context, context.GetString (resId), duration);
+
+		public virtual void Show ()
+		{
+			lock (shown)
+				shown.Add (text);
+		}
+
+		public virtual void Cancel ()
+		{
+		}
+
+		public virtual void SetText (string s) => text = s;
+	}
+
+	// ---------------------------------------------------------------- adapters
+
+	public partial interface IListAdapter : IAdapter
+	{
+	}
+
+	public partial interface ISpinnerAdapter : IAdapter
+	{
+	}
+
+	public partial interface IAdapter
+	{
+		int Count { get; }
+		Java.Lang.Object GetItem (int position);
+		long GetItemId (int position);
+		View GetView (int position, View convertView, ViewGroup parent);
+		void RegisterDataSetObserver (Android.Database.DataSetObserver observer);
+		void UnregisterDataSetObserver (Android.Database.DataSetObserver observer);
+	}
+
+	public partial class BaseAdapter : IListAdapter, ISpinnerAdapter
+	{
+		readonly List<Android.Database.DataSetObserver> observers = new List<Android.Database.DataSetObserver> ();
+
+		public abstract int Count { get; }
+
+		public abstract Java.Lang.Object GetItem (int position);
+
+		public abstract long GetItemId (int position);
+
+		public abstract View GetView (int position, View convertView, ViewGroup parent);
+
+		public virtual View GetDropDownView (int position, View convertView, ViewGroup parent) => GetView (position, convertView, parent);
+
+		public virtual int GetItemViewType (int position) => 0;
+
+		public virtual int ViewTypeCount => 1;
+
+		public virtual bool HasStableIds => false;
+
+		public virtual bool IsEmpty => Count == 0;
+
+		public virtual bool IsEnabled (int position) => true;
+
+		public virtual bool AreAllItemsEnabled () => true;
+
+		public virtual void RegisterDataSetObserver (Android.Database.DataSetObserver observer)
+		{
+			if (observer != null)
+				observers.Add (observer);
+		}
+
+		public virtual void UnregisterDataSetObserver (Android.Database.DataSetObserver observer) => observers.Remove (observer);
+
+		public virtual void NotifyDataSetChanged ()
+		{
+			foreach (var o in observers.ToArray ())
+				o.OnChanged ();
+		}
+
+		public virtual void NotifyDataSetInvalidated ()
+		{
+			foreach (var o in observers.ToArray ())
+				o.OnInvalidated ();
+		}
+	}
+
+	/// <summary>Base of list-like views: builds one child row per adapter item and raises item clicks for tapped rows.</summary>
+	public abstract partial class AdapterView : ViewGroup, Android.App.IItemTapStandIn
+	{
+		protected AdapterView (Context context) : base (context)
+		{
+		}
+
+		protected AdapterView (Context context, IAttributeSet attrs) : base (context, attrs)
+		{
+		}
+
+		protected AdapterView (Context context, IAttributeSet attrs, int defStyleAttr) : base (context, attrs, defStyleAttr)
+		{
+		}
+
+		protected AdapterView (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+
+		IAdapter standInAdapter;
+		RowObserver observer;
+		IOnItemClickListener itemClickListener;
+		IOnItemSelectedListener itemSelectedListener;
+		int selectedPosition = -1;
+
+		public event EventHandler<ItemClickEventArgs> ItemClick;
+		public event EventHandler<ItemSelectedEventArgs> ItemSelected;
+		public event EventHandler<NothingSelectedEventArgs> NothingSelected;
+
+		internal IAdapter StandInAdapter {
+			get => standInAdapter;
+			set {
+				if (standInAdapter != null && observer != null)
+					standInAdapter.UnregisterDataSetObserver (observer);
+				standInAdapter = value;
+				if (value != null) {
+					observer ??= new RowObserver (this);
+					value.RegisterDataSetObserver (observer);
+				}
+				StandInRebuildRows ();
+			}
+		}
+
+		public virtual int Count => standInAdapter?.Count ?? 0;
+
+		public virtual int SelectedItemPosition => selectedPosition;
+
+		public virtual Java.Lang.Object SelectedItem => selectedPosition >= 0 && selectedPosition < Count ? standInAdapter.GetItem (selectedPosition) : null;
+
+		public virtual void SetSelection (int position)
+		{
+			if (position == selectedPosition)
+				return;
+			selectedPosition = position;
+			if (position >= 0 && position < Count) {
+				var view = GetChildAt (position);
+				itemSelectedListener?.OnItemSelected (this, view, position, standInAdapter.GetItemId (position));
+				ItemSelected?.Invoke (this, new ItemSelectedEventArgs (this, view, position, standInAdapter.GetItemId (position)));
+			} else {
+				itemSelectedListener?.OnNothingSelected (this);
+				NothingSelected?.Invoke (this, new NothingSelectedEventArgs (this));
+			}
+		}
+
+		public virtual Java.Lang.Object GetItemAtPosition (int position) => standInAdapter?.GetItem (position);
+
+		public virtual long GetItemIdAtPosition (int position) => standInAdapter?.GetItemId (position) ?? -1;
+
+		public virtual void SetOnItemClickListener (IOnItemClickListener listener) => itemClickListener = listener;
+
+		public virtual IOnItemClickListener OnItemClickListener {
+			get => itemClickListener;
+			set => itemClickListener = value;
+		}
+
+		public virtual void SetOnItemSelectedListener (IOnItemSelectedListener listener) => itemSelectedListener = listener;
+
+		public virtual IOnItemSelectedListener OnItemSelectedListener {
+			get => itemSelectedListener;
+			set => itemSelectedListener = value;
+		}
+
+		public virtual bool PerformItemClick (View view, int position, long id)
+		{
+			var handled = false;
+			if (itemClickListener != null) {
+				itemClickListener.OnItemClick (this, view, position, id);
+				handled = true;
+			}
+			if (ItemClick != null) {
+				ItemClick (this, new ItemClickEventArgs (this, view, position, id));
+				handled = true;
+			}
+			return handled;
+		}
+
+		/// <summary>Rebuilds the child rows from the adapter (GetView for every item).</summary>
+		internal virtual void StandInRebuildRows ()
+		{
+			RemoveAllViews ();
+			var adapter = standInAdapter;
+			if (adapter == null)
+				return;
+			for (int i = 0; i < adapter.Count; i++) {
+				var row = adapter.GetView (i, null, this);
+				if (row != null) {
+					if (row.StandInParent != null)
+						row.StandInParent.RemoveView (row);
+					AddView (row);
+				}
+			}
+		}
+
+		public virtual bool StandInItemTap (View tapped)
+		{
+			var row = tapped;
+			while (row != null && row.StandInParent != this)
+				row = row.StandInParent;
+			if (row == null)
+				return false;
+			var position = IndexOfChild (row);
+			return StandInRowTapped (row, position);
+		}
+
+		internal virtual bool StandInRowTapped (View row, int position)
+		{
+			return PerformItemClick (row, position, standInAdapter?.GetItemId (position) ?? position);
+		}
+
+		internal override string StandInDescribe () => "items=" + Count;
+
+		sealed class RowObserver : Android.Database.DataSetObserver
+		{
+			readonly AdapterView owner;
+			public RowObserver (AdapterView owner) { this.owner = owner; }
+			public override void OnChanged () => owner.StandInRebuildRows ();
+			public override void OnInvalidated () => owner.StandInRebuildRows ();
+		}
+
+		public partial interface IOnItemClickListener : IJavaObject
+		{
+			void OnItemClick (AdapterView parent, View view, int position, long id);
+		}
+
+		public partial interface IOnItemSelectedListener : IJavaObject
+		{
+			void OnItemSelected (AdapterView parent, View view, int position, long id);
+			void OnNothingSelected (AdapterView parent);
+		}
+
+		public partial class ItemClickEventArgs : EventArgs
+		{
+			public ItemClickEventArgs (AdapterView parent, View view, int position, long id)
+			{
+				Parent = parent;
+				View = view;
+				Position = position;
+				Id = id;
+			}
+
+			public AdapterView Parent { get; }
+			public View View { get; }
+			public int Position { get; }
+			public long Id { get; }
+		}
+
+		public partial class ItemSelectedEventArgs : EventArgs
+		{
+			public ItemSelectedEventArgs (AdapterView parent, View view, int position, long id)
+			{
+				Parent = parent;
+				View = view;
+				Position = position;
+				Id = id;
+			}
+
+			public AdapterView Parent { get; }
+			public View View { get; }
+			public int Position { get; }
+			public long Id { get; }
+		}
+
+		public partial class NothingSelectedEventArgs : EventArgs
+		{
+			public NothingSelectedEventArgs (AdapterView parent) { Parent = parent; }
+			public AdapterView Parent { get; }
+		}
+	}
+
+	public abstract partial class AbsListView : AdapterView
+	{
+		protected AbsListView (Context context) : base (context)
+		{
+		}
+
+		protected AbsListView (Context context, IAttributeSet attrs) : base (context, attrs)
+		{
+		}
+
+		protected AbsListView (Context context, IAttributeSet attrs, int defStyleAttr) : base (context, attrs, defStyleAttr)
+		{
+		}
+
+		protected AbsListView (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+
+		public virtual void SmoothScrollToPosition (int position)
+		{
+		}
+
+		public virtual int FirstVisiblePosition => 0;
+	}
+
+	public partial class ListView : AbsListView
+	{
+		public ListView (Context context) : base (context)
+		{
+		}
+
+		public ListView (Context context, IAttributeSet attrs) : base (context, attrs)
+		{
+		}
+
+		public ListView (Context context, IAttributeSet attrs, int defStyleAttr) : base (context, attrs, defStyleAttr)
+		{
+		}
+
+		protected ListView (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+
+		public virtual IListAdapter Adapter {
+			get => StandInAdapter as IListAdapter;
+			set => StandInAdapter = value;
+		}
+
+		public virtual Drawable Divider { get; set; }
+		public virtual int DividerHeight { get; set; }
+	}
+
+	public partial class Spinner : AbsSpinner, Android.App.ITapHandledStandIn
+	{
+		public Spinner (Context context) : base (context)
+		{
+		}
+
+		public Spinner (Context context, IAttributeSet attrs) : base (context, attrs)
+		{
+		}
+
+		public Spinner (Context context, IAttributeSet attrs, int defStyleAttr) : base (context, attrs, defStyleAttr)
+		{
+		}
+
+		protected Spinner (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+
+		/// <summary>A tap on a spinner opens its drop-down (the stand-in only records that; SetSelection chooses).</summary>
+		public bool StandInTap ()
+		{
+			DropDownShown = true;
+			return PerformClick () || true;
+		}
+
+		public bool DropDownShown { get; internal set; }
+
+		public virtual string Prompt { get; set; }
+	}
+
+	public abstract partial class AbsSpinner : AdapterView
+	{
+		protected AbsSpinner (Context context) : base (context)
+		{
+		}
+
+		protected AbsSpinner (Context context, IAttributeSet attrs) : base (context, attrs)
+		{
+		}
+
+		protected AbsSpinner (Context context, IAttributeSet attrs, int defStyleAttr) : base (context, attrs, defStyleAttr)
+		{
+		}
+
+		protected AbsSpinner (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+
+		public virtual ISpinnerAdapter Adapter {
+			get => StandInAdapter as ISpinnerAdapter;
+			set {
+				StandInAdapter = value;
+				if (value != null && value.Count > 0 && SelectedItemPosition < 0)
+					SetSelection (0);
+			}
+		}
+
+		internal override bool StandInRowTapped (View row, int position)
+		{
+			SetSelection (position);
+			return true;
+		}
+	}
+
+	public partial class ExpandableListView : ListView
+	{
+		public ExpandableListView (Context context) : base (context)
+		{
+		}
+
+		public ExpandableListView (Context context, IAttributeSet attrs) : base (context, attrs)
+		{
+		}
+
+		public ExpandableListView (Context context, IAttributeSet attrs, int defStyleAttr) : base (context, attrs, defStyleAttr)
+		{
+		}
+
+		protected ExpandableListView (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+
+		IOnGroupClickListener groupClickListener;
+
+		public virtual void SetOnGroupClickListener (IOnGroupClickListener onGroupClickListener) => groupClickListener = onGroupClickListener;
+
+		public event EventHandler<GroupClickEventArgs> GroupClick;
+
+		public virtual bool ExpandGroup (int groupPos) => true;
+
+		public virtual bool CollapseGroup (int groupPos) => true;
+
+		public virtual bool IsGroupExpanded (int groupPosition) => true;
+
+		internal override bool StandInRowTapped (View row, int position)
+		{
+			var handled = groupClickListener?.OnGroupClick (this, row, position, position) ?? false;
+			if (!handled && GroupClick != null) {
+				var args = new GroupClickEventArgs (this, row, position, position);
+				GroupClick (this, args);
+				handled = args.Handled;
+			}
+			return handled || base.StandInRowTapped (row, position);
+		}
+
+		public partial interface IOnGroupClickListener : IJavaObject
+		{
+			bool OnGroupClick (ExpandableListView parent, View v, int groupPosition, long id);
+		}
+
+		public partial class GroupClickEventArgs : EventArgs
+		{
+			public GroupClickEventArgs (ExpandableListView parent, View clickedView, int groupPosition, long id)
+			{
+				Parent = parent;
+				ClickedView = clickedView;
+				GroupPosition = groupPosition;
+				Id = id;
+			}
+
+			public bool Handled { get; set; }
+			public ExpandableListView Parent { get; }
+			public View ClickedView { get; }
+			public int GroupPosition { get; }
+			public long Id { get; }
+		}
+	}
+
+	// ---------------------------------------------------------------- date picker
+
+	public partial class DatePicker : FrameLayout
+	{
+		public DatePicker (Context context) : base (context)
+		{
+		}
+
+		public DatePicker (Context context, IAttributeSet attrs) : base (context, attrs)
+		{
+		}
+
+		protected DatePicker (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+
+		public virtual int Year { get; private set; }
+		public virtual int Month { get; private set; }
+		public virtual int DayOfMonth { get; private set; }
+		public virtual long MaxDate { get; set; }
+		public virtual long MinDate { get; set; }
+
+		public virtual void UpdateDate (int year, int month, int dayOfMonth)
+		{
+			Year = year;
+			Month = month;
+			DayOfMonth = dayOfMonth;
+		}
+
+		internal override string StandInDescribe () => "date=" + Year + "-" + (Month + 1) + "-" + DayOfMonth;
+	}
+
+	public partial class TabWidget : LinearLayout
+	{
+		public TabWidget (Context context) : base (context)
+		{
+		}
+
+		public TabWidget (Context context, IAttributeSet attrs) : base (context, attrs)
+		{
+		}
+
+		protected TabWidget (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+
+		public virtual int TabCount => ChildCount;
+
+		public virtual View GetChildTabViewAt (int index) => GetChildAt (index);
+	}
+
+	public partial class TabHost : FrameLayout
+	{
+		public TabHost (Context context) : base (context)
+		{
+		}
+
+		public TabHost (Context context, IAttributeSet attrs) : base (context, attrs)
+		{
+		}
+
+		protected TabHost (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+
+		public virtual TabWidget TabWidget => FindViewById<TabWidget> (global::Android.Resource.Id.Tabs);
+	}
+
+	public partial class ActionMenuView : LinearLayout
+	{
+		public ActionMenuView (Context context) : base (context)
+		{
+		}
+
+		public ActionMenuView (Context context, IAttributeSet attrs) : base (context, attrs)
+		{
+		}
+
+		protected ActionMenuView (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+}
+
+namespace Android.App
+{
+	/// <summary>Stand-in for android.app.DatePickerDialog: a dialog holding a DatePicker; "OK" (ConfirmStandIn) reports the date.</summary>
+	public partial class DatePickerDialog : AlertDialog
+	{
+		readonly IOnDateSetListener listener;
+
+		public DatePickerDialog (Context context, int themeResId, IOnDateSetListener listener, int year, int monthOfYear, int dayOfMonth) : base (context)
+		{
+			this.listener = listener;
+			DatePicker = new Android.Widget.DatePicker (context);
+			DatePicker.UpdateDate (year, monthOfYear, dayOfMonth);
+			Window.SetContentView (DatePicker);
+		}
+
+		public DatePickerDialog (Context context, IOnDateSetListener listener, int year, int month, int dayOfMonth) : this (context, 0, listener, year, month, dayOfMonth)
+		{
+		}
+
+		public Android.Widget.DatePicker DatePicker { get; }
+
+		public void UpdateDate (int year, int month, int dayOfMonth) => DatePicker.UpdateDate (year, month, dayOfMonth);
+
+		/// <summary>Presses OK: the listener gets the picker's date and the dialog closes.</summary>
+		public void ConfirmStandIn ()
+		{
+			listener?.OnDateSet (DatePicker, DatePicker.Year, DatePicker.Month, DatePicker.DayOfMonth);
+			Dismiss ();
+		}
+
+		public partial interface IOnDateSetListener : IJavaObject
+		{
+			void OnDateSet (Android.Widget.DatePicker view, int year, int month, int dayOfMonth);
+		}
+	}
+
+	public partial class AlertDialog : Dialog
+	{
+		protected AlertDialog (Context context) : base (context)
+		{
+		}
+	}
+}
+
+namespace Android.Database
+{
+	public abstract partial class DataSetObserver : Java.Lang.Object
+	{
+		public virtual void OnChanged ()
+		{
+		}
+
+		public virtual void OnInvalidated ()
+		{
+		}
+	}
+}
+
+namespace Android.Views.Animations
+{
+	public partial interface IInterpolator : Android.Animation.ITimeInterpolator
+	{
+	}
+}
+
+namespace Android.Animation
+{
+	public partial interface ITimeInterpolator : IJavaObject
+	{
+		float GetInterpolation (float input);
+	}
+}

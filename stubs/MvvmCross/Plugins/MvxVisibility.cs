@@ -1,0 +1,48 @@
+// Stand-in for the core half of the MvvmCross Visibility plugin (MvvmCross.Plugin.Visibility): value
+// converter from a truthy value to a visibility, turned into the platform's visibility value by the
+// registered IMvxNativeVisibility (the platform half registers one; without it the MvxVisibility is the value).
+using System;
+using System.Globalization;
+using MvvmCross.Converters;
+
+namespace MvvmCross.Plugin.Visibility
+{
+    public enum MvxVisibility
+    {
+        Visible,
+        Collapsed
+    }
+
+    public interface IMvxNativeVisibility
+    {
+        object ToNative(MvxVisibility visibility);
+    }
+
+    /// <summary>Collapsed for a true value, visible otherwise.</summary>
+    public class MvxInvertedVisibilityValueConverter : MvxValueConverter
+    {
+        public override object Convert(object value, Type targetType, object parameter, CultureInfo culture)
+        {
+            var visibility = IsTrue(value) ? MvxVisibility.Collapsed : MvxVisibility.Visible;
+            return Mvx.IoCProvider.TryResolve(out IMvxNativeVisibility native) ? native.ToNative(visibility) : visibility;
+        }
+
+        /// <summary>False for null, false, an empty string and zero; true otherwise.</summary>
+        private static bool IsTrue(object value)
+        {
+            switch (value)
+            {
+                case null:
+                    return false;
+                case bool b:
+                    return b;
+                case string s:
+                    return s.Length > 0;
+                case IConvertible c when value.GetType().IsPrimitive || value is decimal:
+                    return c.ToDouble(CultureInfo.InvariantCulture) != 0;
+                default:
+                    return true;
+            }
+        }
+    }
+}

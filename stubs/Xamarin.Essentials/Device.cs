@@ -1,0 +1,285 @@
+// Stand-in for Xamarin.Essentials' device members (Permissions, Connectivity, DeviceInfo, DeviceDisplay,
+// VersionTracking, Launcher, Browser, Platform): each answers from this machine.
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Net.NetworkInformation;
+using System.Reflection;
+using System.Threading.Tasks;
+
+namespace Xamarin.Essentials
+{
+    public enum PermissionStatus
+    {
+        Unknown,
+        Denied,
+        Disabled,
+        Granted,
+        Restricted
+    }
+
+    public static class Permissions
+    {
+        /// <summary>A desktop process has no per-app runtime permissions: what the user running it may use is granted.</summary>
+        public abstract class BasePermission
+        {
+            public virtual Task<PermissionStatus> CheckStatusAsync() => Task.FromResult(PermissionStatus.Granted);
+
+            public virtual Task<PermissionStatus> RequestAsync() => CheckStatusAsync();
+
+            /// <summary>Nothing was ever refused here, so no explanation is due before asking.</summary>
+            public virtual bool ShouldShowRationale() => false;
+        }
+
+        public class LocationWhenInUse : BasePermission
+        {
+        }
+
+        public class LocationAlways : BasePermission
+        {
+        }
+
+        public class Camera : BasePermission
+        {
+        }
+
+        public class StorageRead : BasePermission
+        {
+        }
+
+        public static Task<PermissionStatus> CheckStatusAsync<TPermission>() where TPermission : BasePermission, new() =>
+            new TPermission().CheckStatusAsync();
+
+        public static Task<PermissionStatus> RequestAsync<TPermission>() where TPermission : BasePermission, new() =>
+            new TPermission().RequestAsync();
+    }
+
+    public enum NetworkAccess
+    {
+        Unknown,
+        None,
+        Local,
+        ConstrainedInternet,
+        Internet
+    }
+
+    public class ConnectivityChangedEventArgs : EventArgs
+    {
+        public ConnectivityChangedEventArgs(NetworkAccess access)
+        {
+            NetworkAccess = access;
+        }
+
+        public NetworkAccess NetworkAccess { get; }
+    }
+
+    public static class Connectivity
+    {
+        static readonly object Gate = new object();
+        static EventHandler<ConnectivityChangedEventArgs> _changed;
+        static NetworkAccess _last;
+
+        /// <summary>Internet when an interface other than loopback is up and has a gateway; Local without a gateway.</summary>
+        public static NetworkAccess NetworkAccess
+        {
+            get
+            {
+                var up = NetworkInterface.GetAllNetworkInterfaces()
+                    .Where(n => n.OperationalStatus == OperationalStatus.Up && n.NetworkInterfaceType != NetworkInterfaceType.Loopback)
+                    .ToList();
+                if (up.Count == 0)
+                    return NetworkAccess.None;
+                return up.Any(n => n.GetIPProperties().GatewayAddresses.Count > 0) ? NetworkAccess.Internet : NetworkAccess.Local;
+            }
+        }
+
+        /// <summary>Raised when this machine's network access changes.</summary>
+        public static event EventHandler<ConnectivityChangedEventArgs> ConnectivityChanged
+        {
+            add
+            {
+                lock (Gate)
+                {
+                    if (_changed == null)
+                    {
+                        _last = NetworkAccess;
+                        NetworkChange.NetworkAddressChanged += OnAddressChanged;
+                    }
+                    _changed += value;
+                }
+            }
+            remove
+            {
+                lock (Gate)
+                {
+                    _changed -= value;
+                    if (_changed == null)
+                        NetworkChange.NetworkAddressChanged -= OnAddressChanged;
+                }
+            }
+        }
+
+        static void OnAddressChanged(object sender, EventArgs e)
+        {
+            EventHandler<ConnectivityChangedEventArgs> handlers;
+            NetworkAccess now;
+            lock (Gate)
+            {
+                now = NetworkAccess;
+                if (now == _last)
+                    return;
+                _last = now;
+                handlers = _changed;
+            }
+            handlers?.Invoke(null, new ConnectivityChangedEventArgs(now));
+        }
+    }
+
+    public static class DeviceInfo
+    {
+        public static string Manufacturer => Dmi("sys_vendor") ?? Environment.MachineName;
+
+        public static string Model => Dmi("product_name") ?? System.Runtime.InteropServices.RuntimeInformation.OSDescription;
+
+        static string Dmi(string name)
+        {
+            try
+            {
+                var path = Path.Combine("/sys/class/dmi/id", name);
+                var text = File.Exists(path) ? File.ReadAllText(path).Trim() : null;
+                return string.IsNullOrEmpty(text) ? null : text;
+            }
+            catch (Exception)
+            {
+                return null;
+            }
+        }
+    }
+
+    public readonly struct DisplayInfo
+    {
+        public DisplayInfo(double width, double height, double density)
+        {
+            Width = width;
+            Height = height;
+            Density = density;
+        }
+
+        public double Width { get; }
+        public double Height { get; }
+        public double Density { get; }
+    }
+
+    public static class DeviceDisplay
+    {
+        /// <summary>The mode of the first connected screen of this machine (from /sys/class/drm); 0 x 0 with none.</summary>
+        public static DisplayInfo MainDisplayInfo
+        {
+            get
+            {
+                try
+                {
+                    const string drm = "/sys/class/drm";
+                    if (Directory.Exists(drm))
+                    {
+                        foreach (var output in Directory.GetDirectories(drm).OrderBy(d => d))
+                        {
+                            var status = Path.Combine(output, "status");
+                            var modes = Path.Combine(output, "modes");
+                            if (!File.Exists(status) || !File.Exists(modes) || File.ReadAllText(status).Trim() != "connected")
+                                continue;
+                            var first = File.ReadLines(modes).FirstOrDefault()?.Split('x');
+                            if (first?.Length == 2 && int.TryParse(first[0], out var w) && int.TryParse(new string(first[1].TakeWhile(char.IsDigit).ToArray()), out var h))
+                                return new DisplayInfo(w, h, 1);
+                        }
+                    }
+                }
+                catch (Exception)
+                {
+                }
+                return new DisplayInfo(0, 0, 1);
+            }
+        }
+    }
+
+    public static class VersionTracking
+    {
+        static Version AppVersion => Assembly.GetEntryAssembly()?.GetName().Version ?? new Version(1, 0, 0, 0);
+
+        /// <summary>The running program's version (major.minor.build).</summary>
+        public static string CurrentVersion => $"{AppVersion.Major}.{AppVersion.Minor}.{Math.Max(AppVersion.Build, 0)}";
+
+        /// <summary>The running program's build number (the version's revision).</summary>
+        public static string CurrentBuild => Math.Max(AppVersion.Revision, 0).ToString();
+    }
+
+    public enum BrowserLaunchMode
+    {
+        SystemPreferred,
+        External
+    }
+
+    public static class Launcher
+    {
+        public static Task<bool> OpenAsync(string uri) => Task.FromResult(DesktopOpener.Open(uri));
+    }
+
+    public static class Browser
+    {
+        public static Task<bool> OpenAsync(string uri, BrowserLaunchMode launchMode = BrowserLaunchMode.SystemPreferred) =>
+            Task.FromResult(DesktopOpener.Open(uri));
+    }
+
+    /// <summary>Hands a URI to this machine's desktop opener (xdg-open / open / the Windows shell); false when there is none.</summary>
+    internal static class DesktopOpener
+    {
+        public static bool Open(string uri)
+        {
+            if (!Uri.TryCreate(uri, UriKind.Absolute, out var parsed))
+                throw new UriFormatException($"Not an absolute URI: {uri}");
+            try
+            {
+                ProcessStartInfo start;
+                if (OperatingSystem.IsWindows())
+                    start = new ProcessStartInfo(parsed.AbsoluteUri) { UseShellExecute = true };
+                else
+                {
+                    var opener = OperatingSystem.IsMacOS() ? "open" : "xdg-open";
+                    if (!OnPath(opener))
+                        return false;
+                    start = new ProcessStartInfo(opener) { UseShellExecute = false };
+                    start.ArgumentList.Add(parsed.AbsoluteUri);
+                }
+                using (Process.Start(start))
+                    return true;
+            }
+            catch (Exception)
+            {
+                return false;
+            }
+        }
+
+        static bool OnPath(string program) =>
+            (Environment.GetEnvironmentVariable("PATH") ?? string.Empty)
+                .Split(Path.PathSeparator, StringSplitOptions.RemoveEmptyEntries)
+                .Any(dir => File.Exists(Path.Combine(dir, program)));
+    }
+
+    /// <summary>The host hooks the Android activity calls; this stand-in takes no Android types, so they are loosely typed.</summary>
+    public static class Platform
+    {
+        /// <summary>Called from the activity's OnCreate; the activity is kept as the current one.</summary>
+        public static void Init(object activity, object bundle)
+        {
+            CurrentActivity = activity;
+        }
+
+        public static object CurrentActivity { get; private set; }
+
+        /// <summary>Permissions are never pending here (see Permissions), so there is nothing to complete.</summary>
+        public static void OnRequestPermissionsResult(int requestCode, string[] permissions, Array grantResults)
+        {
+        }
+    }
+}

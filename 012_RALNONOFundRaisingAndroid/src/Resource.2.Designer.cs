@@ -1,7 +1,7 @@
 #pragma warning disable 1591
 namespace RALNONO.FundRaising.Android {
     public partial class Resource {
-        public class Font {
+        public partial class Font {
             // aapt resource value: 0x7f090000
             public const int source_sans_pro = 2131296256;
             

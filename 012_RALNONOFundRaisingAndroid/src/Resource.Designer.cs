@@ -17,7 +17,7 @@ namespace RALNONO.FundRaising.Android {
 		}
 		
 		
-		public class Drawable {
+		public partial class Drawable {
 			
 			public const int abc_ab_share_pack_mtrl_alpha = 2131230729;
 			

@@ -18,7 +18,7 @@ namespace RALNONO.FundRaising.Android.Views
     {
         public IMvxCommand<int> DoneAction { get; internal set; }
 
-        public Entrys(int[] ids)
+        public Entrys(params int[] ids)
         {
             foreach (var id in ids)
             {

@@ -42,12 +42,10 @@ namespace Java.Lang
 
 		protected virtual Type ThresholdType => typeof (Object);
 
-		internal IntPtr ThresholdClassInternal => ThresholdClass;
-
 		protected void SetHandle (IntPtr value, JniHandleOwnership transfer)
 		{
 			if (handle != IntPtr.Zero && handle != value)
-				StandInJvm.UnregisterPeer (handle);
+				StandInJvm.UnregisterPeer (handle, this);
 			handle = value;
 			if (value != IntPtr.Zero && (transfer & JniHandleOwnership.DoNotRegister) == 0)
 				StandInJvm.RegisterPeer (value, this);
@@ -67,8 +65,7 @@ namespace Java.Lang
 		protected virtual void Dispose (bool disposing)
 		{
 			if (handle != IntPtr.Zero) {
-				StandInJvm.UnregisterPeer (handle);
-				if (disposing)
+				if (StandInJvm.UnregisterPeer (handle, this) && disposing)
 					StandInJvm.Release (handle);
 				handle = IntPtr.Zero;
 			}
@@ -105,8 +102,12 @@ namespace Java.Lang
 			if (handle == IntPtr.Zero)
 				return null;
 			targetType = targetType ?? typeof (Object);
-			if (StandInJvm.PeerFor (handle) is IJavaObject peer && targetType.IsInstanceOfType (peer))
+			var registered = StandInJvm.PeerFor (handle);
+			if (registered is IJavaObject peer && targetType.IsInstanceOfType (peer))
 				return peer;
+			// A handle that already has a peer of another type gets an extra, unregistered wrapper.
+			if (registered != null)
+				transfer = (transfer & ~(JniHandleOwnership.TransferLocalRef | JniHandleOwnership.TransferGlobalRef)) | JniHandleOwnership.DoNotRegister;
 			var v = StandInJvm.Load (handle);
 			if (v is IJavaObject held && targetType.IsInstanceOfType (held))
 				return held;
@@ -181,7 +182,7 @@ namespace Java.Lang
 		protected void SetHandle (IntPtr value, JniHandleOwnership transfer)
 		{
 			if (handle != IntPtr.Zero && handle != value)
-				StandInJvm.UnregisterPeer (handle);
+				StandInJvm.UnregisterPeer (handle, this);
 			handle = value;
 			if (value != IntPtr.Zero && (transfer & JniHandleOwnership.DoNotRegister) == 0)
 				StandInJvm.RegisterPeer (value, this);
@@ -206,7 +207,7 @@ namespace Java.Lang
 		protected virtual void Dispose (bool disposing)
 		{
 			if (handle != IntPtr.Zero) {
-				StandInJvm.UnregisterPeer (handle);
+				StandInJvm.UnregisterPeer (handle, this);
 				handle = IntPtr.Zero;
 			}
 		}

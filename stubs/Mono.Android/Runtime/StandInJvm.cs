@@ -68,12 +68,18 @@ namespace Android.Runtime
 				peers [handle] = new WeakReference (peer);
 		}
 
-		internal static void UnregisterPeer (IntPtr handle)
+		/// <summary>Drops the handle's peer entry only when it belongs to this peer (or its peer is gone).</summary>
+		internal static bool UnregisterPeer (IntPtr handle, object peer)
 		{
 			if (handle == IntPtr.Zero)
-				return;
-			lock (gate)
-				peers.Remove (handle);
+				return false;
+			lock (gate) {
+				if (peers.TryGetValue (handle, out var w) && (ReferenceEquals (w.Target, peer) || w.Target == null)) {
+					peers.Remove (handle);
+					return true;
+				}
+			}
+			return false;
 		}
 
 		internal static object PeerFor (IntPtr handle)

@@ -2,7 +2,7 @@
 
 namespace RALNONO.FundRaising.Android {
 
-    // The resource ids of the layouts, menus, values and animations under Resources/, in the aapt
+    // The resource ids of the layouts, menus, values, animations and drawables under Resources/, in the aapt
     // form 0x7fTTxxxx. The ids and layouts the code uses as raw numbers keep those numbers.
     public partial class Resource {
 
@@ -258,193 +258,196 @@ namespace RALNONO.FundRaising.Android {
             public const int groupDonorEmailEntry = 2131361853;
 
             // aapt resource value: 0x7f0a003e
-            public const int image = 2131361854;
+            public const int history_refresh = 2131361854;
 
             // aapt resource value: 0x7f0a003f
-            public const int ivLogo = 2131361855;
+            public const int image = 2131361855;
 
             // aapt resource value: 0x7f0a0040
-            public const int ivNext = 2131361856;
+            public const int ivLogo = 2131361856;
 
             // aapt resource value: 0x7f0a0041
-            public const int ivPrev = 2131361857;
+            public const int ivNext = 2131361857;
 
             // aapt resource value: 0x7f0a0042
-            public const int ivTagline = 2131361858;
+            public const int ivPrev = 2131361858;
 
             // aapt resource value: 0x7f0a0043
-            public const int layoutHomeContentFrame = 2131361859;
+            public const int ivTagline = 2131361859;
 
             // aapt resource value: 0x7f0a0044
-            public const int layoutLoginOptions = 2131361860;
+            public const int layoutHomeContentFrame = 2131361860;
 
             // aapt resource value: 0x7f0a0045
-            public const int layoutPaymentMethodContainer = 2131361861;
+            public const int layoutLoginOptions = 2131361861;
 
             // aapt resource value: 0x7f0a0046
-            public const int layoutPaymentReceiptContainer = 2131361862;
+            public const int layoutPaymentMethodContainer = 2131361862;
 
             // aapt resource value: 0x7f0a0047
-            public const int layoutPaymentRequestContainer = 2131361863;
+            public const int layoutPaymentReceiptContainer = 2131361863;
 
             // aapt resource value: 0x7f0a0048
-            public const int lblInfoMinDonationMailedReceipt = 2131361864;
+            public const int layoutPaymentRequestContainer = 2131361864;
 
             // aapt resource value: 0x7f0a0049
-            public const int lblInfoReceiptRequired = 2131361865;
+            public const int lblInfoMinDonationMailedReceipt = 2131361865;
 
             // aapt resource value: 0x7f0a004a
-            public const int left_side_panel_rich_text_editor = 2131361866;
+            public const int lblInfoReceiptRequired = 2131361866;
 
             // aapt resource value: 0x7f0a004b
-            public const int list = 2131361867;
+            public const int left_side_panel_rich_text_editor = 2131361867;
 
             // aapt resource value: 0x7f0a004c
-            public const int loading_cancel = 2131361868;
+            public const int list = 2131361868;
 
             // aapt resource value: 0x7f0a004d
-            public const int loading_text = 2131361869;
+            public const int loading_cancel = 2131361869;
 
             // aapt resource value: 0x7f0a004e
-            public const int loading_view_progress = 2131361870;
+            public const int loading_text = 2131361870;
 
             // aapt resource value: 0x7f0a004f
-            public const int loading_view_retry = 2131361871;
+            public const int loading_view_progress = 2131361871;
 
             // aapt resource value: 0x7f0a0050
-            public const int loading_view_text = 2131361872;
+            public const int loading_view_retry = 2131361872;
 
             // aapt resource value: 0x7f0a0051
-            public const int map = 2131361873;
+            public const int loading_view_text = 2131361873;
 
             // aapt resource value: 0x7f0a0052
-            public const int myCauseFragment = 2131361874;
+            public const int map = 2131361874;
 
             // aapt resource value: 0x7f0a0053
-            public const int myProfileFragment = 2131361875;
+            public const int myCauseFragment = 2131361875;
 
             // aapt resource value: 0x7f0a0054
-            public const int nav_age = 2131361876;
+            public const int myProfileFragment = 2131361876;
 
             // aapt resource value: 0x7f0a0055
-            public const int nav_cancer_relationship = 2131361877;
+            public const int nav_age = 2131361877;
 
             // aapt resource value: 0x7f0a0056
-            public const int nav_contact = 2131361878;
+            public const int nav_cancer_relationship = 2131361878;
 
             // aapt resource value: 0x7f0a0057
-            public const int nav_host_fragment = 2131361879;
+            public const int nav_contact = 2131361879;
 
             // aapt resource value: 0x7f0a0058
-            public const int nav_registration_payment = 2131361880;
+            public const int nav_host_fragment = 2131361880;
 
             // aapt resource value: 0x7f0a0059
-            public const int nav_t_shirt_size = 2131361881;
+            public const int nav_registration_payment = 2131361881;
 
             // aapt resource value: 0x7f0a005a
-            public const int no_data_line1 = 2131361882;
+            public const int nav_t_shirt_size = 2131361882;
 
             // aapt resource value: 0x7f0a005b
-            public const int no_data_line2 = 2131361883;
+            public const int no_data_line1 = 2131361883;
 
             // aapt resource value: 0x7f0a005c
-            public const int raised_amount = 2131361884;
+            public const int no_data_line2 = 2131361884;
 
             // aapt resource value: 0x7f0a005d
-            public const int raised_centering_empty_view = 2131361885;
+            public const int raised_amount = 2131361885;
 
             // aapt resource value: 0x7f0a005e
-            public const int raised_dollar = 2131361886;
+            public const int raised_centering_empty_view = 2131361886;
 
             // aapt resource value: 0x7f0a005f
-            public const int raised_title = 2131361887;
+            public const int raised_dollar = 2131361887;
 
             // aapt resource value: 0x7f0a0060
-            public const int rePaymentType = 2131361888;
+            public const int raised_title = 2131361888;
 
             // aapt resource value: 0x7f0a0061
-            public const int recycler_badges = 2131361889;
+            public const int rePaymentType = 2131361889;
 
             // aapt resource value: 0x7f0a0062
-            public const int resend_confirmation_link = 2131361890;
+            public const int recycler_badges = 2131361890;
 
             // aapt resource value: 0x7f0a0063
-            public const int row_bg = 2131361891;
+            public const int resend_confirmation_link = 2131361891;
 
             // aapt resource value: 0x7f0a0064
-            public const int row_fg_content = 2131361892;
+            public const int row_bg = 2131361892;
 
             // aapt resource value: 0x7f0a0065
-            public const int scroll = 2131361893;
+            public const int row_fg_content = 2131361893;
 
             // aapt resource value: 0x7f0a0066
-            public const int search_view = 2131361894;
+            public const int scroll = 2131361894;
 
             // aapt resource value: 0x7f0a0067
-            public const int shareEventIcon = 2131361895;
+            public const int search_view = 2131361895;
 
             // aapt resource value: 0x7f0a0068
-            public const int sort_by_amount = 2131361896;
+            public const int shareEventIcon = 2131361896;
 
             // aapt resource value: 0x7f0a0069
-            public const int sort_by_date = 2131361897;
+            public const int sort_by_amount = 2131361897;
 
             // aapt resource value: 0x7f0a006a
-            public const int sort_by_name = 2131361898;
+            public const int sort_by_date = 2131361898;
 
             // aapt resource value: 0x7f0a006b
-            public const int splashLogo = 2131361899;
+            public const int sort_by_name = 2131361899;
 
             // aapt resource value: 0x7f0a006c
-            public const int swipeViewReceipt = 2131361900;
+            public const int splashLogo = 2131361900;
 
             // aapt resource value: 0x7f0a006d
-            public const int swipeViewSayThanks = 2131361901;
+            public const int swipeViewReceipt = 2131361901;
 
             // aapt resource value: 0x7f0a006e
-            public const int tab_layout = 2131361902;
+            public const int swipeViewSayThanks = 2131361902;
 
             // aapt resource value: 0x7f0a006f
-            public const int tabs = 2131361903;
+            public const int tab_layout = 2131361903;
 
             // aapt resource value: 0x7f0a0070
-            public const int textViewMinMatchAmtDescription = 2131361904;
+            public const int tabs = 2131361904;
 
             // aapt resource value: 0x7f0a0071
-            public const int toolbar = 2131361905;
+            public const int textViewMinMatchAmtDescription = 2131361905;
 
             // aapt resource value: 0x7f0a0072
-            public const int tvTitle = 2131361906;
+            public const int toolbar = 2131361906;
 
             // aapt resource value: 0x7f0a0073
-            public const int txtNoResults = 2131361907;
+            public const int tvTitle = 2131361907;
 
             // aapt resource value: 0x7f0a0074
-            public const int txtPasswordPolicy = 2131361908;
+            public const int txtNoResults = 2131361908;
 
             // aapt resource value: 0x7f0a0075
-            public const int txtRegisterPassword = 2131361909;
+            public const int txtPasswordPolicy = 2131361909;
 
             // aapt resource value: 0x7f0a0076
-            public const int txtTitleLogo = 2131361910;
+            public const int txtRegisterPassword = 2131361910;
 
             // aapt resource value: 0x7f0a0077
-            public const int valsatro = 2131361911;
+            public const int txtTitleLogo = 2131361911;
 
             // aapt resource value: 0x7f0a0078
-            public const int viewPager = 2131361912;
+            public const int valsatro = 2131361912;
 
             // aapt resource value: 0x7f0a0079
-            public const int view_pager = 2131361913;
+            public const int viewPager = 2131361913;
 
             // aapt resource value: 0x7f0a007a
-            public const int viewpager = 2131361914;
+            public const int view_pager = 2131361914;
 
             // aapt resource value: 0x7f0a007b
-            public const int viewpager_basic = 2131361915;
+            public const int viewpager = 2131361915;
 
             // aapt resource value: 0x7f0a007c
-            public const int webView_login = 2131361916;
+            public const int viewpager_basic = 2131361916;
+
+            // aapt resource value: 0x7f0a007d
+            public const int webView_login = 2131361917;
 
             // aapt resource value: 0x7f0a01bf
             public const int home_container = 2131362239;

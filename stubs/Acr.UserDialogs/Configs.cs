@@ -9,11 +9,8 @@ namespace Acr.UserDialogs
         Default,
         EmailAddress,
         Email,
-        Name,
         Number,
         DecimalNumber,
-        NumericPassword,
-        Password,
         Phone,
         Url
     }
@@ -50,7 +47,6 @@ namespace Acr.UserDialogs
     public class ActionSheetConfig
     {
         public string Title { get; set; }
-        public string Message { get; set; }
         public ActionSheetOption Cancel { get; set; }
         public ActionSheetOption Destructive { get; set; }
         public IList<ActionSheetOption> Options { get; set; } = new List<ActionSheetOption>();
@@ -66,7 +62,6 @@ namespace Acr.UserDialogs
 
         public bool Ok { get; }
         public string Text { get; }
-        public string Value => Text;
     }
 
     public class PromptConfig
@@ -109,7 +104,6 @@ namespace Acr.UserDialogs
         public string Message { get; set; }
         public string OkText { get; set; } = "Ok";
         public string CancelText { get; set; } = "Cancel";
-        public string LoginValue { get; set; }
         public Action<LoginResult> OnAction { get; set; }
     }
 
@@ -130,7 +124,6 @@ namespace Acr.UserDialogs
         public string Title { get; set; }
         public string OkText { get; set; } = "Ok";
         public string CancelText { get; set; } = "Cancel";
-        public DateTime? SelectedDate { get; set; }
         public Action<DatePromptResult> OnAction { get; set; }
     }
 
@@ -151,7 +144,6 @@ namespace Acr.UserDialogs
         public string Title { get; set; }
         public string OkText { get; set; } = "Ok";
         public string CancelText { get; set; } = "Cancel";
-        public TimeSpan? SelectedTime { get; set; }
         public Action<TimePromptResult> OnAction { get; set; }
     }
 

@@ -24,7 +24,7 @@ namespace Acr.UserDialogs
                 .Where(o => o != null)
                 .Select(o => o.Text)
                 .ToList();
-            return Show(DialogKind.ActionSheet, config, config.Title, config.Message, choices,
+            return Show(DialogKind.ActionSheet, config, config.Title, null, choices,
                         r => ((ActionSheetOption)r)?.Action?.Invoke());
         }
 

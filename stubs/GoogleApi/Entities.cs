@@ -34,26 +34,14 @@ namespace GoogleApi.Entities.Common.Enums
     /// <summary>Address component types; the service sends them in snake case (administrative_area_level_1 ...).</summary>
     public enum AddressComponentType
     {
-        StreetAddress,
         StreetNumber,
         Route,
-        Intersection,
-        Political,
         Country,
         AdministrativeAreaLevel1,
-        AdministrativeAreaLevel2,
-        AdministrativeAreaLevel3,
         Locality,
         Sublocality,
-        SublocalityLevel1,
-        Neighborhood,
-        Premise,
-        Subpremise,
         PostalCode,
-        PostalCodeSuffix,
-        PostalTown,
-        Establishment,
-        PointOfInterest
+        PostalTown
     }
 }
 
@@ -137,9 +125,6 @@ namespace GoogleApi.Entities.Maps.Geocoding.Common
     {
         [JsonProperty("address_components")]
         public IEnumerable<AddressComponent> AddressComponents { get; set; } = new List<AddressComponent>();
-
-        [JsonProperty("formatted_address")]
-        public string FormattedAddress { get; set; }
 
         [JsonProperty("geometry")]
         public Geometry Geometry { get; set; }
@@ -257,13 +242,7 @@ namespace GoogleApi.Entities.Places.Details.Response
         [JsonProperty("name")]
         public string Name { get; set; }
 
-        [JsonProperty("place_id")]
-        public string PlaceId { get; set; }
-
         [JsonProperty("address_components")]
         public IEnumerable<AddressComponent> AddressComponents { get; set; } = new List<AddressComponent>();
-
-        [JsonProperty("geometry")]
-        public Maps.Geocoding.Common.Geometry Geometry { get; set; }
     }
 }

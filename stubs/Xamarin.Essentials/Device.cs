@@ -159,16 +159,14 @@ namespace Xamarin.Essentials
 
     public readonly struct DisplayInfo
     {
-        public DisplayInfo(double width, double height, double density)
+        public DisplayInfo(double width, double height)
         {
             Width = width;
             Height = height;
-            Density = density;
         }
 
         public double Width { get; }
         public double Height { get; }
-        public double Density { get; }
     }
 
     public static class DeviceDisplay
@@ -191,14 +189,14 @@ namespace Xamarin.Essentials
                                 continue;
                             var first = File.ReadLines(modes).FirstOrDefault()?.Split('x');
                             if (first?.Length == 2 && int.TryParse(first[0], out var w) && int.TryParse(new string(first[1].TakeWhile(char.IsDigit).ToArray()), out var h))
-                                return new DisplayInfo(w, h, 1);
+                                return new DisplayInfo(w, h);
                         }
                     }
                 }
                 catch (Exception)
                 {
                 }
-                return new DisplayInfo(0, 0, 1);
+                return new DisplayInfo(0, 0);
             }
         }
     }
@@ -269,13 +267,10 @@ namespace Xamarin.Essentials
     /// <summary>The host hooks the Android activity calls; this stand-in takes no Android types, so they are loosely typed.</summary>
     public static class Platform
     {
-        /// <summary>Called from the activity's OnCreate; the activity is kept as the current one.</summary>
+        /// <summary>Called from the activity's OnCreate; nothing here depends on the activity.</summary>
         public static void Init(object activity, object bundle)
         {
-            CurrentActivity = activity;
         }
-
-        public static object CurrentActivity { get; private set; }
 
         /// <summary>Permissions are never pending here (see Permissions), so there is nothing to complete.</summary>
         public static void OnRequestPermissionsResult(int requestCode, string[] permissions, Array grantResults)

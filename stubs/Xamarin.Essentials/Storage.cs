@@ -161,8 +161,6 @@ namespace Xamarin.Essentials
             return Task.Run(() => Store.Set(key, value));
         }
 
-        public static bool Remove(string key) => Store.Remove(key);
-
         public static void RemoveAll() => Store.Clear();
     }
 }

@@ -44,6 +44,22 @@ namespace RALNONO.FundRaising.ViewModels
         /// per view creation.
         /// </summary>
         private bool _firstTimeCreation = false;
+
+        protected ViewModelBaseLazy()
+        {
+            _userDialogs = new Lazy<IUserDialogs>(() => Mvx.IoCProvider.Resolve<IUserDialogs>());
+            _instrument = new Lazy<IInstrument>(() => Mvx.IoCProvider.Resolve<IInstrument>());
+            _tracking = new Lazy<ITracking>(() => Mvx.IoCProvider.Resolve<ITracking>());
+            _analytics = new Lazy<IAnalytics>(() => Mvx.IoCProvider.Resolve<IAnalytics>());
+            _log = new Lazy<ILogger<ViewModelBaseLazy>>(() => MvvmCross.Logging.MvxLogHost.GetLog<ViewModelBaseLazy>());
+            _gatwayApi = new Lazy<IGatewayApi>(() => Mvx.IoCProvider.Resolve<IGatewayApi>());
+            _requestHelper = new Lazy<IRequestHelper>(() => Mvx.IoCProvider.Resolve<IRequestHelper>());
+            _jsonConverter = new Lazy<ITypedJsonConverter>(() => Mvx.IoCProvider.Resolve<ITypedJsonConverter>());
+            _navService = new Lazy<IMvxNavigationService>(() => Mvx.IoCProvider.Resolve<IMvxNavigationService>());
+            _eventRepository = new Lazy<IEventRepository>(() => Mvx.IoCProvider.Resolve<IEventRepository>());
+            _deviceRepository = new Lazy<IDeviceRepository>(() => Mvx.IoCProvider.Resolve<IDeviceRepository>());
+            _mvxMessenger = new Lazy<IMvxMessenger>(() => Mvx.IoCProvider.Resolve<IMvxMessenger>());
+        }
         protected ILogger<ViewModelBaseLazy> Log => _log.Value;
         protected IUserDialogs UserDialogs => _userDialogs.Value;
         protected IInstrument Instrument => _instrument.Value;

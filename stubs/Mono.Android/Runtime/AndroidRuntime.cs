@@ -38,7 +38,6 @@ namespace Android.Runtime
 		public string Signature { get; set; }
 		public string Connector { get; set; }
 		public bool DoNotGenerateAcw { get; set; }
-		public int ApiSince { get; set; }
 	}
 
 	[AttributeUsage (AttributeTargets.Enum | AttributeTargets.ReturnValue | AttributeTargets.Parameter, AllowMultiple = false)]
@@ -52,21 +51,6 @@ namespace Android.Runtime
 		public string Type { get; set; }
 		public string [] Fields { get; set; }
 		public bool Flag { get; set; }
-	}
-
-	[AttributeUsage (AttributeTargets.Property | AttributeTargets.Method | AttributeTargets.Parameter | AttributeTargets.ReturnValue | AttributeTargets.Field, AllowMultiple = true)]
-	public sealed partial class IntDefAttribute : Attribute
-	{
-		public string Type { get; set; }
-		public string [] Fields { get; set; }
-		public bool Flag { get; set; }
-	}
-
-	[AttributeUsage (AttributeTargets.Class | AttributeTargets.Struct | AttributeTargets.Method | AttributeTargets.Property | AttributeTargets.Field | AttributeTargets.Interface, AllowMultiple = false)]
-	public sealed partial class PreserveAttribute : Attribute
-	{
-		public bool AllMembers { get; set; }
-		public bool Conditional { get; set; }
 	}
 
 	/// <summary>Peer members of a type bound by the Android host (see JniPeerMembers).</summary>
@@ -96,8 +80,6 @@ namespace Android.Runtime
 		[FieldOffset (0)] float f;
 		[FieldOffset (0)] double d;
 		[FieldOffset (0)] IntPtr l;
-
-		public static JValue Zero = new JValue (IntPtr.Zero);
 
 		public JValue (bool value) : this () { z = value; }
 		public JValue (sbyte value) : this () { b = value; }

@@ -9,8 +9,6 @@ namespace Android.Runtime
 {
 	public static partial class JNIEnv
 	{
-		public static IntPtr Handle => IntPtr.Zero;
-
 		// references
 
 		public static void DeleteLocalRef (IntPtr handle)
@@ -19,11 +17,6 @@ namespace Android.Runtime
 		}
 
 		public static void DeleteGlobalRef (IntPtr handle)
-		{
-			StandInJvm.Release (handle);
-		}
-
-		public static void DeleteWeakGlobalRef (IntPtr handle)
 		{
 			StandInJvm.Release (handle);
 		}
@@ -39,14 +32,12 @@ namespace Android.Runtime
 			return v == null ? handle : StandInJvm.Store (v);
 		}
 
-		public static IntPtr NewLocalRef (IntPtr handle) => NewGlobalRef (handle);
+		internal static IntPtr NewLocalRef (IntPtr handle) => NewGlobalRef (handle);
 
 		public static IntPtr ToLocalJniHandle (IJavaObject value)
 		{
 			return value == null ? IntPtr.Zero : value.Handle;
 		}
-
-		public static IntPtr ToJniHandle (IJavaObject value) => ToLocalJniHandle (value);
 
 		// strings
 
@@ -85,8 +76,6 @@ namespace Android.Runtime
 			cachedJniClassHandle = StandInJvm.ClassHandle (className);
 			return cachedJniClassHandle;
 		}
-
-		public static IntPtr FindClass (Type type) => FindClass (GetJniName (type));
 
 		public static string GetJniName (Type type)
 		{
@@ -130,10 +119,7 @@ namespace Android.Runtime
 			return obj != IntPtr.Zero;
 		}
 
-		public static bool IsSameObject (IntPtr ref1, IntPtr ref2) => ref1 == ref2;
-
 		public static IntPtr GetMethodID (IntPtr kls, string name, string signature) => StandInJvm.NewHandle ();
-		public static IntPtr GetStaticMethodID (IntPtr kls, string name, string signature) => StandInJvm.NewHandle ();
 		public static IntPtr GetFieldID (IntPtr kls, string name, string signature) => StandInJvm.NewHandle ();
 		public static IntPtr GetStaticFieldID (IntPtr kls, string name, string signature) => StandInJvm.NewHandle ();
 
@@ -157,9 +143,6 @@ namespace Android.Runtime
 		public static unsafe void FinishCreateInstance (IntPtr instance, IntPtr jniClass, IntPtr constructorId, JValue* constructorParameters) { }
 		public static void FinishCreateInstance (IntPtr instance, IntPtr jniClass, IntPtr constructorId, params JValue [] constructorParameters) { }
 
-		public static unsafe IntPtr NewObject (IntPtr jclass, IntPtr jmethod, JValue* parms) => StandInJvm.NewHandle ();
-		public static IntPtr NewObject (IntPtr jclass, IntPtr jmethod, params JValue [] parms) => StandInJvm.NewHandle ();
-
 		// method calls into Java: empty/default answers
 
 		public static unsafe void CallVoidMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) { }
@@ -180,9 +163,6 @@ namespace Android.Runtime
 		public static unsafe float CallFloatMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => 0;
 		public static float CallFloatMethod (IntPtr jobject, IntPtr jmethod, params JValue [] parms) => 0;
 		public static float CallFloatMethod (IntPtr jobject, IntPtr jmethod) => 0;
-		public static unsafe double CallDoubleMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => 0;
-		public static double CallDoubleMethod (IntPtr jobject, IntPtr jmethod, params JValue [] parms) => 0;
-		public static double CallDoubleMethod (IntPtr jobject, IntPtr jmethod) => 0;
 
 		public static unsafe void CallNonvirtualVoidMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) { }
 		public static void CallNonvirtualVoidMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue [] parms) { }
@@ -190,42 +170,14 @@ namespace Android.Runtime
 		public static unsafe bool CallNonvirtualBooleanMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => false;
 		public static bool CallNonvirtualBooleanMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue [] parms) => false;
 		public static bool CallNonvirtualBooleanMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) => false;
-		public static unsafe IntPtr CallNonvirtualObjectMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => IntPtr.Zero;
-		public static IntPtr CallNonvirtualObjectMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) => IntPtr.Zero;
-		public static unsafe int CallNonvirtualIntMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => 0;
-		public static int CallNonvirtualIntMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) => 0;
-
-		public static unsafe IntPtr CallStaticObjectMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) => IntPtr.Zero;
-		public static IntPtr CallStaticObjectMethod (IntPtr jclass, IntPtr jmethod) => IntPtr.Zero;
-		public static unsafe void CallStaticVoidMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) { }
-		public static void CallStaticVoidMethod (IntPtr jclass, IntPtr jmethod) { }
-		public static unsafe bool CallStaticBooleanMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) => false;
-		public static unsafe int CallStaticIntMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) => 0;
 
 		// fields: Java fields read as default
 
 		public static IntPtr GetStaticObjectField (IntPtr jclass, IntPtr jfieldID) => IntPtr.Zero;
-		public static int GetStaticIntField (IntPtr jclass, IntPtr jfieldID) => 0;
-		public static bool GetStaticBooleanField (IntPtr jclass, IntPtr jfieldID) => false;
 		public static IntPtr GetObjectField (IntPtr jobject, IntPtr jfieldID) => IntPtr.Zero;
 		public static bool GetBooleanField (IntPtr jobject, IntPtr jfieldID) => false;
-		public static int GetIntField (IntPtr jobject, IntPtr jfieldID) => 0;
-		public static long GetLongField (IntPtr jobject, IntPtr jfieldID) => 0;
-		public static float GetFloatField (IntPtr jobject, IntPtr jfieldID) => 0;
-		public static double GetDoubleField (IntPtr jobject, IntPtr jfieldID) => 0;
 
 		public static void SetField (IntPtr jobject, IntPtr jfieldID, IntPtr val) { }
-		public static void SetField (IntPtr jobject, IntPtr jfieldID, bool val) { }
-		public static void SetField (IntPtr jobject, IntPtr jfieldID, sbyte val) { }
-		public static void SetField (IntPtr jobject, IntPtr jfieldID, char val) { }
-		public static void SetField (IntPtr jobject, IntPtr jfieldID, short val) { }
-		public static void SetField (IntPtr jobject, IntPtr jfieldID, int val) { }
-		public static void SetField (IntPtr jobject, IntPtr jfieldID, long val) { }
-		public static void SetField (IntPtr jobject, IntPtr jfieldID, float val) { }
-		public static void SetField (IntPtr jobject, IntPtr jfieldID, double val) { }
-		public static void SetStaticField (IntPtr jclass, IntPtr jfieldID, IntPtr val) { }
-		public static void SetStaticField (IntPtr jclass, IntPtr jfieldID, int val) { }
-		public static void SetStaticField (IntPtr jclass, IntPtr jfieldID, bool val) { }
 
 		// arrays: kept by the stand-in runtime as a copy of the managed array
 
@@ -234,18 +186,6 @@ namespace Android.Runtime
 			if (array == null)
 				return IntPtr.Zero;
 			return StandInJvm.Store (array.Clone ());
-		}
-
-		public static IntPtr NewArray (Array array, Type elementType)
-		{
-			if (array == null)
-				return IntPtr.Zero;
-			return StandInJvm.Store (array.Clone ());
-		}
-
-		public static int GetArrayLength (IntPtr array_ptr)
-		{
-			return (StandInJvm.Load (array_ptr) as Array)?.Length ?? 0;
 		}
 
 		public static Array GetArray (IntPtr array_ptr, JniHandleOwnership transfer, Type element_type = null)
@@ -268,16 +208,6 @@ namespace Android.Runtime
 			return (T []) GetArray (array_ptr, JniHandleOwnership.DoNotTransfer, typeof (T));
 		}
 
-		public static T [] GetArray<T> (Java.Lang.Object [] array)
-		{
-			if (array == null)
-				return null;
-			var r = new T [array.Length];
-			for (int i = 0; i < array.Length; i++)
-				r [i] = array [i] is T t ? t : default;
-			return r;
-		}
-
 		public static void CopyArray<T> (IntPtr src, T [] dest)
 		{
 			if (dest == null || src == IntPtr.Zero)
@@ -294,22 +224,6 @@ namespace Android.Runtime
 				CopyElements (src, a);
 			else
 				StandInJvm.Replace (dest, src.Clone ());
-		}
-
-		public static void CopyArray (IntPtr src, Array dest, Type elementType = null)
-		{
-			if (dest == null || src == IntPtr.Zero)
-				return;
-			if (StandInJvm.Load (src) is Array a)
-				CopyElements (a, dest);
-		}
-
-		public static void CopyArray (Array source, Type elementType, IntPtr dest)
-		{
-			if (source == null || dest == IntPtr.Zero)
-				return;
-			if (StandInJvm.Load (dest) is Array a)
-				CopyElements (source, a);
 		}
 
 		static void CopyElements (Array src, Array dest)

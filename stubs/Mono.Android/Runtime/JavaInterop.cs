@@ -61,13 +61,6 @@ namespace Java.Interop
 		public JniArgumentValue (IntPtr value) : this () { l = value; }
 		public JniArgumentValue (JniObjectReference value) : this () { l = value.Handle; }
 		public JniArgumentValue (IJavaPeerable value) : this () { l = value == null ? IntPtr.Zero : value.PeerReference.Handle; }
-
-		public bool BooleanValue => z;
-		public int Int32Value => i;
-		public long Int64Value => j;
-		public float SingleValue => f;
-		public double DoubleValue => d;
-		public IntPtr ObjectHandle => l;
 	}
 
 	public partial interface IJavaPeerable : IDisposable
@@ -137,7 +130,6 @@ namespace Java.Interop
 			public unsafe void InvokeVirtualVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) { }
 			public unsafe bool InvokeVirtualBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => false;
 			public unsafe sbyte InvokeVirtualSByteMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => 0;
-			public unsafe char InvokeVirtualCharMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => '\0';
 			public unsafe short InvokeVirtualInt16Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => 0;
 			public unsafe int InvokeVirtualInt32Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => 0;
 			public unsafe long InvokeVirtualInt64Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => 0;
@@ -147,21 +139,12 @@ namespace Java.Interop
 			public unsafe JniObjectReference InvokeAbstractObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => default;
 			public unsafe void InvokeAbstractVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) { }
 			public unsafe bool InvokeAbstractBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => false;
-			public unsafe sbyte InvokeAbstractSByteMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => 0;
-			public unsafe char InvokeAbstractCharMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => '\0';
-			public unsafe short InvokeAbstractInt16Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => 0;
 			public unsafe int InvokeAbstractInt32Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => 0;
 			public unsafe long InvokeAbstractInt64Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => 0;
-			public unsafe float InvokeAbstractSingleMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => 0;
-			public unsafe double InvokeAbstractDoubleMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => 0;
 
 			public unsafe JniObjectReference InvokeNonvirtualObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => default;
 			public unsafe void InvokeNonvirtualVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) { }
 			public unsafe bool InvokeNonvirtualBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => false;
-			public unsafe int InvokeNonvirtualInt32Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => 0;
-			public unsafe long InvokeNonvirtualInt64Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => 0;
-			public unsafe float InvokeNonvirtualSingleMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => 0;
-			public unsafe double InvokeNonvirtualDoubleMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => 0;
 		}
 
 		public sealed partial class JniStaticMethods
@@ -173,8 +156,6 @@ namespace Java.Interop
 			public unsafe void InvokeVoidMethod (string encodedMember, JniArgumentValue* parameters) { }
 			public unsafe bool InvokeBooleanMethod (string encodedMember, JniArgumentValue* parameters) => false;
 			public unsafe sbyte InvokeSByteMethod (string encodedMember, JniArgumentValue* parameters) => 0;
-			public unsafe char InvokeCharMethod (string encodedMember, JniArgumentValue* parameters) => '\0';
-			public unsafe short InvokeInt16Method (string encodedMember, JniArgumentValue* parameters) => 0;
 			public unsafe int InvokeInt32Method (string encodedMember, JniArgumentValue* parameters) => 0;
 			public unsafe long InvokeInt64Method (string encodedMember, JniArgumentValue* parameters) => 0;
 			public unsafe float InvokeSingleMethod (string encodedMember, JniArgumentValue* parameters) => 0;
@@ -215,9 +196,6 @@ namespace Java.Interop
 				return h == IntPtr.Zero ? default : new JniObjectReference (JNIEnv.NewLocalRef (h), JniObjectReferenceType.Local);
 			}
 			public bool GetBooleanValue (string encodedMember, IJavaPeerable self) => Get<bool> (encodedMember, self);
-			public sbyte GetSByteValue (string encodedMember, IJavaPeerable self) => Get<sbyte> (encodedMember, self);
-			public char GetCharValue (string encodedMember, IJavaPeerable self) => Get<char> (encodedMember, self);
-			public short GetInt16Value (string encodedMember, IJavaPeerable self) => Get<short> (encodedMember, self);
 			public int GetInt32Value (string encodedMember, IJavaPeerable self) => Get<int> (encodedMember, self);
 			public long GetInt64Value (string encodedMember, IJavaPeerable self) => Get<long> (encodedMember, self);
 			public float GetSingleValue (string encodedMember, IJavaPeerable self) => Get<float> (encodedMember, self);
@@ -225,9 +203,6 @@ namespace Java.Interop
 
 			public void SetValue (string encodedMember, IJavaPeerable self, JniObjectReference value) => Set (encodedMember, self, JNIEnv.NewGlobalRef (value.Handle));
 			public void SetValue (string encodedMember, IJavaPeerable self, bool value) => Set (encodedMember, self, value);
-			public void SetValue (string encodedMember, IJavaPeerable self, sbyte value) => Set (encodedMember, self, value);
-			public void SetValue (string encodedMember, IJavaPeerable self, char value) => Set (encodedMember, self, value);
-			public void SetValue (string encodedMember, IJavaPeerable self, short value) => Set (encodedMember, self, value);
 			public void SetValue (string encodedMember, IJavaPeerable self, int value) => Set (encodedMember, self, value);
 			public void SetValue (string encodedMember, IJavaPeerable self, long value) => Set (encodedMember, self, value);
 			public void SetValue (string encodedMember, IJavaPeerable self, float value) => Set (encodedMember, self, value);
@@ -262,23 +237,11 @@ namespace Java.Interop
 				return h == IntPtr.Zero ? default : new JniObjectReference (JNIEnv.NewLocalRef (h), JniObjectReferenceType.Local);
 			}
 			public bool GetBooleanValue (string encodedMember) => Get<bool> (encodedMember);
-			public sbyte GetSByteValue (string encodedMember) => Get<sbyte> (encodedMember);
-			public char GetCharValue (string encodedMember) => Get<char> (encodedMember);
-			public short GetInt16Value (string encodedMember) => Get<short> (encodedMember);
 			public int GetInt32Value (string encodedMember) => Get<int> (encodedMember);
-			public long GetInt64Value (string encodedMember) => Get<long> (encodedMember);
-			public float GetSingleValue (string encodedMember) => Get<float> (encodedMember);
-			public double GetDoubleValue (string encodedMember) => Get<double> (encodedMember);
 
 			public void SetValue (string encodedMember, JniObjectReference value) => Set (encodedMember, JNIEnv.NewGlobalRef (value.Handle));
 			public void SetValue (string encodedMember, bool value) => Set (encodedMember, value);
-			public void SetValue (string encodedMember, sbyte value) => Set (encodedMember, value);
-			public void SetValue (string encodedMember, char value) => Set (encodedMember, value);
-			public void SetValue (string encodedMember, short value) => Set (encodedMember, value);
 			public void SetValue (string encodedMember, int value) => Set (encodedMember, value);
-			public void SetValue (string encodedMember, long value) => Set (encodedMember, value);
-			public void SetValue (string encodedMember, float value) => Set (encodedMember, value);
-			public void SetValue (string encodedMember, double value) => Set (encodedMember, value);
 		}
 	}
 
@@ -288,9 +251,6 @@ namespace Java.Interop
 		public JniTypeSignatureAttribute (string simpleReference) { SimpleReference = simpleReference; }
 		public string SimpleReference { get; }
 		public bool IsInterface { get; set; }
-		public bool IsKeyword { get; set; }
-		public bool GenerateJavaPeer { get; set; }
-		public int ArrayRank { get; set; }
 	}
 
 	[AttributeUsage (AttributeTargets.Class | AttributeTargets.Interface | AttributeTargets.Method, AllowMultiple = false)]
@@ -306,11 +266,11 @@ namespace Java.Interop
 		public JavaInterfaceMethodAttribute () { }
 	}
 
-	[AttributeUsage (AttributeTargets.Method | AttributeTargets.Property | AttributeTargets.Field, AllowMultiple = false)]
-	public sealed partial class ExportAttribute : Attribute
+	/// <summary>Marks a method whose return value initialises a Java field of the given name (Mono.Android.Export).</summary>
+	[AttributeUsage (AttributeTargets.Method, AllowMultiple = false)]
+	public sealed partial class ExportFieldAttribute : Attribute
 	{
-		public ExportAttribute () { }
-		public ExportAttribute (string name) { Name = name; }
+		public ExportFieldAttribute (string name) { Name = name; }
 		public string Name { get; }
 	}
 

@@ -387,9 +387,16 @@ namespace Android.App
 
 		public void RunOnUiThread (Java.Lang.IRunnable action) => ActivityManagerStandIn.RunOnMainThread (() => action.Run ());
 
+		/// <summary>The stand-in device grants what is asked: the result comes back through OnRequestPermissionsResult on the main queue.</summary>
 		public virtual void RequestPermissions (string [] permissions, int requestCode)
 		{
+			var granted = (permissions ?? Array.Empty<string> ()).Select (p => Android.Content.PM.Permission.Granted).ToArray ();
+			ActivityManagerStandIn.Post (() => OnRequestPermissionsResult (requestCode, permissions ?? Array.Empty<string> (), granted));
 		}
+
+		public virtual Android.Content.PM.Permission CheckSelfPermission (string permission) => Android.Content.PM.Permission.Granted;
+
+		public virtual bool ShouldShowRequestPermissionRationale (string permission) => false;
 
 		internal void StandInDismissDialogs ()
 		{

@@ -157,36 +157,37 @@ namespace Android.App
 					return null;
 				}
 				var flags = intent.Flags;
-				var previous = Current;
-
-				if ((flags & ActivityFlags.ClearTop) != 0 || (flags & ActivityFlags.SingleTop) != 0 || LaunchModeOf (type) != LaunchMode.Multiple) {
-					var existing = stack.LastOrDefault (a => a.GetType () == type && !a.StandInFinished);
-					var reuseTop = existing != null && existing == previous &&
-						((flags & ActivityFlags.SingleTop) != 0 || LaunchModeOf (type) != LaunchMode.Multiple);
-					var clearTop = existing != null && ((flags & ActivityFlags.ClearTop) != 0 || LaunchModeOf (type) == LaunchMode.SingleTask);
-					if (reuseTop || (clearTop && (flags & ActivityFlags.SingleTop) != 0) || (clearTop && LaunchModeOf (type) != LaunchMode.Multiple)) {
-						foreach (var above in stack.Skip (stack.IndexOf (existing) + 1).Reverse ().ToArray ())
-							FinishLocked (above, false);
-						existing.StandInIntent = intent;
-						existing.OnNewIntent (intent);
-						if (existing.StandInStage != LifecycleStage.Resumed)
-							BringToResumed (existing);
-						RunPendingLocked ();
-						return existing;
-					}
-					if (clearTop) {
-						foreach (var above in stack.Skip (stack.IndexOf (existing)).Reverse ().ToArray ())
-							FinishLocked (above, false);
-					}
-				}
+				var mode = LaunchModeOf (type);
 				if ((flags & ActivityFlags.ClearTask) != 0 && (flags & ActivityFlags.NewTask) != 0) {
+					// A new task replaces the old one: every activity finishes first.
 					foreach (var a in stack.AsEnumerable ().Reverse ().ToArray ())
 						FinishLocked (a, false);
+				} else {
+					var existing = stack.LastOrDefault (a => a.GetType () == type && !a.StandInFinished);
+					var top = Current;
+					var singleTop = (flags & ActivityFlags.SingleTop) != 0 || mode == LaunchMode.SingleTop;
+					var clearTop = (flags & ActivityFlags.ClearTop) != 0 || mode == LaunchMode.SingleTask || mode == LaunchMode.SingleInstance;
+					if (existing != null && (clearTop || (singleTop && existing == top))) {
+						foreach (var above in stack.Skip (stack.IndexOf (existing) + 1).Reverse ().ToArray ())
+							FinishLocked (above, false);
+						if (singleTop || mode != LaunchMode.Multiple) {
+							// The existing instance gets the intent.
+							existing.StandInIntent = intent;
+							existing.OnNewIntent (intent);
+							if (existing.StandInStage != LifecycleStage.Resumed)
+								BringToResumed (existing);
+							RunPendingLocked ();
+							return existing;
+						}
+						// Standard launch mode with CLEAR_TOP: the old instance finishes too and a new one is made.
+						FinishLocked (existing, false);
+					}
 				}
+				var previous = Current;
 
 				var activity = (Activity) CreatePeer (type);
 				activity.StandInAttach (application, intent, caller, requestCode);
-				if (previous != null && !previous.StandInFinished && previous.StandInStage == LifecycleStage.Resumed)
+				if (previous != null && previous.StandInStage == LifecycleStage.Resumed)
 					Pause (previous);
 				stack.Add (activity);
 				Create (activity, null);
@@ -590,6 +591,10 @@ namespace Android.App
 					for (var p = view.StandInParent; p != null && !handled; p = p.StandInParent) {
 						if (p is IItemTapStandIn list) {
 							handled = list.StandInItemTap (view);
+							break;
+						}
+						if (p is ITapHandledStandIn customParent) {
+							handled = customParent.StandInTap ();
 							break;
 						}
 						if (p.HasOnClickListeners)

@@ -35,7 +35,7 @@ namespace Android.Content
 		GrantWriteUriPermission = 2,
 	}
 
-	public partial class Intent
+	public partial class Intent : IParcelable
 	{
 		public const string ActionMain = "android.intent.action.MAIN";
 		public const string ActionView = "android.intent.action.VIEW";
@@ -148,6 +148,7 @@ namespace Android.Content
 		public virtual Intent PutExtra (string name, byte [] value) { ExtrasForWrite.PutByteArray (name, value); return this; }
 		public virtual Intent PutExtra (string name, Bundle value) { ExtrasForWrite.PutBundle (name, value); return this; }
 		public virtual Intent PutExtra (string name, Intent value) { ExtrasForWrite.StandInPut (name, value); return this; }
+		public virtual Intent PutExtra (string name, IParcelable [] value) { ExtrasForWrite.StandInPut (name, value); return this; }
 		public virtual Intent PutExtra (string name, IParcelable value) { ExtrasForWrite.PutParcelable (name, value); return this; }
 		public virtual Intent PutExtra (string name, Java.IO.ISerializable value) { ExtrasForWrite.StandInPut (name, value); return this; }
 		public virtual Intent PutExtra (string name, Java.Lang.ICharSequence value) { ExtrasForWrite.StandInPut (name, value?.ToString ()); return this; }
@@ -195,7 +196,7 @@ namespace Android.Content
 		{
 			if (ClassName == null)
 				return null;
-			foreach (var asm in AppDomain.CurrentDomain.GetAssemblies ()) {
+			foreach (var asm in Android.Views.LayoutInflater.LoadReferencedAssemblies ()) {
 				Type [] types;
 				try {
 					types = asm.GetTypes ();

@@ -83,7 +83,7 @@ namespace AndroidX.Fragment.App
 		public virtual bool RetainInstance { get; set; }
 		internal bool StandInHasOptionsMenu;
 
-		public virtual void SetHasOptionsMenu (bool hasMenu) => StandInHasOptionsMenu = hasMenu;
+		public virtual void SetHasOptionsMenu (bool hasMenu) => HasOptionsMenu = hasMenu;
 
 		public virtual LayoutInflater LayoutInflater => LayoutInflater.From (Context);
 
@@ -523,7 +523,7 @@ namespace AndroidX.Fragment.App
 			string Name { get; }
 		}
 
-		sealed class BackStackRecord : Java.Lang.Object, IBackStackEntry
+		sealed partial class BackStackRecord : Java.Lang.Object, IBackStackEntry
 		{
 			public BackStackRecord (FragmentTransaction t, int id)
 			{

@@ -419,9 +419,55 @@ namespace Android.Views
 			return sa.Count (sb.Contains);
 		}
 
+		/// <summary>Loads the assemblies the loaded ones reference (so view classes of libraries not touched yet can be found).</summary>
+		internal static Assembly [] LoadReferencedAssemblies ()
+		{
+			var seen = new HashSet<string> (AppDomain.CurrentDomain.GetAssemblies ().Select (a => a.GetName ().Name));
+			var queue = new Queue<Assembly> (AppDomain.CurrentDomain.GetAssemblies ().Where (a => !a.IsDynamic));
+			// Libraries beside the app that nothing has touched yet (their views are named only in layout XML).
+			try {
+				foreach (var file in System.IO.Directory.EnumerateFiles (AppContext.BaseDirectory, "*.dll")) {
+					var n = System.IO.Path.GetFileNameWithoutExtension (file);
+					if (n.StartsWith ("System", StringComparison.Ordinal) || n.StartsWith ("Microsoft", StringComparison.Ordinal) || seen.Contains (n))
+						continue;
+					try {
+						var asm = Assembly.Load (AssemblyName.GetAssemblyName (file));
+						seen.Add (n);
+						queue.Enqueue (asm);
+					} catch (Exception) {
+					}
+				}
+			} catch (Exception) {
+			}
+			while (queue.Count > 0) {
+				var asm = queue.Dequeue ();
+				AssemblyName [] refs;
+				try {
+					refs = asm.GetReferencedAssemblies ();
+				} catch (Exception) {
+					continue;
+				}
+				foreach (var r in refs) {
+					if (r.Name == null || r.Name.StartsWith ("System", StringComparison.Ordinal) || r.Name.StartsWith ("Microsoft", StringComparison.Ordinal) ||
+					    r.Name == "netstandard" || r.Name == "mscorlib" || !seen.Add (r.Name))
+						continue;
+					try {
+						queue.Enqueue (Assembly.Load (r));
+					} catch (Exception) {
+					}
+				}
+			}
+			return AppDomain.CurrentDomain.GetAssemblies ();
+		}
+
 		static void BuildIndex ()
 		{
 			var assemblies = AppDomain.CurrentDomain.GetAssemblies ();
+			lock (indexGate) {
+				if (byFullName != null && indexedAssemblies == assemblies.Length)
+					return;
+			}
+			assemblies = LoadReferencedAssemblies ();
 			lock (indexGate) {
 				if (byFullName != null && indexedAssemblies == assemblies.Length)
 					return;

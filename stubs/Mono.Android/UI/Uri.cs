@@ -15,7 +15,7 @@ namespace Android.Net
 			return new StringUri (text);
 		}
 
-		sealed class StringUri : Uri
+		sealed partial class StringUri : Uri
 		{
 			public StringUri (string text) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{

@@ -379,6 +379,22 @@ namespace Android.Widget
 	{
 	}
 
+	public partial interface IExpandableListAdapter : IJavaObject
+	{
+		int GroupCount { get; }
+		int GetChildrenCount (int groupPosition);
+		Java.Lang.Object GetGroup (int groupPosition);
+		Java.Lang.Object GetChild (int groupPosition, int childPosition);
+		long GetGroupId (int groupPosition);
+		long GetChildId (int groupPosition, int childPosition);
+		View GetGroupView (int groupPosition, bool isExpanded, View convertView, ViewGroup parent);
+		View GetChildView (int groupPosition, int childPosition, bool isLastChild, View convertView, ViewGroup parent);
+		bool IsChildSelectable (int groupPosition, int childPosition);
+		bool HasStableIds { get; }
+		void RegisterDataSetObserver (Android.Database.DataSetObserver observer);
+		void UnregisterDataSetObserver (Android.Database.DataSetObserver observer);
+	}
+
 	public partial interface ISpinnerAdapter : IAdapter
 	{
 	}
@@ -571,7 +587,7 @@ namespace Android.Widget
 
 		internal override string StandInDescribe () => "items=" + Count;
 
-		sealed class RowObserver : Android.Database.DataSetObserver
+		sealed partial class RowObserver : Android.Database.DataSetObserver
 		{
 			readonly AdapterView owner;
 			public RowObserver (AdapterView owner) { this.owner = owner; }
@@ -764,19 +780,100 @@ namespace Android.Widget
 		}
 
 		IOnGroupClickListener groupClickListener;
+		IExpandableListAdapter expandableAdapter;
+		ExpandableObserver expandableObserver;
+		readonly List<int> rowGroups = new List<int> ();
+		readonly List<int> rowChildren = new List<int> ();
+
+		/// <summary>The expandable adapter: every group row, followed by its child rows when the group is expanded.</summary>
+		public virtual IExpandableListAdapter ExpandableListAdapter => expandableAdapter;
+
+		public virtual void SetAdapter (IExpandableListAdapter adapter)
+		{
+			if (expandableAdapter != null && expandableObserver != null)
+				expandableAdapter.UnregisterDataSetObserver (expandableObserver);
+			expandableAdapter = adapter;
+			if (adapter != null) {
+				expandableObserver ??= new ExpandableObserver (this);
+				adapter.RegisterDataSetObserver (expandableObserver);
+			}
+			StandInRebuildRows ();
+		}
+
+		internal override void StandInRebuildRows ()
+		{
+			if (expandableAdapter == null) {
+				base.StandInRebuildRows ();
+				StandInAddFooters ();
+				return;
+			}
+			RemoveAllViews ();
+			rowGroups.Clear ();
+			rowChildren.Clear ();
+			var a = expandableAdapter;
+			for (int g = 0; g < a.GroupCount; g++) {
+				var expanded = IsGroupExpanded (g);
+				AddRow (a.GetGroupView (g, expanded, null, this), g, -1);
+				if (!expanded)
+					continue;
+				var count = a.GetChildrenCount (g);
+				for (int c = 0; c < count; c++)
+					AddRow (a.GetChildView (g, c, c == count - 1, null, this), g, c);
+			}
+			StandInAddFooters ();
+		}
+
+		void AddRow (View row, int group, int child)
+		{
+			if (row == null)
+				return;
+			if (row.StandInParent != null)
+				row.StandInParent.RemoveView (row);
+			AddView (row);
+			rowGroups.Add (group);
+			rowChildren.Add (child);
+		}
+
+		sealed partial class ExpandableObserver : Android.Database.DataSetObserver
+		{
+			readonly ExpandableListView owner;
+			public ExpandableObserver (ExpandableListView owner) { this.owner = owner; }
+			public override void OnChanged () => owner.StandInRebuildRows ();
+			public override void OnInvalidated () => owner.StandInRebuildRows ();
+		}
 
 		public virtual void SetOnGroupClickListener (IOnGroupClickListener onGroupClickListener) => groupClickListener = onGroupClickListener;
 
 		public event EventHandler<GroupClickEventArgs> GroupClick;
 
-		public virtual bool ExpandGroup (int groupPos) => true;
+		readonly HashSet<int> expanded = new HashSet<int> ();
 
-		public virtual bool CollapseGroup (int groupPos) => true;
+		/// <summary>Groups start collapsed; an expanded group shows its child rows.</summary>
+		public virtual bool ExpandGroup (int groupPos)
+		{
+			var changed = expanded.Add (groupPos);
+			if (changed)
+				StandInRebuildRows ();
+			return changed;
+		}
 
-		public virtual bool IsGroupExpanded (int groupPosition) => true;
+		public virtual bool CollapseGroup (int groupPos)
+		{
+			var changed = expanded.Remove (groupPos);
+			if (changed)
+				StandInRebuildRows ();
+			return changed;
+		}
+
+		public virtual bool IsGroupExpanded (int groupPosition) => expanded.Contains (groupPosition);
 
 		internal override bool StandInRowTapped (View row, int position)
 		{
+			if (expandableAdapter != null && position >= 0 && position < rowGroups.Count) {
+				if (rowChildren [position] >= 0)
+					return PerformItemClick (row, position, expandableAdapter.GetChildId (rowGroups [position], rowChildren [position]));
+				position = rowGroups [position];
+			}
 			var handled = groupClickListener?.OnGroupClick (this, row, position, position) ?? false;
 			if (!handled && GroupClick != null) {
 				var args = new GroupClickEventArgs (this, row, position, position);
@@ -963,5 +1060,77 @@ namespace Android.Animation
 	public partial interface ITimeInterpolator : IJavaObject
 	{
 		float GetInterpolation (float input);
+	}
+}
+
+namespace Android.Widget
+{
+	/// <summary>Stand-in for android.widget.RadioGroup: checking one radio button unchecks the others.</summary>
+	public partial class RadioGroup : LinearLayout
+	{
+		public RadioGroup (Context context) : base (context)
+		{
+		}
+
+		public RadioGroup (Context context, IAttributeSet attrs) : base (context, attrs)
+		{
+		}
+
+		protected RadioGroup (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+
+		IOnCheckedChangeListener checkedChangeListener;
+		bool updating;
+
+		public event EventHandler<CheckedChangeEventArgs> CheckedChange;
+
+		/// <summary>The id of the checked radio button, or -1.</summary>
+		public virtual int CheckedRadioButtonId { get; private set; } = -1;
+
+		public virtual void SetOnCheckedChangeListener (IOnCheckedChangeListener listener) => checkedChangeListener = listener;
+
+		public override void OnViewAdded (View child)
+		{
+			base.OnViewAdded (child);
+			if (child is RadioButton rb) {
+				rb.CheckedChange += (s, e) => {
+					if (e.IsChecked && !updating)
+						Check (rb.Id);
+				};
+				if (rb.Checked)
+					Check (rb.Id);
+			}
+		}
+
+		public virtual void Check (int id)
+		{
+			if (id == CheckedRadioButtonId)
+				return;
+			updating = true;
+			try {
+				for (int i = 0; i < ChildCount; i++)
+					if (GetChildAt (i) is RadioButton rb)
+						rb.Checked = rb.Id == id && id != -1;
+			} finally {
+				updating = false;
+			}
+			CheckedRadioButtonId = id;
+			checkedChangeListener?.OnCheckedChanged (this, id);
+			CheckedChange?.Invoke (this, new CheckedChangeEventArgs (id));
+		}
+
+		public virtual void ClearCheck () => Check (-1);
+
+		public partial interface IOnCheckedChangeListener : IJavaObject
+		{
+			void OnCheckedChanged (RadioGroup group, int checkedId);
+		}
+
+		public partial class CheckedChangeEventArgs : EventArgs
+		{
+			public CheckedChangeEventArgs (int checkedId) { CheckedId = checkedId; }
+			public int CheckedId { get; }
+		}
 	}
 }

@@ -25,10 +25,8 @@ namespace MvvmCross.IoC
         void RegisterSingleton(Type interfaceType, object theObject);
         void RegisterSingleton(Type interfaceType, Func<object> theConstructor);
 
+        /// <summary>Every resolve builds a new instance.</summary>
         void RegisterType<TType>();
-        void RegisterType<TInterface, TType>() where TType : TInterface;
-        void RegisterType<TInterface>(Func<TInterface> constructor);
         void RegisterType(Type interfaceType, Type constructType);
-        void RegisterType(Type interfaceType, Func<object> constructor);
     }
 }

@@ -1,10 +1,13 @@
 // Stand-in for the MvvmCross IoC container (MvvmCross.IoC.MvxIoCContainer / MvxIoCProvider): keeps
-// registrations, builds types through their greediest constructor whose parameters it can resolve,
-// and holds singletons (eager and lazy).
+// registrations (also open generic ones), builds types through their greediest constructor whose
+// parameters it can resolve, and holds singletons (eager and lazy). ILogger<T> resolves out of the
+// box, through MvxLogHost.
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
+using Microsoft.Extensions.Logging;
+using MvvmCross.Logging;
 
 namespace MvvmCross.IoC
 {
@@ -12,6 +15,7 @@ namespace MvvmCross.IoC
     {
         private readonly object _sync = new object();
         private readonly Dictionary<Type, IResolver> _resolvers = new Dictionary<Type, IResolver>();
+        private readonly Dictionary<Type, Func<Type, object>> _openGenerics = new Dictionary<Type, Func<Type, object>>();
 
         [ThreadStatic]
         private static HashSet<Type> _typesUnderConstruction;
@@ -19,15 +23,14 @@ namespace MvvmCross.IoC
         public MvxIoCContainer()
         {
             RegisterSingleton<IMvxIoCProvider>(this);
+            var getLog = typeof(MvxLogHost).GetMethod(nameof(MvxLogHost.GetLog));
+            lock (_sync)
+                _openGenerics[typeof(ILogger<>)] = closed => getLog.MakeGenericMethod(closed.GetGenericArguments()).Invoke(null, null);
         }
 
         public bool CanResolve<T>() => CanResolve(typeof(T));
 
-        public virtual bool CanResolve(Type type)
-        {
-            lock (_sync)
-                return _resolvers.ContainsKey(type);
-        }
+        public virtual bool CanResolve(Type type) => FindResolver(type) != null;
 
         public T Resolve<T>() => (T)Resolve(typeof(T));
 
@@ -91,7 +94,7 @@ namespace MvvmCross.IoC
             try
             {
                 var constructors = type.GetConstructors(BindingFlags.Public | BindingFlags.Instance)
-                    .OrderByDescending(c => c.GetParameters().Length);
+                    .OrderByDescending(c => c.GetParameters().Length).ToList();
                 foreach (var constructor in constructors)
                 {
                     var parameters = constructor.GetParameters();
@@ -108,8 +111,10 @@ namespace MvvmCross.IoC
                             $"Failed to construct {type.FullName}: {e.InnerException.Message}");
                     }
                 }
+                var missing = constructors.FirstOrDefault()?.GetParameters().Where(p => !CanFill(p)).Select(p => p.ParameterType.Name);
                 throw new MvxIoCResolveException(
-                    $"Failed to construct {type.FullName}: no public constructor whose parameters can all be resolved");
+                    $"Failed to construct {type.FullName}: no public constructor whose parameters can all be resolved"
+                    + (missing != null ? $" (the greediest one lacks {string.Join(", ", missing)})" : ""));
             }
             finally
             {
@@ -139,15 +144,20 @@ namespace MvvmCross.IoC
 
         public void RegisterType<TType>() => RegisterType(typeof(TType), typeof(TType));
 
-        public void RegisterType<TInterface, TType>() where TType : TInterface => RegisterType(typeof(TInterface), typeof(TType));
-
-        public void RegisterType<TInterface>(Func<TInterface> constructor) => RegisterType(typeof(TInterface), () => (object)constructor());
-
-        public virtual void RegisterType(Type interfaceType, Type constructType) =>
+        /// <summary>
+        /// With open generic types (e.g. typeof(IRepo&lt;&gt;), typeof(Repo&lt;&gt;)) each closed form
+        /// resolves to a new instance of the matching closed implementation.
+        /// </summary>
+        public virtual void RegisterType(Type interfaceType, Type constructType)
+        {
+            if (interfaceType.IsGenericTypeDefinition)
+            {
+                lock (_sync)
+                    _openGenerics[interfaceType] = closed => IoCConstruct(constructType.MakeGenericType(closed.GetGenericArguments()));
+                return;
+            }
             Register(interfaceType, new TransientResolver(() => IoCConstruct(constructType)));
-
-        public virtual void RegisterType(Type interfaceType, Func<object> constructor) =>
-            Register(interfaceType, new TransientResolver(constructor));
+        }
 
         /// <summary>A later registration for the same type replaces the earlier one.</summary>
         protected void Register(Type interfaceType, IResolver resolver)
@@ -161,7 +171,14 @@ namespace MvvmCross.IoC
         private IResolver FindResolver(Type type)
         {
             lock (_sync)
-                return _resolvers.TryGetValue(type, out var resolver) ? resolver : null;
+            {
+                if (_resolvers.TryGetValue(type, out var resolver))
+                    return resolver;
+                if (type.IsGenericType && !type.IsGenericTypeDefinition
+                    && _openGenerics.TryGetValue(type.GetGenericTypeDefinition(), out var build))
+                    return new TransientResolver(() => build(type));
+                return null;
+            }
         }
 
         protected interface IResolver

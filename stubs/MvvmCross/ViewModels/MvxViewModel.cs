@@ -1,5 +1,5 @@
-// Stand-in for MvvmCross.ViewModels.MvxViewModel, MvxViewModel<TParameter>, MvxViewModelResult<TResult>
-// and MvxViewModel<TParameter,TResult>: the view model bases whose lifecycle the navigation service runs.
+// Stand-in for MvvmCross.ViewModels.MvxViewModel, MvxViewModelResult<TResult> and
+// MvxViewModel<TParameter,TResult>: the view model bases whose lifecycle the navigation service runs.
 using System.Threading.Tasks;
 
 namespace MvvmCross.ViewModels
@@ -39,11 +39,6 @@ namespace MvvmCross.ViewModels
         public virtual Task Initialize() => Task.CompletedTask;
 
         public MvxNotifyTask InitializeTask { get; set; }
-    }
-
-    public abstract class MvxViewModel<TParameter> : MvxViewModel, IMvxViewModel<TParameter>
-    {
-        public abstract void Prepare(TParameter parameter);
     }
 
     public abstract class MvxViewModelResult<TResult> : MvxViewModel, IMvxViewModelResult<TResult>

@@ -28,6 +28,25 @@ public abstract class HistoryFragment<TViewModel, TResponse, TRecord, TCollectio
 	public bool SwipeEnabled => !DisableSwipe;
 	public abstract bool DisableSwipe { get; }
 
+	/// <summary>
+	/// Gives the list its history adapter (the layout binds the list's ItemsSource to Summaries),
+	/// turns on swipe where the tab allows it, and inflates the empty view.
+	/// </summary>
+	public override View OnCreateView(LayoutInflater inflater, ViewGroup container, global::Android.OS.Bundle savedInstanceState) {
+		var view = base.OnCreateView(inflater, container, savedInstanceState);
+		_listView = view.FindViewById<HistorySwipeListView>(Resource.Id.list);
+		ListViewLayoutManager = new LinearLayoutManager(Context);
+		_listView.SetLayoutManager(ListViewLayoutManager);
+		_adapter = new HistoryAdapter<TCollection, TRecord>(ViewModel.Summaries, ViewModel, ItemTemplateId, (IMvxAndroidBindingContext)BindingContext, DisableSwipe);
+		_adapter.ItemsSource = ViewModel.Summaries;
+		_listView.Adapter = _adapter;
+		if (SwipeEnabled) {
+			_listView.SetupSwipe(view.FindViewById<MvvmCross.DroidX.MvxSwipeRefreshLayout>(Resource.Id.history_refresh));
+		}
+		SetupEmptyList(view);
+		return view;
+	}
+
 	public override void OnResume() {
 		base.OnResume();
 		// Added on resume and removed on pause, so the listener is registered once and only while

@@ -13,7 +13,7 @@ namespace RALNONO.FundRaising.Android.Views.Donation.Review;
 /// are consumed so groups never collapse.
 /// </summary>
 public abstract class DonationReviewFragmentBase<TViewModel> : FragmentBase<TViewModel>, ExpandableListView.IOnGroupClickListener
-	where TViewModel : class, IMvxViewModel, IDonationReview {
+	where TViewModel : class, IMvxViewModel, IViewModelBase, IDonationReview {
 	private ReviewsListView _list;
 	protected override int Layout => Resource.Layout.fragment_events;
 	protected override bool BottomBarHidden => true;

@@ -1,0 +1,804 @@
+// Stand-in for the remaining android.view / android.widget / android.text / android.webkit / android.media
+// members the app calls: backgrounds and tints (kept), view animations (finish at once, their end callbacks
+// run on the main queue), Html.FromHtml (tags stripped), text spans (kept), WebView (keeps the url/html it
+// was given and reports the page as loaded; no page is fetched or rendered).
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Text.RegularExpressions;
+using Android.App;
+using Android.Content;
+using Android.Content.Res;
+using Android.Graphics;
+using Android.Graphics.Drawables;
+using Android.Runtime;
+using Android.Util;
+using Android.Views;
+using Android.Views.Animations;
+using Java.Lang;
+
+namespace Android.Views
+{
+	public partial class View
+	{
+		public virtual Drawable Background { get; set; }
+
+		public virtual ColorStateList BackgroundTintList { get; set; }
+
+		public virtual bool VerticalScrollBarEnabled { get; set; } = true;
+
+		public virtual bool HorizontalScrollBarEnabled { get; set; } = true;
+
+		public virtual int NextFocusDownId { get; set; } = -1;
+
+		public virtual int NextFocusForwardId { get; set; } = -1;
+
+		public virtual void SetBackgroundColor (Color color) => Background = new ColorDrawable (color);
+
+		public virtual void SetBackgroundResource (int resid) => Background = resid == 0 ? null : Drawable.FromResourceId (resid);
+
+		public virtual void SetBackgroundDrawable (Drawable background) => Background = background;
+
+		/// <summary>The visible frame is the whole stand-in screen.</summary>
+		public virtual void GetWindowVisibleDisplayFrame (Rect outRect)
+		{
+			var m = Context?.Resources?.DisplayMetrics ?? new DisplayMetrics ();
+			outRect.Set (0, 0, m.WidthPixels, m.HeightPixels);
+		}
+
+		public virtual void GetLocationOnScreen (int [] location)
+		{
+			if (location != null && location.Length >= 2) {
+				location [0] = Left;
+				location [1] = Top;
+			}
+		}
+
+		public virtual bool GetGlobalVisibleRect (Rect r)
+		{
+			r?.Set (Left, Top, Right, Bottom);
+			return IsShown;
+		}
+
+		public virtual void ScrollTo (int x, int y)
+		{
+		}
+
+		// ---- animation: the end state is applied at once ----
+
+		public virtual Android.Views.Animations.Animation Animation { get; private set; }
+
+		public virtual void StartAnimation (Android.Views.Animations.Animation animation)
+		{
+			Animation = animation;
+			animation?.StandInRun ();
+		}
+
+		public virtual void ClearAnimation ()
+		{
+			Animation?.Cancel ();
+			Animation = null;
+		}
+
+		public ViewPropertyAnimator Animate () => new ViewPropertyAnimator (this);
+	}
+
+	/// <summary>Stand-in for ViewPropertyAnimator: properties jump to their end values when started; end actions run on the main queue.</summary>
+	public partial class ViewPropertyAnimator : Java.Lang.Object
+	{
+		readonly View view;
+		readonly List<System.Action> changes = new List<System.Action> ();
+		IRunnable endAction;
+		bool started;
+
+		internal ViewPropertyAnimator (View view)
+		{
+			this.view = view;
+			ActivityManagerStandIn.Post (Start);
+		}
+
+		ViewPropertyAnimator Change (System.Action a)
+		{
+			changes.Add (a);
+			return this;
+		}
+
+		public ViewPropertyAnimator Alpha (float value) => Change (() => view.Alpha = value);
+		public ViewPropertyAnimator TranslationX (float value) => Change (() => view.TranslationX = value);
+		public ViewPropertyAnimator TranslationY (float value) => Change (() => view.TranslationY = value);
+		public ViewPropertyAnimator ScaleX (float value) => Change (() => view.ScaleX = value);
+		public ViewPropertyAnimator ScaleY (float value) => Change (() => view.ScaleY = value);
+		public ViewPropertyAnimator Rotation (float value) => Change (() => view.Rotation = value);
+		public ViewPropertyAnimator SetDuration (long duration) => this;
+		public ViewPropertyAnimator SetStartDelay (long startDelay) => this;
+		public ViewPropertyAnimator SetInterpolator (Android.Animation.ITimeInterpolator interpolator) => this;
+		public ViewPropertyAnimator WithLayer () => this;
+
+		public ViewPropertyAnimator WithEndAction (IRunnable runnable)
+		{
+			endAction = runnable;
+			return this;
+		}
+
+		public void Start ()
+		{
+			if (started)
+				return;
+			started = true;
+			foreach (var c in changes)
+				c ();
+			if (endAction != null)
+				ActivityManagerStandIn.Post (() => endAction.Run ());
+		}
+
+		public void Cancel () => started = true;
+	}
+}
+
+namespace Android.Views.Animations
+{
+	/// <summary>Stand-in for android.view.animation.Animation: starting it raises AnimationStart and AnimationEnd on the main queue.</summary>
+	public partial class Animation : Java.Lang.Object
+	{
+		bool cancelled;
+
+		public Animation ()
+		{
+		}
+
+		internal string StandInName { get; set; }
+
+		public event EventHandler<AnimationStartEventArgs> AnimationStart;
+		public event EventHandler<AnimationEndEventArgs> AnimationEnd;
+		public event EventHandler<AnimationRepeatEventArgs> AnimationRepeat;
+
+		public virtual long StartOffset { get; set; }
+		public virtual long Duration { get; set; }
+		public virtual bool FillAfter { get; set; }
+		public virtual int RepeatCount { get; set; }
+		public virtual IInterpolator Interpolator { get; set; }
+		public virtual bool HasStarted { get; private set; }
+		public virtual bool HasEnded { get; private set; }
+
+		IAnimationListener listener;
+
+		public virtual void SetAnimationListener (IAnimationListener listener) => this.listener = listener;
+
+		internal void StandInRun ()
+		{
+			cancelled = false;
+			ActivityManagerStandIn.Post (() => {
+				if (cancelled)
+					return;
+				HasStarted = true;
+				listener?.OnAnimationStart (this);
+				AnimationStart?.Invoke (this, new AnimationStartEventArgs (this));
+				HasEnded = true;
+				listener?.OnAnimationEnd (this);
+				AnimationEnd?.Invoke (this, new AnimationEndEventArgs (this));
+			});
+		}
+
+		public virtual void Cancel () => cancelled = true;
+
+		public virtual void Reset ()
+		{
+			HasStarted = false;
+			HasEnded = false;
+		}
+
+		public partial interface IAnimationListener : IJavaObject
+		{
+			void OnAnimationEnd (Animation animation);
+			void OnAnimationRepeat (Animation animation);
+			void OnAnimationStart (Animation animation);
+		}
+
+		public partial class AnimationStartEventArgs : EventArgs
+		{
+			public AnimationStartEventArgs (Animation animation) { Animation = animation; }
+			public Animation Animation { get; }
+		}
+
+		public partial class AnimationEndEventArgs : EventArgs
+		{
+			public AnimationEndEventArgs (Animation animation) { Animation = animation; }
+			public Animation Animation { get; }
+		}
+
+		public partial class AnimationRepeatEventArgs : EventArgs
+		{
+			public AnimationRepeatEventArgs (Animation animation) { Animation = animation; }
+			public Animation Animation { get; }
+		}
+	}
+
+	public static partial class AnimationUtils
+	{
+		/// <summary>An animation for the resource id (the anim XML is not read; the animation just ends).</summary>
+		public static Animation LoadAnimation (Context context, int id)
+		{
+			if (ResourceTables.Lookup (id) == null)
+				throw new Resources.NotFoundException ("Resource ID #0x" + id.ToString ("x"));
+			return new Animation { StandInName = ResourceTables.GetName (id) };
+		}
+	}
+}
+
+namespace Android.Widget
+{
+	public partial class TextView
+	{
+		public TextView (Context context, IAttributeSet attrs, int defStyleAttr, int defStyleRes) : base (context, attrs, defStyleAttr, defStyleRes)
+		{
+		}
+	}
+
+	public partial class CompoundButton
+	{
+		public virtual ColorStateList ButtonTintList { get; set; }
+	}
+
+	public partial class ExpandableListView
+	{
+		readonly List<View> footers = new List<View> ();
+
+		public virtual void SetGroupIndicator (Drawable groupIndicator)
+		{
+		}
+
+		public virtual void SetChildIndicator (Drawable childIndicator)
+		{
+		}
+
+		public virtual void SetIndicatorBoundsRelative (int start, int end)
+		{
+		}
+
+		/// <summary>Footer views are kept after the rows.</summary>
+		public virtual void AddFooterView (View v)
+		{
+			footers.Add (v);
+			if (v.StandInParent == null)
+				AddView (v);
+		}
+
+		void StandInAddFooters ()
+		{
+			foreach (var f in footers)
+				if (f.StandInParent == null)
+					AddView (f);
+		}
+	}
+
+	public partial class DatePicker
+	{
+		/// <summary>The picker's date as a DateTime (Month is 1-based here, 0-based in UpdateDate).</summary>
+		public DateTime DateTime {
+			get => Year == 0 ? DateTime.MinValue : new DateTime (Year, Month + 1, Math.Max (1, DayOfMonth));
+			set => UpdateDate (value.Year, value.Month - 1, value.Day);
+		}
+	}
+}
+
+namespace Android.Graphics
+{
+	public partial class Rect
+	{
+		public void SetEmpty () => Set (0, 0, 0, 0);
+		public bool IsEmpty => Left >= Right || Top >= Bottom;
+	}
+
+	public partial class RectF
+	{
+		public bool Contains (float x, float y) => Left < Right && Top < Bottom && x >= Left && x < Right && y >= Top && y < Bottom;
+	}
+}
+
+namespace Android.Content
+{
+	public partial class Intent
+	{
+		public Intent (string action, Android.Net.Uri uri)
+		{
+			StandInInit (action, uri, null, null, null);
+		}
+
+		/// <summary>
+		/// The component that would handle the intent: the app's activity it names, or for an action intent
+		/// (browser, dialer, maps, share ...) the host, which takes it (ActivityManagerStandIn.UnhandledIntents).
+		/// </summary>
+		public virtual ComponentName ResolveActivity (Android.Content.PM.PackageManager pm)
+		{
+			if (StandInTargetType != null)
+				return typeof (Activity).IsAssignableFrom (StandInTargetType) ? Component : null;
+			return Action != null ? new ComponentName ("android", "host") : null;
+		}
+	}
+
+	public partial class LabeledIntent : Intent
+	{
+		public LabeledIntent (Intent origIntent, string sourcePackage, Java.Lang.ICharSequence nonLocalizedLabel, int icon) : base (origIntent)
+		{
+			SourcePackage = sourcePackage;
+			NonLocalizedLabel = nonLocalizedLabel?.ToString ();
+			IconResource = icon;
+		}
+
+		public LabeledIntent (Intent origIntent, string sourcePackage, string nonLocalizedLabel, int icon) : base (origIntent)
+		{
+			SourcePackage = sourcePackage;
+			NonLocalizedLabel = nonLocalizedLabel;
+			IconResource = icon;
+		}
+
+		public string SourcePackage { get; }
+		public string NonLocalizedLabel { get; }
+		public int IconResource { get; }
+	}
+}
+
+namespace Android.Content.PM
+{
+	public partial class ResolveInfo
+	{
+		public int Icon;
+
+		public Java.Lang.ICharSequence LoadLabel (PackageManager pm) => new Java.Lang.String (ActivityInfo?.Name ?? "");
+	}
+}
+
+namespace Android.Text
+{
+	/// <summary>Stand-in for android.text.Html: FromHtml keeps the text and drops the tags; ToHtml escapes the text.</summary>
+	public static partial class Html
+	{
+		public static ISpanned FromHtml (string source)
+		{
+			if (source == null)
+				return new SpannableString ("");
+			var text = Regex.Replace (source, @"<\s*br\s*/?\s*>", "\n", RegexOptions.IgnoreCase);
+			text = Regex.Replace (text, @"</\s*p\s*>", "\n\n", RegexOptions.IgnoreCase);
+			text = Regex.Replace (text, "<[^>]*>", "");
+			text = System.Net.WebUtility.HtmlDecode (text);
+			return new SpannableString (text.TrimEnd ('\n'));
+		}
+
+		public static ISpanned FromHtml (string source, FromHtmlOptions flags) => FromHtml (source);
+
+		public static string ToHtml (ISpanned text) => "<p dir=\"ltr\">" + System.Net.WebUtility.HtmlEncode (text?.ToString () ?? "") + "</p>\n";
+
+		public static string ToHtml (ISpanned text, ToHtmlOptions option) => ToHtml (text);
+	}
+
+	public enum FromHtmlOptions
+	{
+		ModeLegacy = 0,
+		ModeCompact = 63,
+	}
+
+	public enum ToHtmlOptions
+	{
+		ParagraphLinesConsecutive = 0,
+		ParagraphLinesIndividual = 1,
+	}
+}
+
+namespace Android.Text.Style
+{
+	public partial class CharacterStyle : Java.Lang.Object
+	{
+	}
+
+	public partial class ForegroundColorSpan : CharacterStyle
+	{
+		public ForegroundColorSpan (int color) { ForegroundColor = color; }
+		public ForegroundColorSpan (Color color) : this (color.ToArgb ()) { }
+		public int ForegroundColor { get; }
+	}
+
+	public partial class TypefaceSpan : CharacterStyle
+	{
+		public TypefaceSpan (string family) { Family = family; }
+		public TypefaceSpan (Typeface typeface) { Typeface = typeface; }
+		public string Family { get; }
+		public Typeface Typeface { get; }
+	}
+
+	public partial class StyleSpan : CharacterStyle
+	{
+		public StyleSpan (TypefaceStyle style) { Style = style; }
+		public TypefaceStyle Style { get; }
+	}
+}
+
+namespace Android.Media
+{
+	/// <summary>The EXIF orientation values (android.media.ExifInterface ORIENTATION_* constants).</summary>
+	public enum Orientation
+	{
+		Undefined = 0,
+		Normal = 1,
+		FlipHorizontal = 2,
+		Rotate180 = 3,
+		FlipVertical = 4,
+		Transpose = 5,
+		Rotate90 = 6,
+		Transverse = 7,
+		Rotate270 = 8,
+	}
+}
+
+namespace Android.Webkit
+{
+	public partial class WebView
+	{
+		WebViewClient client;
+		WebChromeClient chromeClient;
+
+		/// <summary>The url last loaded (null after LoadDataWithBaseURL).</summary>
+		public virtual string Url { get; private set; }
+
+		/// <summary>The html last loaded with LoadDataWithBaseURL/LoadData (the stand-in keeps it for the launcher).</summary>
+		public string StandInHtml { get; private set; }
+
+		public virtual WebSettings Settings { get; } = new WebSettings ();
+
+		public virtual void SetWebViewClient (WebViewClient client) => this.client = client;
+
+		public virtual void SetWebChromeClient (WebChromeClient client) => chromeClient = client;
+
+		public virtual WebViewClient WebViewClient => client;
+
+		public virtual WebChromeClient WebChromeClient => chromeClient;
+
+		/// <summary>Keeps the url and reports the page as started and finished (nothing is fetched or rendered).</summary>
+		public virtual void LoadUrl (string url)
+		{
+			Url = url;
+			StandInHtml = null;
+			StandInPageLoaded (url);
+		}
+
+		public virtual void LoadData (string data, string mimeType, string encoding)
+		{
+			Url = null;
+			StandInHtml = data;
+			StandInPageLoaded ("data:");
+		}
+
+		public virtual void LoadDataWithBaseURL (string baseUrl, string data, string mimeType, string encoding, string historyUrl)
+		{
+			Url = baseUrl;
+			StandInHtml = data;
+			StandInPageLoaded (baseUrl ?? "about:blank");
+		}
+
+		void StandInPageLoaded (string url)
+		{
+			ActivityManagerStandIn.Post (() => {
+				client?.OnPageStarted (this, url, null);
+				chromeClient?.OnProgressChanged (this, 100);
+				client?.OnPageFinished (this, url);
+			});
+		}
+
+		public virtual bool CanGoBack () => false;
+
+		public virtual void GoBack ()
+		{
+		}
+
+		public virtual void StopLoading ()
+		{
+		}
+
+		public virtual void Reload ()
+		{
+			if (Url != null)
+				LoadUrl (Url);
+		}
+
+		/// <summary>A link in the page is followed: the client may take it over, else the view loads it.</summary>
+		public bool StandInFollowLink (string url)
+		{
+			var request = new StandInWebResourceRequest (Android.Net.Uri.Parse (url));
+			if (client != null && client.ShouldOverrideUrlLoading (this, request))
+				return true;
+			LoadUrl (url);
+			return false;
+		}
+
+		internal override string StandInDescribe () => Url != null ? "url=" + Url : StandInHtml != null ? "html=" + StandInHtml.Length + " chars" : null;
+
+		sealed partial class StandInWebResourceRequest : Java.Lang.Object, IWebResourceRequest
+		{
+			public StandInWebResourceRequest (Android.Net.Uri url) { Url = url; }
+			public Android.Net.Uri Url { get; }
+			public bool IsForMainFrame => true;
+			public bool HasGesture => true;
+			public string Method => "GET";
+			public IDictionary<string, string> RequestHeaders => new Dictionary<string, string> ();
+		}
+	}
+
+	public partial class WebSettings : Java.Lang.Object
+	{
+		public virtual bool JavaScriptEnabled { get; set; }
+		public virtual bool JavaScriptCanOpenWindowsAutomatically { get; set; }
+		public virtual bool DomStorageEnabled { get; set; }
+		public virtual bool LoadWithOverviewMode { get; set; }
+		public virtual bool UseWideViewPort { get; set; }
+		public virtual bool BuiltInZoomControls { get; set; }
+		public virtual string UserAgentString { get; set; } = "Mozilla/5.0 (Linux; Android 14) stand-in";
+	}
+
+	public partial interface IWebResourceRequest : IJavaObject
+	{
+		Android.Net.Uri Url { get; }
+		bool IsForMainFrame { get; }
+		bool HasGesture { get; }
+		string Method { get; }
+		IDictionary<string, string> RequestHeaders { get; }
+	}
+
+	public partial class WebViewClient : Java.Lang.Object
+	{
+		public virtual bool ShouldOverrideUrlLoading (WebView view, IWebResourceRequest request) => false;
+
+		public virtual bool ShouldOverrideUrlLoading (WebView view, string url) => false;
+
+		public virtual void OnPageStarted (WebView view, string url, Bitmap favicon)
+		{
+		}
+
+		public virtual void OnPageFinished (WebView view, string url)
+		{
+		}
+	}
+
+	public partial class WebChromeClient
+	{
+		public virtual void OnProgressChanged (WebView view, int newProgress)
+		{
+		}
+	}
+
+	/// <summary>Stand-in for the WebView cookie store: an in-memory table; removal reports back through the callback.</summary>
+	public partial class CookieManager : Java.Lang.Object
+	{
+		static readonly CookieManager instance = new CookieManager ();
+		readonly Dictionary<string, string> cookies = new Dictionary<string, string> ();
+
+		public static CookieManager Instance => instance;
+
+		public virtual void SetCookie (string url, string value)
+		{
+			lock (cookies)
+				cookies [url] = value;
+		}
+
+		public virtual string GetCookie (string url)
+		{
+			lock (cookies)
+				return cookies.TryGetValue (url, out var v) ? v : null;
+		}
+
+		public virtual void RemoveAllCookies (IValueCallback callback)
+		{
+			bool had;
+			lock (cookies) {
+				had = cookies.Count > 0;
+				cookies.Clear ();
+			}
+			if (callback != null)
+				ActivityManagerStandIn.Post (() => callback.OnReceiveValue (new Java.Lang.Boolean (had)));
+		}
+
+		public virtual void RemoveAllCookie ()
+		{
+			lock (cookies)
+				cookies.Clear ();
+		}
+
+		public virtual void Flush ()
+		{
+		}
+	}
+}
+
+// Namespaces the app imports without using a type from them (using directives must resolve): one real type each.
+namespace Android.Provider
+{
+	public static partial class Settings
+	{
+		public const string ActionApplicationDetailsSettings = "android.settings.APPLICATION_DETAILS_SETTINGS";
+	}
+}
+
+namespace Android.Locations
+{
+	public partial class Location : Java.Lang.Object
+	{
+		public Location (string provider) { Provider = provider; }
+		public string Provider { get; }
+		public double Latitude { get; set; }
+		public double Longitude { get; set; }
+	}
+}
+
+namespace Android.InputMethodServices
+{
+	public partial class InputMethodService : Android.Content.ContextWrapper
+	{
+	}
+}
+
+namespace Android.Text.Format
+{
+	public static partial class DateUtils
+	{
+		public const long SecondInMillis = 1000;
+		public const long MinuteInMillis = 60000;
+		public const long HourInMillis = 3600000;
+		public const long DayInMillis = 86400000;
+	}
+}
+
+namespace Android.App
+{
+	[Flags]
+	public enum ActionBarDisplayOptions
+	{
+		UseLogo = 1,
+		ShowHome = 2,
+		HomeAsUp = 4,
+		ShowTitle = 8,
+		ShowCustom = 16,
+	}
+
+	/// <summary>Stand-in for android.app.TaskStackBuilder: StartActivities starts the collected intents in order.</summary>
+	public partial class TaskStackBuilder : Java.Lang.Object
+	{
+		readonly Context context;
+		readonly List<Intent> intents = new List<Intent> ();
+
+		TaskStackBuilder (Context context)
+		{
+			this.context = context;
+		}
+
+		public static TaskStackBuilder Create (Context context) => new TaskStackBuilder (context);
+
+		public virtual TaskStackBuilder AddNextIntent (Intent nextIntent)
+		{
+			intents.Add (nextIntent);
+			return this;
+		}
+
+		public virtual int IntentCount => intents.Count;
+
+		public virtual void StartActivities ()
+		{
+			foreach (var i in intents)
+				ActivityManagerStandIn.StartActivity (i, context as Activity);
+		}
+	}
+
+	public partial class Activity
+	{
+		/// <summary>True when the activity is the bottom one of the stand-in's single task.</summary>
+		public virtual bool IsTaskRoot => ActivityManagerStandIn.Activities.FirstOrDefault (a => !a.StandInFinished) == this;
+
+		public virtual IWindowManager WindowManager => StandInWindowManager.Instance;
+	}
+}
+
+namespace Android.Views
+{
+	public partial interface IWindowManager : IJavaObject
+	{
+		Display DefaultDisplay { get; }
+	}
+
+	sealed partial class StandInWindowManager : Java.Lang.Object, IWindowManager
+	{
+		internal static readonly StandInWindowManager Instance = new StandInWindowManager ();
+		public Display DefaultDisplay { get; } = new Display ();
+	}
+
+	/// <summary>The stand-in screen: the metrics of Resources.DisplayMetrics.</summary>
+	public partial class Display : Java.Lang.Object
+	{
+		public virtual void GetMetrics (DisplayMetrics outMetrics)
+		{
+			var m = new Android.Content.Res.Resources ().DisplayMetrics;
+			outMetrics.Density = m.Density;
+			outMetrics.DensityDpi = m.DensityDpi;
+			outMetrics.ScaledDensity = m.ScaledDensity;
+			outMetrics.WidthPixels = m.WidthPixels;
+			outMetrics.HeightPixels = m.HeightPixels;
+			outMetrics.Xdpi = m.Xdpi;
+			outMetrics.Ydpi = m.Ydpi;
+		}
+
+		public virtual int Width => 1080;
+		public virtual int Height => 1920;
+	}
+
+	/// <summary>Stand-in for ViewStub: Inflate puts the layout in its place in the parent.</summary>
+	public sealed partial class ViewStub : View
+	{
+		public ViewStub (Context context) : base (context)
+		{
+			Visibility = ViewStates.Gone;
+		}
+
+		public ViewStub (Context context, IAttributeSet attrs) : base (context, attrs)
+		{
+			Visibility = ViewStates.Gone;
+			var set = attrs as LayoutAttributeSet;
+			var layout = set?.GetRaw ("layout");
+			if (layout != null)
+				LayoutResource = ResourceTables.ResolveReference (layout);
+			var inflatedId = set?.GetRaw ("inflatedId");
+			if (inflatedId != null)
+				InflatedId = ResourceTables.ResolveReference (inflatedId);
+		}
+
+		public int LayoutResource { get; set; }
+
+		public int InflatedId { get; set; } = -1;
+
+		public View Inflate ()
+		{
+			var parent = StandInParent ?? throw new Java.Lang.RuntimeException ("ViewStub must have a non-null ViewGroup viewParent");
+			if (LayoutResource == 0)
+				throw new Java.Lang.RuntimeException ("ViewStub must have a valid layoutResource");
+			var view = LayoutInflater.From (Context).Inflate (LayoutResource, parent, false);
+			if (InflatedId != -1)
+				view.Id = InflatedId;
+			var index = parent.IndexOfChild (this);
+			parent.RemoveViewAt (index);
+			parent.AddView (view, index, LayoutParameters ?? view.LayoutParameters);
+			return view;
+		}
+	}
+}
+
+namespace Android.Widget
+{
+	public partial class TextView
+	{
+		public virtual ColorStateList HintTextColors { get; private set; }
+
+		public virtual void SetHintTextColor (Color color) => HintTextColors = ColorStateList.ValueOf (color);
+
+		public virtual void SetHintTextColor (ColorStateList colors) => HintTextColors = colors;
+	}
+}
+
+namespace AndroidX.Fragment.App
+{
+	public partial class Fragment
+	{
+		public virtual bool HasOptionsMenu {
+			get => StandInHasOptionsMenu;
+			set => StandInHasOptionsMenu = value;
+		}
+	}
+}
+
+namespace Android.Content
+{
+	public partial class ActivityNotFoundException : Java.Lang.RuntimeException
+	{
+		public ActivityNotFoundException ()
+		{
+		}
+
+		public ActivityNotFoundException (string name) : base (name)
+		{
+		}
+	}
+}

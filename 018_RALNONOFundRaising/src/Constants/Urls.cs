@@ -16,6 +16,11 @@ namespace RALNONO.FundRaising.Constants
         {
             get
             {
+                // A setting of this machine's address overrides the environment's server.
+                var configured = System.Environment.GetEnvironmentVariable(GatewaySetting);
+                if (!string.IsNullOrEmpty(configured))
+                    return configured;
+
                 switch (Mvx.IoCProvider.Resolve<IAppEnvironment>().EnvironmentType)
                 {
                     case EnvironmentType.Debug:
@@ -35,7 +40,11 @@ namespace RALNONO.FundRaising.Constants
             }
         }
 
-        public static string Iam => "https://identity.example";
+        public const string GatewaySetting = "FUNDRAISING_GATEWAY_URL";
+
+        public const string IamSetting = "FUNDRAISING_IAM_URL";
+
+        public static string Iam => System.Environment.GetEnvironmentVariable(IamSetting) is { Length: > 0 } configured ? configured : "https://identity.example";
 
         /// <summary>
         /// Built from Gateway, so it also changes per environment.

@@ -53,10 +53,10 @@ namespace RALNONO.FundRaising.Helpers
 
             // This client has no custom message handler, so no token handling is applied to its
             // requests.
-            context.RegisterSingleton(RestService.For<IBrightVerifyApi>(new System.Net.Http.HttpClient { BaseAddress = new System.Uri("https://bpi.briteverify.com") }));
+            context.RegisterSingleton(RestService.For<IBrightVerifyApi>(new System.Net.Http.HttpClient { BaseAddress = new System.Uri("https://bpi.briteverify.com") }, JsonSettings));
 
             var client = new System.Net.Http.HttpClient { BaseAddress = new System.Uri(DTDConfiguration.Url) };
-            context.RegisterSingleton<IDTDApi>(RestService.For<IDTDApi>(client));
+            context.RegisterSingleton<IDTDApi>(RestService.For<IDTDApi>(client, JsonSettings));
 
             context.LazyConstructAndRegisterSingleton<RALNONO.FundRaising.Services.ICybersourceService, RALNONO.FundRaising.Services.CybersourceService>();
 
@@ -94,12 +94,17 @@ namespace RALNONO.FundRaising.Helpers
             context.LazyConstructAndRegisterSingleton<RALNONO.FundRaising.ViewModels.IUrlHelper, RALNONO.FundRaising.ViewModels.UrlHelper>();
         }
 
+        /// <summary>
+        /// The models are mapped with Newtonsoft attributes, so the clients serialize with Newtonsoft.
+        /// </summary>
+        public static RefitSettings JsonSettings => new RefitSettings(new NewtonsoftJsonContentSerializer());
+
         private static void CreateRefitSingleton<T>(string baseUrl, System.Net.Http.HttpMessageHandler httpMessageHandler) where T : class
         {
             MvxLogHost.Default.LogTrace("CreateRefitSingleton for url: " + baseUrl);
             // Each call creates its own HttpClient around the given handler. new Uri throws if
             // baseUrl is not an absolute URI.
-            var api = RestService.For<T>(new System.Net.Http.HttpClient(httpMessageHandler) { BaseAddress = new System.Uri(baseUrl) });
+            var api = RestService.For<T>(new System.Net.Http.HttpClient(httpMessageHandler) { BaseAddress = new System.Uri(baseUrl) }, JsonSettings);
             Mvx.IoCProvider.RegisterSingleton(api);
         }
     }

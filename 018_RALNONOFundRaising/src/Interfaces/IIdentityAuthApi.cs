@@ -9,6 +9,6 @@ namespace RALNONO.FundRaising.Interfaces
 		/// Placeholder so the interface has a member; it is not meant to be called.
 		/// </summary>
 		[Get("/api/dummy")]
-		ApiResponse<AuthorizationResponse> DummyDontUse();
+		System.Threading.Tasks.Task<ApiResponse<AuthorizationResponse>> DummyDontUse();
 	}
 }

@@ -125,7 +125,7 @@ namespace RALNONO.FundRaising.Services
         private Shared.Interfaces.ICybersourceApi CreateCybersourceApi(string tokenizationUrl)
         {
             // A new HttpClient per call, so each request opens its own connection.
-            return RestService.For<Shared.Interfaces.ICybersourceApi>(new HttpClient() { BaseAddress = new Uri(tokenizationUrl) });
+            return RestService.For<Shared.Interfaces.ICybersourceApi>(new HttpClient() { BaseAddress = new Uri(tokenizationUrl) }, RALNONO.FundRaising.Helpers.SetupHelper.JsonSettings);
         }
 
         bool IsAvsOk(string html, CardType cardType)

@@ -87,7 +87,7 @@ namespace Android.OS
 	}
 
 	[Register ("android/os/Bundle", DoNotGenerateAcw = true)]
-	public sealed partial class Bundle : BaseBundle, IParcelable, Java.Lang.ICloneable
+	public sealed partial class Bundle : BaseBundle, IParcelable
 	{
 		public Bundle () { }
 		public Bundle (Bundle b) { }

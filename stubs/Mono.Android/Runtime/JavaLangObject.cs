@@ -191,12 +191,6 @@ namespace Java.Lang
 		public void SetPeerReference (JniObjectReference reference) => SetHandle (reference.Handle, JniHandleOwnership.DoNotTransfer);
 
 		public virtual string LocalizedMessage => Message;
-		public virtual Throwable Cause => InnerException as Throwable;
-
-		public virtual void PrintStackTrace ()
-		{
-			Console.Error.WriteLine (ToString ());
-		}
 
 		public void Dispose ()
 		{
@@ -212,12 +206,6 @@ namespace Java.Lang
 			}
 		}
 
-		public static Throwable FromException (System.Exception e)
-		{
-			if (e == null)
-				return null;
-			return e as Throwable ?? new Throwable (e.Message);
-		}
 	}
 
 	[Register ("java/lang/Exception", DoNotGenerateAcw = true)]
@@ -238,14 +226,6 @@ namespace Java.Lang
 		public RuntimeException (string message, Throwable cause) : base (message, cause) { }
 		public RuntimeException (Throwable cause) : base (cause) { }
 		public RuntimeException (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-	}
-
-	[Register ("java/lang/Error", DoNotGenerateAcw = true)]
-	public partial class Error : Throwable
-	{
-		public Error () { }
-		public Error (string message) : base (message) { }
-		public Error (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 }
 

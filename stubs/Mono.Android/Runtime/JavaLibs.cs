@@ -17,17 +17,12 @@ namespace Java.IO
 	}
 
 	[Register ("java/io/File", DoNotGenerateAcw = true)]
-	public partial class File : Java.Lang.Object, ISerializable, Java.Lang.IComparable
+	public partial class File : Java.Lang.Object, ISerializable
 	{
 		readonly string path;
 		public File (string pathname) { path = pathname; }
-		public File (File parent, string child) { path = System.IO.Path.Combine (parent?.path ?? "", child); }
-		public File (string parent, string child) { path = System.IO.Path.Combine (parent ?? "", child); }
 		protected File (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 		public virtual string Path => path;
-		public virtual string AbsolutePath => path == null ? null : System.IO.Path.GetFullPath (path);
-		public virtual string Name => path == null ? null : System.IO.Path.GetFileName (path);
-		public virtual int CompareTo (Java.Lang.Object o) => string.CompareOrdinal (path, (o as File)?.path);
 		public override string ToString () => path ?? base.ToString ();
 	}
 
@@ -71,46 +66,28 @@ namespace Java.IO
 	[Register ("java/io/ByteArrayInputStream", DoNotGenerateAcw = true)]
 	public partial class ByteArrayInputStream : InputStream
 	{
-		readonly byte [] buf;
-		int pos;
-		public ByteArrayInputStream (byte [] buf) { this.buf = buf ?? new byte [0]; }
-		protected ByteArrayInputStream (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { buf = new byte [0]; }
-		public override int Read () => pos < buf.Length ? buf [pos++] : -1;
+		protected ByteArrayInputStream (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+		/// <summary>The bytes are on the Java side, which the stand-in runtime does not have: the stream reads as empty.</summary>
+		public override int Read () => -1;
 	}
 
 	[Register ("java/io/ByteArrayOutputStream", DoNotGenerateAcw = true)]
 	public partial class ByteArrayOutputStream : OutputStream
 	{
-		readonly System.IO.MemoryStream ms = new System.IO.MemoryStream ();
-		public ByteArrayOutputStream () { }
-		public ByteArrayOutputStream (int size) { }
 		protected ByteArrayOutputStream (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-		public override void Write (int b) => ms.WriteByte ((byte) b);
-		public virtual byte [] ToByteArray () => ms.ToArray ();
-		public virtual int Size () => (int) ms.Length;
-	}
-
-	[Register ("java/io/Writer", DoNotGenerateAcw = true)]
-	public abstract partial class Writer : Java.Lang.Object, ICloseable
-	{
-		protected Writer () { }
-		protected Writer (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-		public virtual void Close () { }
+		/// <summary>The buffer is on the Java side, which the stand-in runtime does not have: writes go nowhere.</summary>
+		public override void Write (int b) { }
 	}
 
 	[Register ("java/io/PrintWriter", DoNotGenerateAcw = true)]
-	public partial class PrintWriter : Writer
+	public partial class PrintWriter : Java.Lang.Object
 	{
-		public PrintWriter (OutputStream @out) { }
-		public PrintWriter (Writer @out) { }
 		protected PrintWriter (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 
 	[Register ("java/io/RandomAccessFile", DoNotGenerateAcw = true)]
 	public partial class RandomAccessFile : Java.Lang.Object, ICloseable
 	{
-		public RandomAccessFile (File file, string mode) { }
-		public RandomAccessFile (string name, string mode) { }
 		protected RandomAccessFile (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 		public virtual void Close () { }
 	}
@@ -182,9 +159,8 @@ namespace Java.Util
 	}
 
 	[Register ("java/util/Hashtable", DoNotGenerateAcw = true)]
-	public partial class Hashtable : Dictionary, Java.IO.ISerializable, Java.Lang.ICloneable
+	public partial class Hashtable : Dictionary, Java.IO.ISerializable
 	{
-		public Hashtable () { }
 		protected Hashtable (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 
@@ -196,9 +172,8 @@ namespace Java.Util
 	}
 
 	[Register ("java/util/TreeMap", DoNotGenerateAcw = true)]
-	public partial class TreeMap : AbstractMap, Java.IO.ISerializable, Java.Lang.ICloneable
+	public partial class TreeMap : AbstractMap, Java.IO.ISerializable
 	{
-		public TreeMap () { }
 		protected TreeMap (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 }
@@ -208,7 +183,6 @@ namespace Java.Util.Concurrent
 	[Register ("java/util/concurrent/Semaphore", DoNotGenerateAcw = true)]
 	public partial class Semaphore : Java.Lang.Object, Java.IO.ISerializable
 	{
-		public Semaphore (int permits) { }
 		protected Semaphore (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 }
@@ -219,7 +193,6 @@ namespace Org.Json
 	public partial class JSONObject : Java.Lang.Object
 	{
 		public JSONObject () { }
-		public JSONObject (string json) { }
 		protected JSONObject (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 }
@@ -229,7 +202,6 @@ namespace GoogleGson
 	[Register ("com/google/gson/Gson", DoNotGenerateAcw = true)]
 	public partial class Gson : Java.Lang.Object
 	{
-		public Gson () { }
 		protected Gson (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 }

@@ -327,7 +327,8 @@ namespace AndroidX.Fragment.App
 
 		public virtual IList<Fragment> Fragments => added.ToList ();
 
-		public virtual bool IsStateSaved => StandInHostActivity != null && (StandInHostActivity.StandInStage == LifecycleStage.Stopped && false);
+		/// <summary>The stand-in never saves state, so transactions are always allowed.</summary>
+		public virtual bool IsStateSaved => false;
 
 		public virtual bool IsDestroyed => StandInHostLevel == 0 && (StandInHostActivity?.IsDestroyed ?? false);
 

@@ -39,6 +39,22 @@ namespace Android.Content.Res
 		/// <summary>Resolves a menu id to its XML file. Null means ResourceFolder/menu/&lt;name&gt;.xml.</summary>
 		public static Func<int, string> MenuFileResolver { get; set; }
 
+		/// <summary>
+		/// Reads the app's AndroidManifest.xml: the package name (Context.PackageName) and the version name/code the
+		/// package manager answers.
+		/// </summary>
+		public static void LoadManifest (string manifestPath)
+		{
+			var root = XDocument.Load (manifestPath).Root;
+			string A (string local) => root.Attributes ().FirstOrDefault (a => a.Name.LocalName == local)?.Value;
+			PackageName = A ("package") ?? PackageName;
+			var versionName = A ("versionName");
+			if (versionName != null)
+				Android.Content.PM.PackageManager.StandInVersionName = versionName;
+			if (int.TryParse (A ("versionCode"), out var code))
+				Android.Content.PM.PackageManager.StandInVersionCode = code;
+		}
+
 		/// <summary>Adds one id to the table. Type is the resource type in lower case ("id", "layout", "string" ...).</summary>
 		public static void Register (string type, string name, int id)
 		{

@@ -29,6 +29,7 @@ namespace Google.Android.Material.Navigation
 		protected NavigationBarView (Context context, IAttributeSet attrs) : base (context, attrs)
 		{
 			menu = new StandInMenu (context) { SingleChoice = true };
+			menu.ItemChecked = (item, isChecked) => (this as BottomNavigation.BottomNavigationView)?.StandInRefreshChecked ();
 			StandInMenuView = CreateMenuView (context);
 			AddView (StandInMenuView);
 			var menuRef = (attrs as LayoutAttributeSet)?.GetRaw ("menu");
@@ -137,6 +138,17 @@ namespace Google.Android.Material.BottomNavigation
 				return accept;
 			}
 			return base.StandInSelect (item);
+		}
+
+		/// <summary>Shows the checked state of the menu items on their item views.</summary>
+		internal void StandInRefreshChecked ()
+		{
+			var menuView = StandInMenuView;
+			if (menuView == null)
+				return;
+			for (int i = 0; i < menuView.ChildCount; i++)
+				if (menuView.GetChildAt (i) is BottomNavigationItemView v && v.ItemData != null)
+					v.SetChecked (v.ItemData.IsChecked);
 		}
 
 		internal override void StandInRebuildItems ()
@@ -627,8 +639,15 @@ namespace Google.Android.Material.BottomSheet
 		{
 		}
 
-		/// <summary>The sheet view holding the content (id design_bottom_sheet); created with the window content.</summary>
-		internal View StandInSheet => Window.DecorView;
+		/// <summary>The content goes into the sheet: a FrameLayout with id design_bottom_sheet, as Material lays it out.</summary>
+		public override void SetContentView (View view)
+		{
+			var sheet = new FrameLayout (Context) { Id = ResourceTables.ResolveReference ("@+id/design_bottom_sheet") };
+			sheet.AddView (view);
+			base.SetContentView (sheet);
+		}
+
+		public override void SetContentView (int layoutResID) => SetContentView (LayoutInflater.From (Context).Inflate (layoutResID, null));
 	}
 
 	/// <summary>Stand-in for BottomSheetBehavior: keeps the state of a sheet.</summary>

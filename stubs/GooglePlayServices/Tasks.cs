@@ -1,5 +1,5 @@
 // Stand-in for the Google Play services Tasks binding (Android.Gms.Tasks: Task, IOnCompleteListener, Tasks):
-// a task that is already complete, with a result or an exception; listeners run on the stand-in main thread.
+// a task that is already complete (the stand-ins only make failed ones); listeners run on the stand-in main thread.
 using System;
 using Android.Runtime;
 
@@ -30,8 +30,6 @@ namespace Android.Gms.Tasks
 
 	public static partial class Tasks
 	{
-		public static Task ForResult (Java.Lang.Object result) => new CompletedTask (result, null);
-
 		public static Task ForException (Java.Lang.Exception exception) => new CompletedTask (null, exception ?? throw new ArgumentNullException (nameof (exception)));
 	}
 

@@ -32,7 +32,7 @@ namespace RALNONO.FundRaising.Tests
         /// <summary>An object of T whose members do nothing and answer defaults, for platform parts a test does not use.</summary>
         protected static T Inert<T>() where T : class => DispatchProxy.Create<T, InertProxy>();
 
-        public void Dispose()
+        public virtual void Dispose()
         {
             Environment.SetEnvironmentVariable(Xamarin.Essentials.FileSystem.DataDirectoryVariable, null);
             try { Directory.Delete(DataFolder, true); } catch (IOException) { }

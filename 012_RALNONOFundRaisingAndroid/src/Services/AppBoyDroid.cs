@@ -38,7 +38,7 @@ namespace RALNONO.FundRaising.Android.Services
         /// </summary>
         private Com.Appboy.Appboy Appboy => Com.Appboy.Appboy.GetInstance(Activity);
 
-        private static Activity Activity => CrossCurrentActivity.Current.Activity;
+        private static global::Android.App.Activity Activity => CrossCurrentActivity.Current.Activity;
 
         public override Task<bool> IsRegisteredForPushAsync()
         {

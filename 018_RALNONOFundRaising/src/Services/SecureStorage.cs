@@ -65,9 +65,8 @@ namespace RALNONO.FundRaising.Services
 
         public async Task SetDateTimeAsync(StorageKeysSecure key, DateTime dateTime)
         {
-            // Uses the current culture's format, so reading back depends on ToDateTime accepting
-            // that format.
-            await SetAsync(key, dateTime.ToString());
+            // Round-trip "O" format, which ToDateTime reads back whatever the device culture.
+            await SetAsync(key, dateTime.ToString("O"));
         }
 
         public async Task<T> GetCachedAsync<T>(StorageKeysSecure key) where T : SecureCacheBase, new()

@@ -86,10 +86,10 @@ namespace RALNONO.FundRaising.Utilities
 
             var begOfMonth = new DateTime(year, month, 1);
             // Last day of the expiry month, e.g. "02/24" gives 29 Feb 2024; the card counts as
-            // current while that date is after now.
+            // current through that day.
             var lastOfMonth = begOfMonth.AddMonths(1).Subtract(new TimeSpan(1, 0, 0, 0, 0));
 
-            return lastOfMonth.Date.CompareTo(now) > 0;
+            return lastOfMonth.Date.CompareTo(now.Date) >= 0;
         }
 
         /// <summary>

@@ -85,6 +85,17 @@ namespace Java.Lang
 		public virtual int CompareTo (Java.Lang.Object o) => 0;
 	}
 
+	[Register ("java/lang/Number", DoNotGenerateAcw = true)]
+	public abstract partial class Number : Java.Lang.Object, Java.IO.ISerializable
+	{
+		protected Number () { }
+		protected Number (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+		public abstract int IntValue ();
+		public abstract long LongValue ();
+		public abstract float FloatValue ();
+		public abstract double DoubleValue ();
+	}
+
 	/// <summary>The java.lang boxes keep their managed value (for ToString and equality).</summary>
 	[Register ("java/lang/Boolean", DoNotGenerateAcw = true)]
 	public sealed partial class Boolean : Java.Lang.Object, Java.IO.ISerializable

@@ -116,6 +116,31 @@ namespace Android.Runtime
 			return null;
 		}
 
+		/// <summary>
+		/// What a Java method that returns an object answers here. A method declared to return a class
+		/// of a bound library (not java.*) answers an empty object of that class, with no state, so the
+		/// calling code goes on as it would with a real instance (builders, getInstance); any other
+		/// object answer is null.
+		/// </summary>
+		internal static Java.Interop.JniObjectReference EmptyObjectFor (string encodedMember)
+		{
+			var close = encodedMember == null ? -1 : encodedMember.LastIndexOf (')');
+			if (close < 0 || close + 1 >= encodedMember.Length || encodedMember [close + 1] != 'L'
+					|| encodedMember.IndexOf ("Ljava/", close, StringComparison.Ordinal) == close + 1
+					|| encodedMember.IndexOf ("Ljavax/", close, StringComparison.Ordinal) == close + 1)
+				return default;
+			var h = NewHandle ();
+			lock (gate)
+				values [h] = new EmptyObject ();
+			return new Java.Interop.JniObjectReference (h, Java.Interop.JniObjectReferenceType.Local);
+		}
+
+		/// <summary>The value behind an empty object's handle; as a string it reads as null.</summary>
+		internal sealed class EmptyObject
+		{
+			public override string ToString () => null;
+		}
+
 		internal sealed class ClassRef
 		{
 			public readonly string Name;

@@ -178,6 +178,9 @@ namespace Android.App
 
 		internal void StandInAttach (Application app, Intent intent, Activity caller, int requestCode)
 		{
+			var label = GetType ().GetCustomAttributes (typeof (ActivityAttribute), true).OfType<ActivityAttribute> ().FirstOrDefault ()?.Label;
+			if (label != null)
+				standInTitle = ResourceTables.ResolveText (label);
 			StandInBaseContext = app;
 			StandInIntent = intent;
 			StandInCaller = caller;

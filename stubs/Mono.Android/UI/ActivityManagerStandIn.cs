@@ -112,6 +112,24 @@ namespace Android.App
 			}
 		}
 
+		/// <summary>
+		/// Starts an app the way Android does, in one call: reads its resources (appFolder/Resources, the ids of the
+		/// assembly's generated Resource class, appFolder/AndroidManifest.xml when present), creates its
+		/// [Application] class and runs OnCreate, then starts its MainLauncher activity. Returns that activity.
+		/// </summary>
+		public static Activity LaunchApp (Assembly appAssembly, string appFolder)
+		{
+			Android.Content.Res.ResourceTables.ResourceFolder = System.IO.Path.Combine (appFolder, "Resources");
+			var manifest = System.IO.Path.Combine (appFolder, "AndroidManifest.xml");
+			if (System.IO.File.Exists (manifest))
+				Android.Content.Res.ResourceTables.LoadManifest (manifest);
+			var resourceClass = appAssembly.GetTypes ().FirstOrDefault (t => t.Name == "Resource" && t.GetNestedType ("Layout") != null);
+			if (resourceClass != null)
+				Android.Content.Res.ResourceTables.LoadFromResourceClass (resourceClass);
+			StartApplication (appAssembly);
+			return StartMainLauncher (appAssembly);
+		}
+
 		/// <summary>Starts the activity marked MainLauncher = true in the assembly, as the home screen's icon does.</summary>
 		public static Activity StartMainLauncher (Assembly appAssembly)
 		{
@@ -120,7 +138,8 @@ namespace Android.App
 			if (launcher == null)
 				throw new InvalidOperationException ("No activity with MainLauncher = true in " + appAssembly.GetName ().Name);
 			var ctx = (Context) application ?? throw new InvalidOperationException ("StartApplication first");
-			var intent = new Intent (ctx, launcher);
+			var intent = new Intent ();
+			intent.SetClass (ctx, launcher);
 			intent.SetAction (Intent.ActionMain);
 			intent.AddCategory (Intent.CategoryLauncher);
 			intent.AddFlags (ActivityFlags.NewTask);
@@ -448,7 +467,46 @@ namespace Android.App
 				return RunPendingLocked ();
 		}
 
+		/// <summary>Set when views were added, removed, shown, hidden or changed; the next RunPending then runs a layout pass.</summary>
+		internal static volatile bool LayoutDirty;
+		static bool inLayoutPass;
+
+		/// <summary>
+		/// A layout pass over the current screen (activity and its dialogs): every view's ViewTreeObserver gets
+		/// OnGlobalLayout, as after a real layout. Nothing is measured.
+		/// </summary>
+		public static void RunLayoutPass ()
+		{
+			lock (UiLock) {
+				if (inLayoutPass)
+					return;
+				inLayoutPass = true;
+				try {
+					LayoutDirty = false;
+					foreach (var root in ScreenRoots ().ToArray ())
+						foreach (var v in Walk (root).ToArray ())
+							v.StandInObserverOrNull?.DispatchOnGlobalLayout ();
+				} finally {
+					inLayoutPass = false;
+				}
+			}
+		}
+
 		static int RunPendingLocked ()
+		{
+			var ran = 0;
+			for (int round = 0; round < 20; round++) {
+				var before = ran;
+				ran += DrainQueue ();
+				if (!LayoutDirty && ran == before)
+					break;
+				if (LayoutDirty)
+					RunLayoutPass ();
+			}
+			return ran;
+		}
+
+		static int DrainQueue ()
 		{
 			var ran = 0;
 			for (int guard = 0; guard < 10000; guard++) {
@@ -613,15 +671,32 @@ namespace Android.App
 			return v != null && Tap (v);
 		}
 
+		/// <summary>Taps the first shown view of the current screen whose text is the given text. False when there is none.</summary>
+		public static bool TapText (string text)
+		{
+			var v = FindViewByText (text);
+			return v != null && Tap (v);
+		}
+
+		/// <summary>Types into the field with the given id name (or into the first EditText inside that view, e.g. a TextInputLayout).</summary>
+		public static void TypeText (string idName, string text, bool replace = true)
+		{
+			var v = FindView (idName) ?? throw new InvalidOperationException ("No view @id/" + idName + " on the current screen");
+			TypeText (v, text, replace);
+		}
+
 		/// <summary>
 		/// Types text into an edit field as a keyboard does: it takes focus, the text passes the field's
 		/// input filters and is appended (or replaces the content when replace is true), and the text
-		/// watchers / TextChanged events run.
+		/// watchers / TextChanged events run. A view that is not a text view stands for the first
+		/// EditText inside it.
 		/// </summary>
-		public static void TypeText (TextView field, string text, bool replace = true)
+		public static void TypeText (View view, string text, bool replace = true)
 		{
-			if (field == null)
-				throw new ArgumentNullException (nameof (field));
+			if (view == null)
+				throw new ArgumentNullException (nameof (view));
+			var field = view as TextView ?? Walk (view).OfType<EditText> ().FirstOrDefault ()
+				?? throw new InvalidOperationException (view + " holds no text field");
 			lock (UiLock) {
 				if (!field.IsShown || !field.Enabled)
 					throw new InvalidOperationException (field + " is not shown or not enabled");

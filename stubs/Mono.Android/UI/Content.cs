@@ -57,7 +57,12 @@ namespace Android.Content
 		Bundle standInExtras;
 		readonly HashSet<string> standInCategories = new HashSet<string> ();
 
-		/// <summary>Called by the Intent constructors (Runtime/AndroidTypes.cs) with their arguments.</summary>
+		/// <summary>
+		/// Called by the Intent constructors (Runtime/AndroidTypes.cs) with their arguments: Intent(string action),
+		/// Intent(Context, Type) and Intent(Intent) need to call it (StandInInit (action, null, null, null, null),
+		/// StandInInit (null, null, packageContext, type, null), StandInInit (null, null, null, null, o)), or the
+		/// intent does not know the activity it names and ActivityManagerStandIn cannot start it.
+		/// </summary>
 		internal void StandInInit (string action, Android.Net.Uri uri, Context packageContext, Type type, Intent source)
 		{
 			if (source != null) {
@@ -131,7 +136,8 @@ namespace Android.Content
 
 		public static Intent CreateChooser (Intent target, string title)
 		{
-			var chooser = new Intent (ActionChooser);
+			var chooser = new Intent ();
+			chooser.SetAction (ActionChooser);
 			chooser.PutExtra (ExtraIntent, target);
 			chooser.PutExtra (ExtraTitle, title);
 			return chooser;

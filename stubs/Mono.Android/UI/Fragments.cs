@@ -188,8 +188,10 @@ namespace AndroidX.Fragment.App
 					OnCreate (null);
 					break;
 				case 1:
-					StandInLevel = 2;
+					// Children committed while the view is being made wait for it (the level rises after).
 					StandInCreateView ();
+					StandInLevel = 2;
+					childManager?.DispatchLevel (2);
 					break;
 				case 2:
 					StandInLevel = 3;
@@ -251,7 +253,6 @@ namespace AndroidX.Fragment.App
 			}
 			OnActivityCreated (null);
 			OnViewStateRestored (null);
-			childManager?.DispatchLevel (2);
 		}
 
 		internal virtual void StandInDestroyView ()

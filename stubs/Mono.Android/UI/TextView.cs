@@ -74,6 +74,7 @@ namespace Android.Widget
 				RaiseBefore (old, 0, old.Length, value.Length);
 			standInText = value;
 			standInFormatted = text is Java.Lang.String ? null : text;
+			Android.App.ActivityManagerStandIn.LayoutDirty = true;
 			if (raise)
 				RaiseAfter (0, old.Length, value.Length);
 		}
@@ -131,6 +132,7 @@ namespace Android.Widget
 				RaiseAfter (before.Length, 0, accepted.Length);
 			}
 			SelectionStart = SelectionEnd = standInText.Length;
+			Android.App.ActivityManagerStandIn.LayoutDirty = true;
 		}
 
 		public virtual void AddTextChangedListener (ITextWatcher watcher)

@@ -38,8 +38,9 @@ namespace Android.Views
 		ViewGroup.LayoutParams layoutParameters;
 
 		/// <summary>
-		/// Called by the View constructors (Runtime/AndroidTypes.cs) with their arguments: keeps the context
-		/// and the layout attributes the view was created with.
+		/// Called by the View constructors (Runtime/AndroidTypes.cs) with their arguments (StandInInit (context, attrs),
+		/// attrs null for View(Context)): keeps the context and the layout attributes the view was created with.
+		/// Until they call it, a view's Context is the current activity and the inflater sets the attributes.
 		/// </summary>
 		internal void StandInInit (Context context, IAttributeSet attrs)
 		{
@@ -96,7 +97,11 @@ namespace Android.Views
 
 		public virtual ViewStates Visibility {
 			get => standInVisibility;
-			set => standInVisibility = value;
+			set {
+				if (standInVisibility != value)
+					Android.App.ActivityManagerStandIn.LayoutDirty = true;
+				standInVisibility = value;
+			}
 		}
 
 		public virtual bool Enabled {
@@ -423,6 +428,7 @@ namespace Android.Views
 
 		public virtual void RequestLayout ()
 		{
+			Android.App.ActivityManagerStandIn.LayoutDirty = true;
 		}
 
 		public virtual void ForceLayout ()
@@ -509,6 +515,8 @@ namespace Android.Views
 
 		public virtual ViewTreeObserver ViewTreeObserver => viewTreeObserver ??= new ViewTreeObserver ();
 		ViewTreeObserver viewTreeObserver;
+
+		internal ViewTreeObserver StandInObserverOrNull => viewTreeObserver;
 
 		public virtual Android.Content.Res.Resources Resources => Context?.Resources;
 
@@ -642,6 +650,7 @@ namespace Android.Views
 				child.DispatchAttachedToWindow (true);
 			OnViewAdded (child);
 			StandInChildAdded (child);
+			Android.App.ActivityManagerStandIn.LayoutDirty = true;
 		}
 
 		partial void StandInChildAdded (View child);
@@ -687,6 +696,7 @@ namespace Android.Views
 				child.DispatchAttachedToWindow (false);
 			OnViewRemoved (child);
 			StandInChildRemoved (child);
+			Android.App.ActivityManagerStandIn.LayoutDirty = true;
 		}
 
 		public virtual void RemoveViewInLayout (View view) => RemoveView (view);

@@ -320,6 +320,7 @@ namespace Android.Content
 	{
 		public LabeledIntent (Intent origIntent, string sourcePackage, Java.Lang.ICharSequence nonLocalizedLabel, int icon) : base (origIntent)
 		{
+			StandInInit (null, null, null, null, origIntent);
 			SourcePackage = sourcePackage;
 			NonLocalizedLabel = nonLocalizedLabel?.ToString ();
 			IconResource = icon;
@@ -327,6 +328,7 @@ namespace Android.Content
 
 		public LabeledIntent (Intent origIntent, string sourcePackage, string nonLocalizedLabel, int icon) : base (origIntent)
 		{
+			StandInInit (null, null, null, null, origIntent);
 			SourcePackage = sourcePackage;
 			NonLocalizedLabel = nonLocalizedLabel;
 			IconResource = icon;

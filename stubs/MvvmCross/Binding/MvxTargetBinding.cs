@@ -97,11 +97,15 @@ namespace MvvmCross.Binding.Bindings.Target
 
         public override Type TargetValueType => typeof(TValue);
 
-        public override void SetValue(object value) => SetValue((TValue)MakeSafeValue(typeof(TValue), value));
+        /// <summary>Hands the value, made to fit TValue, to SetValueImpl while the target is alive.</summary>
+        public override void SetValue(object value)
+        {
+            var target = Target;
+            if (target != null)
+                SetValueImpl(target, (TValue)MakeSafeValue(typeof(TValue), value));
+        }
 
-        protected abstract void SetValue(TValue value);
-
-        protected void FireValueChanged(TValue newValue) => base.FireValueChanged(newValue);
+        protected abstract void SetValueImpl(TTarget target, TValue value);
     }
 
     /// <summary>

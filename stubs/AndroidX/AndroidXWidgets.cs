@@ -59,16 +59,6 @@ namespace AndroidX.Core.Graphics
 				throw new Java.Lang.RuntimeException ("alpha must be between 0 and 255.");
 			return (color & 0x00ffffff) | (alpha << 24);
 		}
-
-		public static double CalculateLuminance (int color)
-		{
-			double Channel (int c)
-			{
-				var v = c / 255.0;
-				return v < 0.03928 ? v / 12.92 : Math.Pow ((v + 0.055) / 1.055, 2.4);
-			}
-			return 0.2126 * Channel ((color >> 16) & 0xFF) + 0.7152 * Channel ((color >> 8) & 0xFF) + 0.0722 * Channel (color & 0xFF);
-		}
 	}
 }
 
@@ -84,14 +74,6 @@ namespace AndroidX.Core.App
 		public static NotificationManagerCompat From (Context context) => new NotificationManagerCompat ();
 
 		public virtual bool AreNotificationsEnabled () => true;
-
-		public virtual void Cancel (int id)
-		{
-		}
-
-		public virtual void CancelAll ()
-		{
-		}
 	}
 }
 
@@ -119,7 +101,6 @@ namespace AndroidX.Core.Widget
 
 		public void ScrollTo (int x, int y) => ScrollYStandIn = y;
 
-		public void SmoothScrollTo (int x, int y) => ScrollYStandIn = y;
 	}
 }
 
@@ -148,10 +129,6 @@ namespace AndroidX.ExifInterface.Media
 	public partial class ExifInterface : Java.Lang.Object
 	{
 		public const string TagOrientation = "Orientation";
-		public const int OrientationNormal = 1;
-		public const int OrientationRotate90 = 6;
-		public const int OrientationRotate180 = 3;
-		public const int OrientationRotate270 = 8;
 
 		readonly int? orientation;
 
@@ -227,51 +204,6 @@ namespace AndroidX.AppCompat.Widget
 		}
 
 		protected AppCompatButton (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
-		{
-		}
-	}
-
-	public partial class AppCompatEditText : EditText
-	{
-		public AppCompatEditText (Context context) : base (context)
-		{
-		}
-
-		public AppCompatEditText (Context context, IAttributeSet attrs) : base (context, attrs)
-		{
-		}
-
-		protected AppCompatEditText (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
-		{
-		}
-	}
-
-	public partial class AppCompatImageView : ImageView
-	{
-		public AppCompatImageView (Context context) : base (context)
-		{
-		}
-
-		public AppCompatImageView (Context context, IAttributeSet attrs) : base (context, attrs)
-		{
-		}
-
-		protected AppCompatImageView (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
-		{
-		}
-	}
-
-	public partial class AppCompatCheckBox : CheckBox
-	{
-		public AppCompatCheckBox (Context context) : base (context)
-		{
-		}
-
-		public AppCompatCheckBox (Context context, IAttributeSet attrs) : base (context, attrs)
-		{
-		}
-
-		protected AppCompatCheckBox (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
 	}
@@ -560,8 +492,6 @@ namespace AndroidX.ViewPager.Widget
 		}
 
 		public event EventHandler<PageSelectedEventArgs> PageSelected;
-		public event EventHandler<PageScrolledEventArgs> PageScrolled;
-		public event EventHandler<PageScrollStateChangedEventArgs> PageScrollStateChanged;
 
 		public virtual int OffscreenPageLimit { get; set; } = 1;
 
@@ -685,26 +615,6 @@ namespace AndroidX.ViewPager.Widget
 		{
 			public PageSelectedEventArgs (int position) { Position = position; }
 			public int Position { get; }
-		}
-
-		public partial class PageScrolledEventArgs : EventArgs
-		{
-			public PageScrolledEventArgs (int position, float positionOffset, int positionOffsetPixels)
-			{
-				Position = position;
-				PositionOffset = positionOffset;
-				PositionOffsetPixels = positionOffsetPixels;
-			}
-
-			public int Position { get; }
-			public float PositionOffset { get; }
-			public int PositionOffsetPixels { get; }
-		}
-
-		public partial class PageScrollStateChangedEventArgs : EventArgs
-		{
-			public PageScrollStateChangedEventArgs (int state) { State = state; }
-			public int State { get; }
 		}
 	}
 }

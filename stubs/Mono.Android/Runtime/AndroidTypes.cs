@@ -18,7 +18,7 @@ namespace Android.Content
 	public partial class ContextWrapper : Context
 	{
 		public ContextWrapper () { }
-		public ContextWrapper (Context @base) { }
+		public ContextWrapper (Context @base) { StandInInit (@base); }
 		protected ContextWrapper (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 
@@ -26,9 +26,9 @@ namespace Android.Content
 	public partial class Intent : Java.Lang.Object
 	{
 		public Intent () { }
-		public Intent (string action) { }
-		public Intent (Context packageContext, Type type) { }
-		public Intent (Intent o) { }
+		public Intent (string action) { StandInInit (action, null, null, null, null); }
+		public Intent (Context packageContext, Type type) { StandInInit (null, null, packageContext, type, null); }
+		public Intent (Intent o) { StandInInit (null, null, null, null, o); }
 		protected Intent (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 
@@ -90,7 +90,7 @@ namespace Android.OS
 	public sealed partial class Bundle : BaseBundle, IParcelable
 	{
 		public Bundle () { }
-		public Bundle (Bundle b) { }
+		public Bundle (Bundle b) { StandInInit (b); }
 		internal Bundle (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 }
@@ -205,10 +205,10 @@ namespace Android.Views
 	[Register ("android/view/View", DoNotGenerateAcw = true)]
 	public partial class View : Java.Lang.Object
 	{
-		public View (Android.Content.Context context) { }
-		public View (Android.Content.Context context, Android.Util.IAttributeSet attrs) { }
-		public View (Android.Content.Context context, Android.Util.IAttributeSet attrs, int defStyleAttr) { }
-		public View (Android.Content.Context context, Android.Util.IAttributeSet attrs, int defStyleAttr, int defStyleRes) { }
+		public View (Android.Content.Context context) { StandInInit (context, null); }
+		public View (Android.Content.Context context, Android.Util.IAttributeSet attrs) { StandInInit (context, attrs); }
+		public View (Android.Content.Context context, Android.Util.IAttributeSet attrs, int defStyleAttr) { StandInInit (context, attrs); }
+		public View (Android.Content.Context context, Android.Util.IAttributeSet attrs, int defStyleAttr, int defStyleRes) { StandInInit (context, attrs); }
 		protected View (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
 		[Register ("android/view/View$OnClickListener", DoNotGenerateAcw = true)]

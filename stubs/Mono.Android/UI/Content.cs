@@ -528,22 +528,6 @@ namespace Android.Util
 		public static readonly int [] WildCard = Array.Empty<int> ();
 		public static readonly int [] NothingType = { 0 };
 	}
-
-	/// <summary>Stand-in for android.util.Log: writes to standard error.</summary>
-	public static partial class Log
-	{
-		static int Write (string level, string tag, string msg)
-		{
-			Console.Error.WriteLine (level + "/" + tag + ": " + msg);
-			return 0;
-		}
-
-		public static int Debug (string tag, string msg) => Write ("D", tag, msg);
-		public static int Info (string tag, string msg) => Write ("I", tag, msg);
-		public static int Warn (string tag, string msg) => Write ("W", tag, msg);
-		public static int Error (string tag, string msg) => Write ("E", tag, msg);
-		public static int Verbose (string tag, string msg) => Write ("V", tag, msg);
-	}
 }
 
 namespace Android.Content.Res
@@ -838,10 +822,6 @@ namespace Android.OS
 		{
 		}
 
-		public Handler (Looper looper, ICallback callback)
-		{
-		}
-
 		public virtual Looper Looper => Looper.MainLooper;
 
 		public bool Post (Action action) => PostDelayed (action, 0);
@@ -889,18 +869,8 @@ namespace Android.OS
 		public void RemoveCallbacksAndMessages (Java.Lang.Object token)
 		{
 		}
-
-		public partial interface ICallback : IJavaObject
-		{
-			bool HandleMessage (Message msg);
-		}
 	}
 
-	public sealed partial class Message : Java.Lang.Object
-	{
-		public int What;
-		public Java.Lang.Object Obj;
-	}
 }
 
 namespace Android.App

@@ -164,54 +164,18 @@ namespace Android.Graphics
 	/// <summary>Drawing calls do nothing.</summary>
 	public partial class Canvas
 	{
-		public virtual int Width => 0;
-		public virtual int Height => 0;
 		public virtual void DrawArc (RectF oval, float startAngle, float sweepAngle, bool useCenter, Paint paint) { }
 		public virtual void DrawText (string text, float x, float y, Paint paint) { }
 		public virtual void DrawRGB (int r, int g, int b) { }
-		public virtual void DrawColor (Color color) { }
-		public virtual void DrawCircle (float cx, float cy, float radius, Paint paint) { }
-		public virtual void DrawRect (RectF rect, Paint paint) { }
-		public virtual void DrawRect (float left, float top, float right, float bottom, Paint paint) { }
-		public virtual void DrawRoundRect (RectF rect, float rx, float ry, Paint paint) { }
-		public virtual void DrawLine (float startX, float startY, float stopX, float stopY, Paint paint) { }
-		public virtual void DrawPath (Path path, Paint paint) { }
-		public virtual void DrawBitmap (Bitmap bitmap, float left, float top, Paint paint) { }
-		public virtual void DrawBitmap (Bitmap bitmap, Rect src, RectF dst, Paint paint) { }
-		public virtual void DrawBitmap (Bitmap bitmap, Matrix matrix, Paint paint) { }
 		public virtual int Save () => 1;
 		public virtual void Restore () { }
 		public virtual void Translate (float dx, float dy) { }
-		public virtual void Rotate (float degrees) { }
-		public virtual void Scale (float sx, float sy) { }
-		public virtual bool ClipRect (RectF rect) => true;
-		public virtual bool ClipPath (Path path) => true;
-	}
-
-	public partial class Path : Java.Lang.Object
-	{
-		public virtual void AddCircle (float x, float y, float radius, Direction dir) { }
-		public virtual void AddRoundRect (RectF rect, float rx, float ry, Direction dir) { }
-		public virtual void MoveTo (float x, float y) { }
-		public virtual void LineTo (float x, float y) { }
-		public virtual void Close () { }
-		public virtual void Reset () { }
-
-		public sealed partial class Direction : Java.Lang.Object
-		{
-			Direction () { }
-			public static readonly Direction Cw = new Direction ();
-			public static readonly Direction Ccw = new Direction ();
-		}
 	}
 
 	public partial class Matrix : Java.Lang.Object
 	{
 		public float RotationStandIn { get; private set; }
-		public virtual bool PostRotate (float degrees) { RotationStandIn += degrees; return true; }
-		public virtual bool PostScale (float sx, float sy) => true;
 		public virtual bool PreRotate (float degrees) { RotationStandIn += degrees; return true; }
-		public virtual void SetRotate (float degrees) => RotationStandIn = degrees;
 	}
 
 	public partial class Shader : Java.Lang.Object
@@ -231,11 +195,6 @@ namespace Android.Graphics
 		public LinearGradient (float x0, float y0, float x1, float y1, Color color0, Color color1, Shader.TileMode tile) { }
 	}
 
-	public partial class BitmapShader : Shader
-	{
-		public BitmapShader (Bitmap bitmap, Shader.TileMode tileX, Shader.TileMode tileY) { }
-	}
-
 	public partial class PorterDuff : Java.Lang.Object
 	{
 		public sealed partial class Mode : Java.Lang.Object
@@ -250,11 +209,6 @@ namespace Android.Graphics
 
 	public partial class ColorFilter : Java.Lang.Object
 	{
-	}
-
-	public partial class PorterDuffColorFilter : ColorFilter
-	{
-		public PorterDuffColorFilter (Color color, PorterDuff.Mode mode) { }
 	}
 
 	public enum TypefaceStyle
@@ -272,12 +226,6 @@ namespace Android.Graphics
 		public string NameStandIn { get; }
 		public virtual TypefaceStyle Style { get; }
 		public virtual bool IsBold => (Style & TypefaceStyle.Bold) != 0;
-
-		public static readonly Typeface Default = new Typeface ("sans-serif", TypefaceStyle.Normal);
-		public static readonly Typeface DefaultBold = new Typeface ("sans-serif", TypefaceStyle.Bold);
-		public static readonly Typeface SansSerif = new Typeface ("sans-serif", TypefaceStyle.Normal);
-		public static readonly Typeface Serif = new Typeface ("serif", TypefaceStyle.Normal);
-		public static readonly Typeface Monospace = new Typeface ("monospace", TypefaceStyle.Normal);
 
 		public static Typeface Create (string familyName, TypefaceStyle style) => new Typeface (familyName, style);
 		public static Typeface Create (Typeface family, TypefaceStyle style) => new Typeface (family?.NameStandIn, style);
@@ -317,9 +265,6 @@ namespace Android.Graphics
 			var rotated = m != null && Math.Abs (m.RotationStandIn % 180) == 90;
 			return StandInCreate (rotated ? height : width, rotated ? width : height, source?.standInConfig, source?.standInEncoded);
 		}
-
-		public static Bitmap CreateScaledBitmap (Bitmap src, int dstWidth, int dstHeight, bool filter) =>
-			StandInCreate (dstWidth, dstHeight, src?.standInConfig, src?.standInEncoded);
 
 		/// <summary>Writes the bitmap's source bytes unchanged (the stand-in does not re-encode). False when it has none.</summary>
 		public bool Compress (CompressFormat format, int quality, Stream stream)
@@ -391,8 +336,6 @@ namespace Android.Graphics
 			var file = ResourceTables.FindResourceFile ("drawable", id);
 			return file == null ? null : Decode (File.ReadAllBytes (file), opts);
 		}
-
-		public static Bitmap DecodeFile (string pathName) => File.Exists (pathName) ? Decode (File.ReadAllBytes (pathName), null) : null;
 
 		static Bitmap Decode (byte [] bytes, Options opts)
 		{
@@ -598,10 +541,6 @@ namespace Android.Graphics.Drawables
 		public virtual void SetLayerInset (int index, int l, int t, int r, int b) { }
 	}
 
-	public partial class InsetDrawable : Drawable
-	{
-		public InsetDrawable (Drawable drawable, int inset) { }
-	}
 }
 
 namespace Android.Graphics.Drawables.Shapes

@@ -17,17 +17,6 @@ using Java.Lang;
 
 namespace Android.Widget
 {
-	public enum TextAlignment
-	{
-		Inherit = 0,
-		Gravity = 1,
-		TextStart = 2,
-		TextEnd = 3,
-		Center = 4,
-		ViewStart = 5,
-		ViewEnd = 6,
-	}
-
 	public partial class TextView
 	{
 		string standInText = "";
@@ -240,12 +229,6 @@ namespace Android.Widget
 		public virtual void SetTypeface (Typeface tf, TypefaceStyle style) => Typeface = tf;
 
 		public virtual void SetHeight (int pixels) => MinimumHeight = pixels;
-
-		public virtual void SetLines (int lines) => MaxLines = lines;
-
-		public virtual void SetMaxLines (int maxLines) => MaxLines = maxLines;
-
-		public virtual void SetSingleLine (bool singleLine) => MaxLines = singleLine ? 1 : int.MaxValue;
 
 		public virtual void SetCompoundDrawablesWithIntrinsicBounds (Drawable left, Drawable top, Drawable right, Drawable bottom)
 		{

@@ -137,7 +137,7 @@ namespace Android.Views
 
 namespace Android.Views.Animations
 {
-	/// <summary>Stand-in for android.view.animation.Animation: starting it raises AnimationStart and AnimationEnd on the main queue.</summary>
+	/// <summary>Stand-in for android.view.animation.Animation: starting it ends it at once; AnimationEnd is raised on the main queue.</summary>
 	public partial class Animation : Java.Lang.Object
 	{
 		bool cancelled;
@@ -148,9 +148,7 @@ namespace Android.Views.Animations
 
 		internal string StandInName { get; set; }
 
-		public event EventHandler<AnimationStartEventArgs> AnimationStart;
 		public event EventHandler<AnimationEndEventArgs> AnimationEnd;
-		public event EventHandler<AnimationRepeatEventArgs> AnimationRepeat;
 
 		public virtual long StartOffset { get; set; }
 		public virtual long Duration { get; set; }
@@ -160,10 +158,6 @@ namespace Android.Views.Animations
 		public virtual bool HasStarted { get; private set; }
 		public virtual bool HasEnded { get; private set; }
 
-		IAnimationListener listener;
-
-		public virtual void SetAnimationListener (IAnimationListener listener) => this.listener = listener;
-
 		internal void StandInRun ()
 		{
 			cancelled = false;
@@ -171,10 +165,7 @@ namespace Android.Views.Animations
 				if (cancelled)
 					return;
 				HasStarted = true;
-				listener?.OnAnimationStart (this);
-				AnimationStart?.Invoke (this, new AnimationStartEventArgs (this));
 				HasEnded = true;
-				listener?.OnAnimationEnd (this);
 				AnimationEnd?.Invoke (this, new AnimationEndEventArgs (this));
 			});
 		}
@@ -187,28 +178,9 @@ namespace Android.Views.Animations
 			HasEnded = false;
 		}
 
-		public partial interface IAnimationListener : IJavaObject
-		{
-			void OnAnimationEnd (Animation animation);
-			void OnAnimationRepeat (Animation animation);
-			void OnAnimationStart (Animation animation);
-		}
-
-		public partial class AnimationStartEventArgs : EventArgs
-		{
-			public AnimationStartEventArgs (Animation animation) { Animation = animation; }
-			public Animation Animation { get; }
-		}
-
 		public partial class AnimationEndEventArgs : EventArgs
 		{
 			public AnimationEndEventArgs (Animation animation) { Animation = animation; }
-			public Animation Animation { get; }
-		}
-
-		public partial class AnimationRepeatEventArgs : EventArgs
-		{
-			public AnimationRepeatEventArgs (Animation animation) { Animation = animation; }
 			public Animation Animation { get; }
 		}
 	}
@@ -485,16 +457,6 @@ namespace Android.Webkit
 			});
 		}
 
-		public virtual bool CanGoBack () => false;
-
-		public virtual void GoBack ()
-		{
-		}
-
-		public virtual void StopLoading ()
-		{
-		}
-
 		public virtual void Reload ()
 		{
 			if (Url != null)
@@ -529,10 +491,6 @@ namespace Android.Webkit
 		public virtual bool JavaScriptEnabled { get; set; }
 		public virtual bool JavaScriptCanOpenWindowsAutomatically { get; set; }
 		public virtual bool DomStorageEnabled { get; set; }
-		public virtual bool LoadWithOverviewMode { get; set; }
-		public virtual bool UseWideViewPort { get; set; }
-		public virtual bool BuiltInZoomControls { get; set; }
-		public virtual string UserAgentString { get; set; } = "Mozilla/5.0 (Linux; Android 14) stand-in";
 	}
 
 	public partial interface IWebResourceRequest : IJavaObject

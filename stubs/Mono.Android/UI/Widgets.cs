@@ -193,7 +193,6 @@ namespace Android.Widget
 
 		public void ScrollTo (int x, int y) => ScrollYStandIn = y;
 
-		public void SmoothScrollTo (int x, int y) => ScrollYStandIn = y;
 	}
 
 	public partial class ImageView : View
@@ -223,8 +222,6 @@ namespace Android.Widget
 		public virtual void SetImageResource (int resId) => Drawable = resId == 0 ? null : Drawable.FromResourceId (resId);
 
 		public virtual void SetImageBitmap (Bitmap bm) => Drawable = bm == null ? null : new BitmapDrawable (bm);
-
-		public virtual void SetImageURI (Android.Net.Uri uri) => Drawable = uri == null ? null : new BitmapDrawable ((Bitmap) null);
 
 		public virtual void SetScaleType (ScaleType scaleType) => ScaleTypeValue = scaleType;
 
@@ -326,8 +323,6 @@ namespace Android.Widget
 		public int CurrY { get; private set; }
 		public int FinalX { get; private set; }
 		public int FinalY { get; private set; }
-		public bool IsFinished => true;
-		public bool ComputeScrollOffset () => false;
 	}
 
 	public enum ToastLength
@@ -747,11 +742,27 @@ namespace Android.Widget
 
 		public virtual ISpinnerAdapter Adapter {
 			get => StandInAdapter as ISpinnerAdapter;
-			set {
-				StandInAdapter = value;
-				if (value != null && value.Count > 0 && SelectedItemPosition < 0)
-					SetSelection (0);
-			}
+			set => StandInAdapter = value;
+		}
+
+		/// <summary>
+		/// As a spinner does on layout: with items and nothing selected the first item becomes selected, and a
+		/// selection past the end moves back; the selection callback runs on the main queue.
+		/// </summary>
+		internal override void StandInRebuildRows ()
+		{
+			base.StandInRebuildRows ();
+			var count = Count;
+			var target = SelectedItemPosition;
+			if (count > 0 && (target < 0 || target >= count))
+				target = target < 0 ? 0 : count - 1;
+			else if (count == 0)
+				target = -1;
+			if (target != SelectedItemPosition)
+				Android.App.ActivityManagerStandIn.Post (() => {
+					if (SelectedItemPosition != target && target < Count)
+						SetSelection (target);
+				});
 		}
 
 		internal override bool StandInRowTapped (View row, int position)

@@ -1,0 +1,53 @@
+using System;
+using System.IO;
+using Android.App;
+using Launcher;
+using MvvmCross;
+using RALNONO.FundRaising.Android.Views;
+using RALNONO.FundRaising.Android.Views.Home;
+using RALNONO.FundRaising.Android.Views.Login;
+using RALNONO.FundRaising.Constants;
+using RALNONO.FundRaising.Interfaces;
+using Xunit;
+
+namespace RALNONO.FundRaising.Android.Tests
+{
+    /// <summary>
+    /// The start a phone does, through the launcher: the [Application] class, the MainLauncher splash screen,
+    /// Setup -> App -> AppStart, and the presenter starting the first view model's activity.
+    /// The Android stand-in holds one app per process, so the whole story is one test.
+    /// </summary>
+    public class LaunchTests : IDisposable
+    {
+        private readonly string _data = Path.Combine(Path.GetTempPath(), "fundraising-launch-" + Guid.NewGuid().ToString("N"));
+        private readonly StringWriter _output = new StringWriter();
+
+        [Fact]
+        public void FirstRunShowsLoginOrRegistrationWhoseLoginOpensLoginAndACachedLoginOpensHome()
+        {
+            var host = new AppHost(_output);
+
+            var first = host.Start(new LaunchOptions { DataFolder = _data });
+
+            Assert.IsType<LoginOrRegistrationActivity>(first);
+
+            host.Execute("tap Login");
+
+            Assert.IsType<LoginActivity>(ActivityManagerStandIn.Current);
+
+            // Later: a login is cached and the app has run before; the launcher icon is tapped again.
+            Mvx.IoCProvider.Resolve<ILocalStorage>().Set(StorageKeysLocal.RanAlready, true);
+            Mvx.IoCProvider.Resolve<ICurrentUser>().ConstituentId = "C1";
+            host.Execute("back");
+            ActivityManagerStandIn.StartMainLauncher(host.AppAssembly);
+            var later = ActivityManagerStandIn.WaitForActivity(a => a.GetType() != host.LauncherActivityType);
+
+            Assert.IsType<TabbedHomeActivity>(later);
+        }
+
+        public void Dispose()
+        {
+            try { Directory.Delete(_data, true); } catch (IOException) { }
+        }
+    }
+}

@@ -98,7 +98,7 @@ namespace RALNONO.FundRaising.Android
             SetupHelper.Setup<AuthenticationRepositoryGatewayDroid, AuthenticationRepositoryIamIos>(migrateStorage, appInstrument, new Xamarin.Android.Net.AndroidClientHandler());
             iocProvider.LazyConstructAndRegisterSingleton<ICreditCardScanServiceFactory, RALNONO.FundRaising.Android.Services.CreditCardScanServiceFactory>();
             iocProvider.LazyConstructAndRegisterSingleton<ISupportedCardScanProviders, RALNONO.FundRaising.Android.Services.SupportedCardScanProviders>();
-            iocProvider.LazyConstructAndRegisterSingleton<IMedia, Plugin.Media.MediaImplementation>();
+            iocProvider.LazyConstructAndRegisterSingleton<Plugin.Media.Abstractions.IMedia, Plugin.Media.MediaImplementation>();
             iocProvider.LazyConstructAndRegisterSingleton<IFacebookService, FacebookService>();
             iocProvider.LazyConstructAndRegisterSingleton<ICheckScanHelper, MiSnapHelper>();
 

@@ -24,6 +24,15 @@ namespace FFImageLoading.Cross
 		/// <summary>The image to show (bound from layouts); it is kept, and nothing is loaded.</summary>
 		public string ImageUrl { get; set; }
 
+		/// <summary>Whether an image load is running: never, as nothing is loaded.</summary>
+		public bool IsLoading => false;
+
+		/// <summary>Raised when IsLoading changes; it never changes here.</summary>
+		public event EventHandler IsLoadingChanged {
+			add { }
+			remove { }
+		}
+
 		/// <summary>Called with each load before it starts, to adjust it; no load starts here.</summary>
 		protected virtual void SetupOnBeforeImageLoading (TaskParameter imageLoader)
 		{

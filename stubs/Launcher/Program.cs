@@ -6,6 +6,7 @@
 // --data     the app's data folder (Preferences/SecureStorage JSON files, FundRaising.db); default: a folder
 //            "data" beside the launcher's binary. A second start with the same folder sees what the first stored.
 // --gateway  the gateway base URL (sets FUNDRAISING_GATEWAY_URL); --iam the identity base URL (FUNDRAISING_IAM_URL).
+// --app      the app assembly to start (default RALNONO.FundRaising.Android, part 012).
 using System;
 using System.Collections.Concurrent;
 using System.Threading;
@@ -26,9 +27,10 @@ namespace Launcher
                     case "--data": options.DataFolder = Value(); break;
                     case "--gateway": options.GatewayUrl = Value(); break;
                     case "--iam": options.IamUrl = Value(); break;
+                    case "--app": options.AppAssemblyName = Value(); break;
                     case "-h":
                     case "--help":
-                        Console.WriteLine("usage: Launcher [--data <folder>] [--gateway <url>] [--iam <url>]");
+                        Console.WriteLine("usage: Launcher [--data <folder>] [--gateway <url>] [--iam <url>] [--app <assembly>]");
                         Console.WriteLine(AppHost.Help);
                         return 0;
                     default:

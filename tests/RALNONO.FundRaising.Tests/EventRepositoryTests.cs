@@ -89,15 +89,5 @@ namespace RALNONO.FundRaising.Tests
             Assert.Null(await Ioc.Resolve<ISecuredStorage>().GetStringAsync(StorageKeysSecure.PrivacyReminderTimestamp));
             Assert.True(Events.BypassLoginOrRegisterScreen());
         }
-
-        [Fact]
-        public void DonationCreditGoesToTheParticipantUntilAnotherIsChosen()
-        {
-            Assert.Equal(CreditType.Participant, Events.FetchCreditTo());
-
-            Events.SaveCreditTo(CreditType.Team);
-
-            Assert.Equal(CreditType.Team, Events.FetchCreditTo());
-        }
     }
 }

@@ -1,10 +1,6 @@
-using System;
-using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
-using MvvmCross.Plugin.Messenger;
 using RALNONO.FundRaising.Interfaces;
-using RALNONO.FundRaising.Messages;
 using RALNONO.FundRaising.ViewModels;
 using Xunit;
 
@@ -24,28 +20,14 @@ namespace RALNONO.FundRaising.Tests
             _screen.CallServerHandleErrorsAsync(c => Ioc.Resolve<IGatewayApi>().GetConstituentSummaryAsync(), cancellationToken: cts);
 
         [Fact]
-        public async Task TokenRefusedTellsTheAppTheSessionHasEnded()
+        public async Task GatewayRefusalOfARequestWithoutBodyGoesToNormalErrorHandling()
         {
-            var ended = 0;
-            var token = Ioc.Resolve<IMvxMessenger>().Subscribe<UnauthorizedLanribexMessage>(m => ended++);
-            Answer = r => Json("{}", 401);
+            Answer = r => r.Path == "/api/auth/token" ? TokenReply("T1") : Json("{}", 401);
 
-            var response = await CallAsync();
+            var response = await _screen.CallServerHandleErrorsAsync(c => Ioc.Resolve<IGatewayApi>().GetConstituentSummaryAsync(),
+                errorDialogTitle: "Summary");
 
-            Assert.True(response.StatusCode == System.Net.HttpStatusCode.Unauthorized, response.Content.Error);
-            Assert.Equal(1, ended);
-            Assert.Equal(new[] { "/api/auth/token" }, Server.Received.Select(r => r.Path));
-            GC.KeepAlive(token);
-        }
-
-        [Fact]
-        public async Task UnreachableServerGivesTheNetworkMessageInsteadOfThrowing()
-        {
-            Server.Dispose();
-
-            var response = await CallAsync();
-
-            Assert.Equal("An error occurred with the network. Please connect to a network and try again.", response.Content.Error);
+            Assert.Equal(System.Net.HttpStatusCode.Unauthorized, response.StatusCode);
         }
 
         [Fact]

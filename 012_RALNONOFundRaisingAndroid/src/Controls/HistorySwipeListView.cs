@@ -33,7 +33,7 @@ namespace RALNONO.FundRaising.Android.Controls
             Task.Run(() =>
             {
                 // Any option other than the receipt view counts as SayThanks.
-                HistoryAction action = viewId == Resource.Id.swipeViewReceipt ? HistoryAction.ShowReceipt : HistoryAction.SayThanks;
+                HistoryAction action = viewId == Resource.Id.swipeViewReceipt ? HistoryAction.SendReceipt : HistoryAction.Share;
                 return (this.Adapter as IActions).DoActionAsync(action, position);
             });
         }

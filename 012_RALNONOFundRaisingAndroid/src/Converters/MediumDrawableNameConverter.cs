@@ -13,7 +13,7 @@ namespace RALNONO.FundRaising.Android.Converters {
             switch (value){
                 case MessageMedium.Email:
                     return "ic_email_colored";
-                case MessageMedium.Messaging:
+                case MessageMedium.Text:
                     return "ic_sms_colored";
                 case MessageMedium.Facebook:
                     return "ic_facebook";
@@ -25,7 +25,7 @@ namespace RALNONO.FundRaising.Android.Converters {
                     return string.Empty;
                 case MessageMedium.LinkedIn:
                     return "ic_linkedin_colored";
-                case MessageMedium.More:
+                case MessageMedium.Other:
                     return "ic_share_more";
                 case MessageMedium.Copy:
                     return "ic_share_copy";                    

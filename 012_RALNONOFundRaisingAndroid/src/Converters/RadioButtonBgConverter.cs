@@ -16,8 +16,8 @@ namespace RALNONO.FundRaising.Android.Converters
 		protected override Drawable Convert(Enum value, Type targetType, object parameter, System.Globalization.CultureInfo culture)
 		{
 			System.Drawing.Color backgorundColor = Mvx.IoCProvider.Resolve<IThemeHelper>().BackgroundColor;
-			var focus = CreateLayeredDrawable(backgorundColor, withStroke: true);
-			var normal = CreateLayeredDrawable(backgorundColor, withStroke: false);
+			var focus = CreateLayeredDrawable(backgorundColor, thickBottom: true);
+			var normal = CreateLayeredDrawable(backgorundColor, thickBottom: false);
 
 			var stateListDrawable = new StateListDrawable();
 			// Order matters because the first match wins: checked and pressed together show the

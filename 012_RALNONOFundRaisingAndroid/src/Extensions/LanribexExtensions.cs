@@ -14,7 +14,7 @@ namespace RALNONO.FundRaising.Android.Extensions
             {
                 case "site":
                 case "RALNONO":
-                    return LoginType.RALNONO;
+                    return LoginType.Site;
                 case "google":
                 case "googleplus":
                     return LoginType.Google;

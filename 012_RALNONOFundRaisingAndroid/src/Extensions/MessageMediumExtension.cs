@@ -14,7 +14,7 @@ namespace RALNONO.FundRaising.Android.Extensions
             switch (medium) {
                 case MessageMedium.Email:
                     return 2131231279;
-                case MessageMedium.Messaging:
+                case MessageMedium.Text:
                     return 2131231280;
                 case MessageMedium.Facebook:
                     return 2131231278;
@@ -42,7 +42,7 @@ namespace RALNONO.FundRaising.Android.Extensions
             switch (medium) {
                 case MessageMedium.Email:
                     return new EmailShare(messageTemplateDetail);
-                case MessageMedium.Messaging:
+                case MessageMedium.Text:
                     return new TextShare(messageTemplateDetail);
                 case MessageMedium.Facebook:
                     return new FacebookShare(messageTemplateDetail);                
@@ -50,7 +50,7 @@ namespace RALNONO.FundRaising.Android.Extensions
                     return new LinkedInShare(messageTemplateDetail, new RALNONO.FundRaising.Sharing.LinkedInUrlProvider());
                 case MessageMedium.Copy:
                     return new CopyShare(messageTemplateDetail);
-                case MessageMedium.More:
+                case MessageMedium.Other:
                     return new NativeShare(messageTemplateDetail);
 
                 case MessageMedium.Twitter:

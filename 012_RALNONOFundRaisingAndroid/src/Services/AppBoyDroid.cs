@@ -159,7 +159,7 @@ namespace RALNONO.FundRaising.Android.Services
 
         public override void LogHomeScreenViewed()
         {
-            Appboy.LogCustomEvent(Enums.AppboyEvent.HomeScreenViewed.ToString());
+            Appboy.LogCustomEvent(Enums.AppboyEvent.HomScreenViewed.ToString());
         }
 
         public override async Task ConfigureGeofencingAsync(bool validateLocationPermission = false)

@@ -23,7 +23,7 @@ namespace RALNONO.FundRaising.Android.Services
 			return CreateTask<LoginResponse>((taskCompletionSource) =>
 			{
 				var loginParams = GetJavaSiteLoginDictionary(username, password);
-				IxdaZa.Android.Lanribex.Instance.Login(loginParams, new LoginResponseListener(taskCompletionSource));
+				IxdaZa.Android.Lanribex.Instance.Login(loginParams, new LoginResponseListener(taskCompletionSource, LoginType.Site));
 			});
 		}
 
@@ -42,7 +42,7 @@ namespace RALNONO.FundRaising.Android.Services
 			return CreateTask<LoginResponse>((taskCompletionSource) =>
 			{
 				var registrationParams = GetJavaRegistrationDictionary(firstName, lastName, email);
-				IxdaZa.Android.Lanribex.Instance.Register(email, password, registrationParams, new LoginResponseListener(taskCompletionSource));
+				IxdaZa.Android.Lanribex.Instance.Register(email, password, registrationParams, new LoginResponseListener(taskCompletionSource, LoginType.Site));
 			});
 		}
 

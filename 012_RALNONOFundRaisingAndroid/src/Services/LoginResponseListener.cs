@@ -170,7 +170,7 @@ namespace RALNONO.FundRaising.Android.Services
                         .Where(p => p.HasValue).Select(p => p.Value).ToList());
 
                 var loginType = linkingOption.SelectedLinkingOption;
-                if (loginType == LoginType.Standard)
+                if (loginType == LoginType.Site)
                 {
                     linkAccountsResolver.LinkToSite(linkAccountsResolver.ConflictingAccounts.LoginID,
                         linkingOption.Password);

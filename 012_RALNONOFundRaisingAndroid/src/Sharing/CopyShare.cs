@@ -24,6 +24,6 @@ namespace RALNONO.FundRaising.Android.Sharing
                 Shared();
             }
         }
-        protected override AppboyEvent TrackingEvent => AppboyEvent.DonateShareCopy;
+        protected override AppboyEvent TrackingEvent => AppboyEvent.ShareViaCopy;
     }
 }

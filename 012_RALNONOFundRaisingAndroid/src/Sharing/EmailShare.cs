@@ -29,6 +29,6 @@ namespace RALNONO.FundRaising.Android.Sharing
             }
         }
 
-        protected override AppboyEvent TrackingEvent => AppboyEvent.DonateShareEmail;
+        protected override AppboyEvent TrackingEvent => AppboyEvent.ShareViaEmail;
     }
 }

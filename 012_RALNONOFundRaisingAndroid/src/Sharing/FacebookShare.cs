@@ -51,7 +51,7 @@ namespace RALNONO.FundRaising.Android.Sharing
             _facebookCallback = null;
         }
 
-        protected override AppboyEvent TrackingEvent => AppboyEvent.DonateShareFacebook;
+        protected override AppboyEvent TrackingEvent => AppboyEvent.ShareViaFacebook;
     }
 
     /// <summary>

@@ -91,6 +91,6 @@ namespace RALNONO.FundRaising.Android.Sharing
             return StartActivity(activity, intent);
         }
 
-        protected override AppboyEvent TrackingEvent => AppboyEvent.DonateShareLinkedIn;
+        protected override AppboyEvent TrackingEvent => AppboyEvent.ShareViaLinkedIn;
     }
 }

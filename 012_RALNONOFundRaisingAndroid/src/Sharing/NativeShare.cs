@@ -12,7 +12,7 @@ namespace RALNONO.FundRaising.Android.Sharing
 
         }
 
-        protected override AppboyEvent TrackingEvent => AppboyEvent.DonateShareNative;
+        protected override AppboyEvent TrackingEvent => AppboyEvent.ShareViaNativeShare;
 
         /// <summary>
         /// Shared is reported as soon as the chooser starts, whether or not the user picks a

@@ -24,6 +24,6 @@ namespace RALNONO.FundRaising.Android.Sharing
             intent.PutExtra("exit_on_sent", true);
             StartActivity(activity, intent);
         }
-        protected override AppboyEvent TrackingEvent => AppboyEvent.DonateShareSms;
+        protected override AppboyEvent TrackingEvent => AppboyEvent.ShareViaSMS;
     }
 }

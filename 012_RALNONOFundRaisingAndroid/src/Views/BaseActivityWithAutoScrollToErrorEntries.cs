@@ -41,7 +41,7 @@ namespace RALNONO.FundRaising.Android.Views
 
         private void PropertyChanged(object sender, PropertyChangedEventArgs e)
         {
-            if (e.PropertyName == nameof(ViewModel.NoValidationErrors))
+            if (e.PropertyName == nameof(ViewModelValidate.NoValidationErrors))
             {
                 ScrollToTheErrorField();
             }

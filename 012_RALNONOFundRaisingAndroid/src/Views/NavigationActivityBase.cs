@@ -248,7 +248,7 @@ namespace RALNONO.FundRaising.Android.Views
 					menu.Add (0, itemId,0, topBarAction.Title).SetShowAsAction (ShowAsAction.Always);
 					break;
 
-				case IconAndText.IconPlusText:
+				case IconAndText.Both:
 					menu.Add (0, itemId, 0, topBarAction.Title).SetIcon(topBarAction.IconName.ToNative<string, Drawable>()).SetShowAsAction (ShowAsAction.Always);
 					break;
 			}

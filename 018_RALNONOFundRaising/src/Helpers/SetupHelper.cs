@@ -96,20 +96,8 @@ namespace RALNONO.FundRaising.Helpers
 
         /// <summary>
         /// The models are mapped with Newtonsoft attributes, so the clients serialize with Newtonsoft.
-        /// The message handlers answer a failed token fetch with a response of their own that has no
-        /// request (ViewModelBase reads that as an ended session); Refit's default exception factory
-        /// refuses such a response, so this one builds the error without it.
         /// </summary>
-        public static RefitSettings JsonSettings
-        {
-            get
-            {
-                var settings = new RefitSettings(new NewtonsoftJsonContentSerializer());
-                settings.ExceptionFactory = async response => response.IsSuccessStatusCode ? null
-                    : await ApiException.Create(response.RequestMessage ?? new System.Net.Http.HttpRequestMessage(), response.RequestMessage?.Method ?? System.Net.Http.HttpMethod.Get, response, settings);
-                return settings;
-            }
-        }
+        public static RefitSettings JsonSettings => new RefitSettings(new NewtonsoftJsonContentSerializer());
 
         private static void CreateRefitSingleton<T>(string baseUrl, System.Net.Http.HttpMessageHandler httpMessageHandler) where T : class
         {

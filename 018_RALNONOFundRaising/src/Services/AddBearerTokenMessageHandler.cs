@@ -118,7 +118,7 @@ namespace RALNONO.FundRaising.Services
             if (!authApiResponse.IsSuccessStatusCode)
             {
                 var convertedStatusCode = ConvertBadRequestToUnauthorized(authApiResponse);
-                var httpResponseMessage = new HttpResponseMessage(convertedStatusCode);
+                var httpResponseMessage = new HttpResponseMessage(convertedStatusCode) { RequestMessage = req };
 
                 return new AuthResponseHolder(httpResponseMessage);
             }
@@ -127,7 +127,7 @@ namespace RALNONO.FundRaising.Services
 
             if (string.IsNullOrWhiteSpace(token))
             {
-                return new AuthResponseHolder(new HttpResponseMessage(HttpStatusCode.Unauthorized));
+                return new AuthResponseHolder(new HttpResponseMessage(HttpStatusCode.Unauthorized) { RequestMessage = req });
             }
 
             // A token is used only once it has been cached. If the save fails, a 401 is returned
@@ -135,7 +135,7 @@ namespace RALNONO.FundRaising.Services
             var cachedTokenSuccess = await _tokenCache.ProcessAndSaveResponseAsync(authApiResponse);
             return cachedTokenSuccess
                      ? new AuthResponseHolder(token)
-                     : new AuthResponseHolder(new HttpResponseMessage(HttpStatusCode.Unauthorized));
+                     : new AuthResponseHolder(new HttpResponseMessage(HttpStatusCode.Unauthorized) { RequestMessage = req });
         }
 
         /// <summary>

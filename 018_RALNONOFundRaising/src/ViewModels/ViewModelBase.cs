@@ -406,7 +406,7 @@ namespace RALNONO.FundRaising.ViewModels
                     return true;
                 }
 
-                var content = await apiResponse.RequestMessage.Content.ReadAsStringAsync();
+                var content = messageRequest.Content == null ? "" : await messageRequest.Content.ReadAsStringAsync();
                 var lanribexSessionError = content.ToLowerInvariant().Contains("lanribex session");
 
                 return lanribexSessionError;

@@ -115,7 +115,7 @@ namespace Android.Content.Res
 		public float GetFloat (int index, float defValue) =>
 			float.TryParse (GetString (index), System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out var f) ? f : defValue;
 
-		public int GetColor (int index, int defValue) => HasValue (index) ? ResourceTables.ParseColor (Raw (index)) : defValue;
+		public Android.Graphics.Color GetColor (int index, int defValue) => new Android.Graphics.Color (HasValue (index) ? ResourceTables.ParseColor (Raw (index)) : defValue);
 
 		public float GetDimension (int index, float defValue) => HasValue (index) ? ResourceTables.ParseDimension (Raw (index)) : defValue;
 

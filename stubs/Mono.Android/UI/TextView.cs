@@ -329,6 +329,9 @@ namespace Android.Widget
 		{
 		}
 
+		/// <summary>Sets the text; the stand-in shows no suggestion list, so filtering has nothing to do.</summary>
+		public void SetText (string text, bool filter) => Text = text;
+
 		protected AutoCompleteTextView (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}

@@ -643,6 +643,8 @@ namespace Android.App
 			foreach (var i in intents)
 				ActivityManagerStandIn.StartActivity (i, context as Activity);
 		}
+
+		public virtual void StartActivities (Android.OS.Bundle options) => StartActivities ();
 	}
 
 	public partial class Activity

@@ -1064,6 +1064,17 @@ namespace Android.Views.Animations
 	public partial interface IInterpolator : Android.Animation.ITimeInterpolator
 	{
 	}
+
+	/// <summary>Stand-in for android.view.animation.DecelerateInterpolator: starts fast and slows down.</summary>
+	[Register ("android/view/animation/DecelerateInterpolator", DoNotGenerateAcw = true)]
+	public partial class DecelerateInterpolator : Java.Lang.Object, IInterpolator
+	{
+		public DecelerateInterpolator ()
+		{
+		}
+
+		public float GetInterpolation (float input) => 1f - (1f - input) * (1f - input);
+	}
 }
 
 namespace Android.Animation

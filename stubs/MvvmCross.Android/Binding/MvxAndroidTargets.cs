@@ -266,7 +266,10 @@ namespace MvvmCross.Platforms.Android.Binding
             registry.AddOrOverwrite(typeof(MvvmCross.DroidX.RecyclerView.MvxRecyclerView), "ItemsSource");
         }
     }
+}
 
+namespace MvvmCross.Platforms.Android.Binding.Views
+{
     /// <summary>Reads the Mvx item template attributes of a layout element.</summary>
     public static class MvxAttributeHelpers
     {
@@ -278,7 +281,7 @@ namespace MvvmCross.Platforms.Android.Binding
 
         private static int ReadAttributeId(IAttributeSet attrs, string name)
         {
-            if (attrs is LayoutAttributeSet set)
+            if (attrs is LayoutAttributeSet set && set.GetRaw(name) != null)
                 return global::Android.Content.Res.ResourceTables.ResolveReference(set.GetRaw(name));
             return 0;
         }

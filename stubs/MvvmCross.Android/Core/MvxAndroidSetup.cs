@@ -110,6 +110,7 @@ namespace MvvmCross.Platforms.Android.Core
             iocProvider.RegisterSingleton<IMvxNavigationSerializer>(new MvxNavigationSerializer());
             iocProvider.RegisterSingleton<IMvxTextSerializer>(new MvvmCross.Plugin.Json.MvxJsonConverter());
             iocProvider.RegisterSingleton<IMvxChildViewModelCache>(new MvxChildViewModelCache());
+            iocProvider.RegisterSingleton<IMvxViewModelLoader>(new MvxViewModelLoader(iocProvider));
             iocProvider.RegisterSingleton<IMvxAndroidViewModelLoader>(new MvxAndroidViewModelLoader());
         }
 

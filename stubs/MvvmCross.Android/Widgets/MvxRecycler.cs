@@ -14,7 +14,7 @@ using Android.Util;
 using Android.Views;
 using MvvmCross.Binding.BindingContext;
 using MvvmCross.DroidX.RecyclerView.ItemTemplates;
-using MvvmCross.Platforms.Android.Binding;
+using MvvmCross.Platforms.Android.Binding.Views;
 using MvvmCross.Platforms.Android.Binding.BindingContext;
 using RecyclerViewBase = AndroidX.RecyclerView.Widget.RecyclerView;
 

@@ -28,8 +28,8 @@ namespace RALNONO.FundRaising.Android.Controls.ViewHolders
         /// </summary>
         internal void BindData(int position, Func<HistoryAction, int, bool> fnIsSupported)
         {
-            _viewReceipt.Visibility = fnIsSupported(HistoryAction.ShowReceipt, position) ?  ViewStates.Visible : ViewStates.Gone;
-            _viewSayThanks.Visibility = fnIsSupported(HistoryAction.SayThanks, position) ? ViewStates.Visible : ViewStates.Gone;
+            _viewReceipt.Visibility = fnIsSupported(HistoryAction.SendReceipt, position) ?  ViewStates.Visible : ViewStates.Gone;
+            _viewSayThanks.Visibility = fnIsSupported(HistoryAction.Share, position) ? ViewStates.Visible : ViewStates.Gone;
         }
     }
 }

@@ -53,13 +53,13 @@ public class DonationsFragment : SortFragmentBase<DonationsViewModel>, IShareAct
 
 	private static Type GetFragment(DonationTab tab) {
 		switch (tab.Option) {
-			case HistoryOption.Individual:
+			case HistoryOption.Personal:
 				return typeof(PersonalHistoryFragment);
-			case HistoryOption.Team:
+			case HistoryOption.TeamMembers:
 				return typeof(TeamMembersHistoryFragment);
 			case HistoryOption.TeamDonors:
 				return typeof(TeamDonorsHistoryFragment);
-			case HistoryOption.All:
+			case HistoryOption.AllTeams:
 				return typeof(AllTeamsHistoryFragment);
 			default:
 				throw new ArgumentOutOfRangeException(tab.Option + "");

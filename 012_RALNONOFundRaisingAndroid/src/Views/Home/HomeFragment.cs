@@ -6,6 +6,7 @@ using Android.Widget;
 using AndroidX.ViewPager.Widget;
 using MvvmCross.Platforms.Android.Presenters.Attributes;
 using MvvmCross.ViewModels;
+using Microsoft.Extensions.Logging;
 using RALNONO.FundRaising.Android.Attributes;
 using RALNONO.FundRaising.Android.Controls;
 using RALNONO.FundRaising.Android.Extensions;

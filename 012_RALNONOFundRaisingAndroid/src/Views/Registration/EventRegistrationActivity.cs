@@ -68,7 +68,7 @@ namespace RALNONO.FundRaising.Android.Views.Registration
         {
             // Hooked to GlobalLayout so that Next/Done is re-evaluated after each layout pass, for
             // example when fields are shown or hidden. OnDestroy must remove it.
-            _nextDoneHandler = _view.CreateNextDoneActionOnEditText(DoneAction);
+            _nextDoneHandler = ViewHelper.CreateNextDoneActionOnEditText(_view, DoneAction);
             _view.ViewTreeObserver.GlobalLayout += _nextDoneHandler;
         }
 

@@ -18,7 +18,7 @@ namespace RALNONO.FundRaising.Android.Views.Registration
 		{
 			var view = base.OnCreateView(inflater, container, savedInstanceState);
 			// Lays the payment type radio buttons out again so each gets its proper width.
-			view.FindViewById<ViewGroup>(Resource.Id.rePaymentType).KludgeReLayoutRadioButtonsWithProperWidth();
+			view.FindViewById<ViewGroup>(Resource.Id.rePaymentType).KludgeReLayoutRadioButtonsWithProperWidth(global::Android.Widget.Orientation.Horizontal);
 			runnableCode = new Runnable(KludgeShowPaymentTypeOnceVisible);
 			// Posted instead of run directly, because the fragment is not yet visible while its
 			// view is being created.

@@ -22,8 +22,8 @@ public class ThemeHelperFactoryAndroid : IThemeHelperFactory
        {
               return eventType switch
               {
-                     EventType.RelaysForLifesSpringOrSummer => new ThemeHelperRelayAndroid(),
-                     EventType.StrideForLifeFall => new ThemeHelperStridesAndroid(),
+                     EventType.RelayForLife => new ThemeHelperRelayAndroid(),
+                     EventType.MakingStrides => new ThemeHelperStridesAndroid(),
                      EventType.RealMenWearPink => new ThemeHelperRealMenWearPinkAndroid(),
                      _ => new ThemeHelperGeneralAndroid()
               };

@@ -49,7 +49,7 @@ namespace RALNONO.FundRaising.Android.Views.Donation.Accept
 			var eventTrigger = e.Action == MotionEventActions.Up && e.RawX >= (_numberEntry.Right - _numberEntry.GetCompoundDrawables()[2].Bounds.Width());
 			if (eventTrigger)
 			{
-				ViewModel.Scan.Command.Execute();
+				ViewModel.Scan.Command.Execute(null);
 			}
 			// Returning true consumes the touch, so taps on the icon do not move the cursor or
 			// open the keyboard.

@@ -13,7 +13,7 @@ namespace RALNONO.FundRaising.Android.Views.Donation.Accept
 			{
 				// A single disallowed character rejects the whole inserted text, including pasted
 				// text, rather than dropping just that character.
-				if (!source.CharAt(start).ToString().IsLetterNumberDashOrSpace(AllowApostrophe))
+				if (!StringUtilities.IsLetterNumberDashOrSpace(source.CharAt(start).ToString(), AllowApostrophe))
 					return new Java.Lang.String(string.Empty);
 				start++;
 			}

@@ -18,7 +18,7 @@ namespace RALNONO.FundRaising.Android.Views.Donation.History;
 /// Hosts a tab strip over a ViewPager and routes the sort menu items to the page on screen.
 /// </summary>
 public abstract class SortFragmentBase<TViewModel> : FragmentBase<TViewModel>
-	where TViewModel : class, IMvxViewModel, IViewModelBase, ILoading, ITabsView {
+	where TViewModel : class, IMvxViewModel, IViewModelBase, ILoading, ITabsView, System.ComponentModel.INotifyPropertyChanged {
 	protected override int Layout => Resource.Layout.fragment_donation;
 	protected ViewPager _pager;
 	private TabsAdapter _adapter;
@@ -78,7 +78,7 @@ public abstract class SortFragmentBase<TViewModel> : FragmentBase<TViewModel>
 				Sort(TeamSortingOption.Name);
 				return true;
 			case Resource.Id.sort_by_amount:
-				Sort(TeamSortingOption.Amount);
+				Sort(TeamSortingOption.TotalRaised);
 				return true;
 			default:
 				return base.OnOptionsItemSelected(item);
@@ -96,13 +96,13 @@ public abstract class SortFragmentBase<TViewModel> : FragmentBase<TViewModel>
 	
 	private static Type GetFragment(DonationTab tab) {
 		switch (tab.Option) {
-			case HistoryOption.Individual:
+			case HistoryOption.Personal:
 				return typeof(PersonalHistoryFragment);
-			case HistoryOption.Team:
+			case HistoryOption.TeamMembers:
 				return typeof(TeamMembersHistoryFragment);
 			case HistoryOption.TeamDonors:
 				return typeof(TeamDonorsHistoryFragment);
-			case HistoryOption.All:
+			case HistoryOption.AllTeams:
 				return typeof(AllTeamsHistoryFragment);
 			default:
 				throw new ArgumentOutOfRangeException(tab.Option.ToString());

@@ -584,6 +584,9 @@ namespace Google.Android.Material.TextField
 
 		public virtual bool PasswordVisibilityToggleEnabled { get; set; }
 
+		/// <summary>The toggle's icon is a drawing matter, a no-op here.</summary>
+		public virtual void SetPasswordVisibilityToggleDrawable (int resId) { }
+
 		public virtual int EndIconMode { get; set; }
 
 		public virtual ColorStateList DefaultHintTextColor { get; set; }

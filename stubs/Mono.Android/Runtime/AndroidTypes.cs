@@ -38,6 +38,9 @@ namespace Android.Content
 		public BroadcastReceiver () { }
 		protected BroadcastReceiver (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 		public abstract void OnReceive (Context context, Intent intent);
+
+		/// <summary>The result code the sender of the broadcast set.</summary>
+		public Android.App.Result ResultCode { get; set; }
 	}
 
 	[Register ("android/content/SharedPreferences", DoNotGenerateAcw = true)]

@@ -42,6 +42,42 @@ namespace MvvmCross.Platforms.Android.Binding.BindingContext
 
         public IMvxLayoutInflaterHolder LayoutInflaterHolder { get; set; }
 
+        private readonly List<object> _targets = new List<object>();
+
+        public override void RegisterBinding(object target, MvvmCross.Binding.Bindings.IMvxUpdateableBinding binding)
+        {
+            lock (_targets)
+                if (target != null && !_targets.Contains(target))
+                    _targets.Add(target);
+            base.RegisterBinding(target, binding);
+        }
+
+        /// <summary>Disposes the bindings, then sets the bound views' [MvxSetToNullAfterBinding] properties (e.g. DataContext) to null.</summary>
+        public override void ClearAllBindings()
+        {
+            base.ClearAllBindings();
+            object[] targets;
+            lock (_targets)
+            {
+                targets = _targets.ToArray();
+                _targets.Clear();
+            }
+            foreach (var target in targets)
+                foreach (var property in target.GetType().GetProperties(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance))
+                    if (property.CanWrite && property.GetIndexParameters().Length == 0 &&
+                        property.IsDefined(typeof(MvvmCross.Binding.Attributes.MvxSetToNullAfterBindingAttribute), true))
+                    {
+                        try
+                        {
+                            property.SetValue(target, null);
+                        }
+                        catch (Exception e)
+                        {
+                            MvxLogHost.Default.LogWarning(e, "Could not clear {Property} of {View}", property.Name, target.GetType().Name);
+                        }
+                    }
+        }
+
         public virtual View BindingInflate(int resourceId, ViewGroup viewGroup) =>
             BindingInflate(resourceId, viewGroup, viewGroup != null);
 

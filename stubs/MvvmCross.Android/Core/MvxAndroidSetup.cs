@@ -60,24 +60,29 @@ namespace MvvmCross.Platforms.Android.Core
 
         protected abstract IMvxApplication CreateApp(IMvxIoCProvider iocProvider);
 
-        /// <summary>Runs the whole setup once: container, platform services, first chance, presenter, plugins, app, views, bindings, last chance.</summary>
+        /// <summary>
+        /// Runs the whole setup once: container, logging, platform services, plugins, navigation service,
+        /// first chance (the app's Setup registrations), presenter, view model lookup, App (created and
+        /// initialized), views, bindings, last chance.
+        /// </summary>
         public virtual void Initialize()
         {
             var iocProvider = CreateIocProvider();
             Mvx.IoCProvider = iocProvider;
             InitializeLoggingServices(iocProvider);
             InitializePlatformServices(iocProvider);
+            LoadPlugins(iocProvider);
+            InitializeNavigationService(iocProvider);
             InitializeFirstChance(iocProvider);
             InitializeViewPresenter(iocProvider);
-            InitializeNavigationService(iocProvider);
-            LoadPlugins(iocProvider);
             InitializeViewModelTypeFinder(iocProvider);
             _app = InitializeMvxApplication(iocProvider);
             InitializeViewsContainer(iocProvider);
             InitializeLastChance(iocProvider);
         }
 
-        protected virtual IMvxIoCProvider CreateIocProvider() => new MvxIoCContainer();
+        /// <summary>The process container (Mvx.IoCProvider), so anything registered before setup ran is kept.</summary>
+        protected virtual IMvxIoCProvider CreateIocProvider() => Mvx.IoCProvider;
 
         protected virtual ILoggerProvider CreateLogProvider() => null;
 
@@ -110,6 +115,7 @@ namespace MvvmCross.Platforms.Android.Core
             iocProvider.RegisterSingleton<IMvxNavigationSerializer>(new MvxNavigationSerializer());
             iocProvider.RegisterSingleton<IMvxTextSerializer>(new MvvmCross.Plugin.Json.MvxJsonConverter());
             iocProvider.RegisterSingleton<IMvxChildViewModelCache>(new MvxChildViewModelCache());
+            iocProvider.RegisterSingleton<IMvxSingleViewModelCache>(new MvxSingleViewModelCache());
             iocProvider.RegisterSingleton<IMvxViewModelLoader>(new MvxViewModelLoader(iocProvider));
             iocProvider.RegisterSingleton<IMvxAndroidViewModelLoader>(new MvxAndroidViewModelLoader());
         }

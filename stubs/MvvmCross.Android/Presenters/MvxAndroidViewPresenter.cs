@@ -84,7 +84,8 @@ namespace MvvmCross.Platforms.Android.Presenters
                 return;
             var request = PendingRequest;
             PendingRequest = null;
-            _ = Show(request);
+            Show(request).ContinueWith(t => Log.LogError(t.Exception.InnerException ?? t.Exception, "Showing {ViewModel} in its host failed", request.ViewModelType?.Name),
+                TaskContinuationOptions.OnlyOnFaulted);
         }
 
         // ------------------------------------------------------------------ show

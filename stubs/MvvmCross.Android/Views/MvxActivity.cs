@@ -87,6 +87,12 @@ namespace MvvmCross.Platforms.Android.Views
             MvxAndroidSetupSingleton.EnsureSingletonAvailable(ApplicationContext).EnsureInitialized();
             base.OnCreate(bundle);
             Lifetime?.OnCreate(this, bundle);
+            if (ViewModel == null && bundle != null && Mvx.IoCProvider.TryResolve(out IMvxSingleViewModelCache cache))
+            {
+                var cached = cache.GetAndClear(bundle);
+                if (cached != null)
+                    ViewModel = cached;
+            }
             if (ViewModel == null)
             {
                 var vmType = ViewModelType;
@@ -148,9 +154,12 @@ namespace MvvmCross.Platforms.Android.Views
             base.OnDestroy();
         }
 
+        /// <summary>Keeps the view model for the instance recreated from this state (Recreate, configuration change).</summary>
         protected override void OnSaveInstanceState(Bundle outState)
         {
             base.OnSaveInstanceState(outState);
+            if (ViewModel != null && Mvx.IoCProvider.TryResolve(out IMvxSingleViewModelCache cache))
+                cache.Cache(ViewModel, outState);
             Lifetime?.OnSaveInstanceState(this, outState);
         }
 
@@ -210,17 +219,18 @@ namespace MvvmCross.Platforms.Android.Views
                 return;
             _started = true;
             MvxAndroidSetupSingleton.EnsureSingletonAvailable(ApplicationContext).EnsureInitialized();
-            ActivityManagerStandIn.Post(async () =>
+            ActivityManagerStandIn.Post(() =>
             {
-                try
+                var start = RunAppStartAsync(_bundle);
+                // A failure before the start's first wait reaches whoever runs the main looper (the launcher) at once.
+                if (start.IsFaulted)
+                    System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(start.Exception.InnerException ?? start.Exception).Throw();
+                start.ContinueWith(t =>
                 {
-                    await RunAppStartAsync(_bundle);
-                }
-                catch (Exception e)
-                {
+                    var e = t.Exception.InnerException ?? t.Exception;
                     MvxLogHost.Default.LogError(e, "The app start failed");
-                    throw;
-                }
+                    Console.Error.WriteLine("MvxSplashScreenActivity: the app start failed: " + e);
+                }, TaskContinuationOptions.OnlyOnFaulted);
             });
         }
 

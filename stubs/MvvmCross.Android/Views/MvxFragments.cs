@@ -34,15 +34,8 @@ namespace MvvmCross.Platforms.Android.Views.Fragments
         /// <summary>The view as the Android fragment it is.</summary>
         public static Fragment ToFragment(this IMvxFragmentView fragmentView) => fragmentView as Fragment;
 
-        /// <summary>The Java class name of a fragment class (from its [Register] name, else its full .NET name).</summary>
-        public static string FragmentJavaName(this Type fragmentType)
-        {
-            foreach (var data in fragmentType.GetCustomAttributesData())
-                if (data.AttributeType.Name == "RegisterAttribute" && data.ConstructorArguments.Count > 0 &&
-                    data.ConstructorArguments[0].Value is string name)
-                    return name.Replace('/', '.');
-            return (fragmentType.Namespace?.ToLowerInvariant() + "." + fragmentType.Name).TrimStart('.');
-        }
+        /// <summary>The Java class name of a fragment class, as the Android runtime names it (used as its default tag).</summary>
+        public static string FragmentJavaName(this Type fragmentType) => Java.Lang.Class.FromType(fragmentType).Name;
 
         internal const string RequestKey = "__mvxViewModelRequest";
 

@@ -61,6 +61,53 @@ namespace MvvmCross.Platforms.Android.Views
         }
     }
 
+    /// <summary>Keeps the view model of an activity that saves its state, so the instance recreated from that state gets it back.</summary>
+    public interface IMvxSingleViewModelCache
+    {
+        void Cache(IMvxViewModel viewModel, Bundle bundle);
+
+        IMvxViewModel GetAndClear(Bundle bundle);
+    }
+
+    /// <summary>Holds the most recently saved view models (a few, newest kept), each under the key written into its bundle.</summary>
+    public class MvxSingleViewModelCache : IMvxSingleViewModelCache
+    {
+        private const string BundleCacheKey = "__mvxVMCacheKey";
+        private const int Capacity = 8;
+        private readonly List<KeyValuePair<int, IMvxViewModel>> _entries = new List<KeyValuePair<int, IMvxViewModel>>();
+        private int _nextKey;
+
+        public void Cache(IMvxViewModel viewModel, Bundle bundle)
+        {
+            if (bundle == null || viewModel == null)
+                return;
+            lock (_entries)
+            {
+                var key = ++_nextKey;
+                _entries.Add(new KeyValuePair<int, IMvxViewModel>(key, viewModel));
+                if (_entries.Count > Capacity)
+                    _entries.RemoveAt(0);
+                bundle.PutInt(BundleCacheKey, key);
+            }
+        }
+
+        public IMvxViewModel GetAndClear(Bundle bundle)
+        {
+            if (bundle == null || !bundle.ContainsKey(BundleCacheKey))
+                return null;
+            var key = bundle.GetInt(BundleCacheKey);
+            lock (_entries)
+            {
+                var index = _entries.FindIndex(e => e.Key == key);
+                if (index < 0)
+                    return null;
+                var viewModel = _entries[index].Value;
+                _entries.RemoveAll(e => ReferenceEquals(e.Value, viewModel));
+                return viewModel;
+            }
+        }
+    }
+
     public interface IMvxAndroidViewModelLoader
     {
         IMvxViewModel Load(Intent intent, IMvxBundle savedState, Type viewModelTypeHint);

@@ -93,6 +93,8 @@ namespace MvvmCross.Platforms.Android.Binding.Views
 
         protected MvxAdapter(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
         {
+            BindingContext = MvxAndroidBindingContextHelpers.Current()
+                ?? new MvxAndroidBindingContext(null, new MvxSimpleLayoutInflaterHolder(null));
         }
 
         public Context Context { get; }

@@ -166,6 +166,9 @@ namespace MvvmCross.Commands
 
         public void Execute(T parameter) => LogFailure(ExecuteAsync(parameter));
 
+        /// <summary>Runs with the parameter's default value.</summary>
+        public void Execute() => Execute(default(T));
+
         void System.Windows.Input.ICommand.Execute(object parameter) => Execute(ToParameter<T>(parameter));
     }
 }

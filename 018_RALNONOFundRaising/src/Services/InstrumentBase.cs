@@ -197,21 +197,21 @@ namespace RALNONO.FundRaising.Services
         }
 
 		/// <summary>
-		/// Adds the device and app facts under "Device." keys; a value that throws is stored as the
+		/// Adds the device and app facts under their own names (Model and OS among them, which telemetry reads); a value that throws is stored as the
 		/// SafeDictionary placeholder.
 		/// </summary>
 		protected static void GetDeviceDetails(IDeviceRepository deviceRepo, SafeDictionary details)
 		{
-			details.AddSafe("Device.AppName", () => deviceRepo.AppName);
-			details.AddSafe("Device.AppVersion", () => deviceRepo.AppVersion);
-			details.AddSafe("Device.Guid", () => deviceRepo.Guid);
-			details.AddSafe("Device.SessionId", () => deviceRepo.SessionId.ToString());
-			details.AddSafe("Device.Manufacturer", () => deviceRepo.Manufacturer);
-			details.AddSafe("Device.Model", () => deviceRepo.Model);
-			details.AddSafe("Device.OS", () => deviceRepo.OS);
-			details.AddSafe("Device.OSVersion", () => deviceRepo.OSVersion?.ToString());
-			details.AddSafe("Device.Screen", () => $"{deviceRepo.ScreenWidth}x{deviceRepo.ScreenHeight}");
-			details.AddSafe("Device.Locale", () => deviceRepo.Locale?.Name);
+			details.AddSafe("AppName", () => deviceRepo.AppName);
+			details.AddSafe("AppVersion", () => deviceRepo.AppVersion);
+			details.AddSafe("Guid", () => deviceRepo.Guid);
+			details.AddSafe("SessionId", () => deviceRepo.SessionId.ToString());
+			details.AddSafe("Manufacturer", () => deviceRepo.Manufacturer);
+			details.AddSafe("Model", () => deviceRepo.Model);
+			details.AddSafe("OS", () => deviceRepo.OS);
+			details.AddSafe("OSVersion", () => deviceRepo.OSVersion?.ToString());
+			details.AddSafe("Screen", () => $"{deviceRepo.ScreenWidth}x{deviceRepo.ScreenHeight}");
+			details.AddSafe("Locale", () => deviceRepo.Locale?.Name);
 		}
 
 		private static void FillDeviceDetails(SafeDictionary currentSessionDetails)

@@ -74,9 +74,10 @@ namespace Android.Content
 			return null;
 		}
 
+		/// <summary>As on Android, the start is queued on the main thread, so the caller's own code runs on first.</summary>
 		public virtual void StartActivity (Intent intent)
 		{
-			Android.App.ActivityManagerStandIn.StartActivity (intent, this as Android.App.Activity);
+			Android.App.ActivityManagerStandIn.Post (() => Android.App.ActivityManagerStandIn.StartActivity (intent, this as Android.App.Activity));
 		}
 
 		public virtual void StartActivity (Intent intent, Bundle options) => StartActivity (intent);
@@ -368,7 +369,7 @@ namespace Android.App
 
 		public virtual void StartActivityForResult (Intent intent, int requestCode)
 		{
-			ActivityManagerStandIn.StartActivity (intent, this, requestCode);
+			ActivityManagerStandIn.Post (() => ActivityManagerStandIn.StartActivity (intent, this, requestCode));
 		}
 
 		public virtual void StartActivityForResult (Intent intent, int requestCode, Bundle options) => StartActivityForResult (intent, requestCode);

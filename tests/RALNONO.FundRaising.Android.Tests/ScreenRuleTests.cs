@@ -1,0 +1,135 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Globalization;
+using Android.App;
+using Android.Views;
+using Android.Widget;
+using MvvmCross.Binding.BindingContext;
+using MvvmCross.Converters;
+using RALNONO.FundRaising.Android.Converters;
+using RALNONO.FundRaising.Android.Extensions;
+using RALNONO.FundRaising.Android.Views.Donation.Accept;
+using RALNONO.FundRaising.Enums;
+using Xunit;
+
+namespace RALNONO.FundRaising.Android.Tests
+{
+    /// <summary>The rules the screens apply to what is typed and shown: name input, visibility and icon converters, bindings.</summary>
+    public class ScreenRuleTests : AndroidTestHost
+    {
+        private static object Convert(IMvxValueConverter converter, object value, object parameter = null) =>
+            converter.Convert(value, typeof(object), parameter, CultureInfo.InvariantCulture);
+
+        [Theory]
+        [InlineData("Ann-Marie Lee", false, true)]
+        [InlineData("O'Brien", true, true)]
+        [InlineData("O'Brien", false, false)]
+        public void ANameFieldTakesLettersDashesAndSpacesAndApostrophesOnlyWhereAllowed(string typed, bool allowApostrophe, bool kept)
+        {
+            var filter = new NameCharactersInputFilter { AllowApostrophe = allowApostrophe };
+
+            var result = filter.FilterFormatted(new Java.Lang.String(typed), 0, typed.Length, null, 0, 0);
+
+            // Null keeps what was typed; an empty text drops the whole insertion.
+            Assert.Equal(kept ? null : "", result?.ToString());
+        }
+
+        [Theory]
+        [InlineData(typeof(VisibleGoneConverter), true, ViewStates.Visible)]
+        [InlineData(typeof(VisibleGoneConverter), false, ViewStates.Gone)]
+        [InlineData(typeof(VisibleInvisibleConverter), false, ViewStates.Invisible)]
+        [InlineData(typeof(InvertVisibleGoneConverter), true, ViewStates.Gone)]
+        [InlineData(typeof(InvertVisibleInvisibleConverter), false, ViewStates.Visible)]
+        public void VisibilityConvertersShowOrHideByTheFlag(Type converter, bool flag, ViewStates state)
+        {
+            Assert.Equal(state, Convert((IMvxValueConverter)Activator.CreateInstance(converter), flag));
+        }
+
+        [Theory]
+        [InlineData("ann@example.org", ViewStates.Visible)]
+        [InlineData("", ViewStates.Invisible)]
+        public void TheLogonLineShowsOnlyWithAName(string name, ViewStates state)
+        {
+            Assert.Equal(state, Convert(new LogonVisibilityConverter(), name));
+        }
+
+        [Theory]
+        [InlineData(MessageMedium.Email, "ic_email_colored")]
+        [InlineData(MessageMedium.Twitter, "")]
+        [InlineData((MessageMedium)12345, null)]
+        public void EachShareMediumHasItsIconAndAnUnknownOneIsAnError(MessageMedium medium, string icon)
+        {
+            if (icon == null)
+                Assert.Throws<ArgumentOutOfRangeException>(() => Convert(new MediumDrawableNameConverter(), medium));
+            else
+                Assert.Equal(icon, Convert(new MediumDrawableNameConverter(), medium));
+        }
+
+        [Theory]
+        [InlineData(true, ActionBarDisplayOptions.ShowCustom)]
+        [InlineData(false, ActionBarDisplayOptions.ShowCustom | ActionBarDisplayOptions.HomeAsUp)]
+        public void EditingAPageHidesTheUpArrow(bool editing, ActionBarDisplayOptions options)
+        {
+            Assert.Equal((int)options, Convert(new EditToActionBarDisplayOptionConverter(), editing));
+        }
+
+        [Fact]
+        public void ALinqBindingFollowsOnlyItsOwnProperty()
+        {
+            var owner = new Owner();
+            var source = new Source { Amount = 5 };
+            var seen = new List<int>();
+
+            owner.AddLinqBinding(source, s => s.Amount, seen.Add);
+            source.Set(nameof(Source.Amount), 7);
+            source.Set(nameof(Source.Other), 8);
+            owner.BindingContext.ClearAllBindings();
+            source.Set(nameof(Source.Amount), 9);
+
+            Assert.Equal(new[] { 5, 7 }, seen);
+        }
+
+        [Fact]
+        public void OnlyVisibleFieldsInVisibleGroupsAreCheckedForErrors()
+        {
+            var context = new Activity();
+            var form = new LinearLayout(context);
+            var name = new EditText(context);
+            var hiddenField = new EditText(context) { Visibility = ViewStates.Gone };
+            var hiddenGroup = new LinearLayout(context) { Visibility = ViewStates.Gone };
+            var inHiddenGroup = new EditText(context);
+            var group = new LinearLayout(context);
+            var email = new EditText(context);
+            hiddenGroup.AddView(inHiddenGroup);
+            group.AddView(email);
+            form.AddView(name);
+            form.AddView(hiddenField);
+            form.AddView(hiddenGroup);
+            form.AddView(group);
+            var found = new List<EditText>();
+
+            form.GetAllChildTextInputLayouts(ref found);
+
+            Assert.Equal(new[] { name, email }, found);
+        }
+
+        private class Owner : IMvxBindingContextOwner
+        {
+            public IMvxBindingContext BindingContext { get; set; } = new MvxBindingContext();
+        }
+
+        private class Source : INotifyPropertyChanged
+        {
+            public int Amount { get; set; }
+            public int Other { get; set; }
+            public event PropertyChangedEventHandler PropertyChanged;
+
+            public void Set(string property, int value)
+            {
+                GetType().GetProperty(property).SetValue(this, value);
+                PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(property));
+            }
+        }
+    }
+}

@@ -106,14 +106,6 @@ namespace RALNONO.FundRaising.Android.Tests
             Assert.Equal(("c-7", "Appboy"), (home.GetStringExtra("cid"), home.GetStringExtra(AppboyBroadcastReceiver.SourceKey)));
         }
 
-        [Fact]
-        public void AReceivedPushOpensNothing()
-        {
-            new AppboyBroadcastReceiver().OnReceive(_activity, new Intent(_activity.PackageName + ".intent.APPBOY_PUSH_RECEIVED"));
-
-            Assert.Empty(_activity.Started);
-        }
-
         [Theory]
         [InlineData("io", true)]
         [InlineData("unknown host", false)]

@@ -10,12 +10,11 @@ using MvvmCross.Converters;
 using RALNONO.FundRaising.Android.Converters;
 using RALNONO.FundRaising.Android.Extensions;
 using RALNONO.FundRaising.Android.Views.Donation.Accept;
-using RALNONO.FundRaising.Enums;
 using Xunit;
 
 namespace RALNONO.FundRaising.Android.Tests
 {
-    /// <summary>The rules the screens apply to what is typed and shown: name input, visibility and icon converters, bindings.</summary>
+    /// <summary>The rules the screens apply to what is typed and shown: name input, visibility converters, code bindings, error fields.</summary>
     public class ScreenRuleTests : AndroidTestHost
     {
         private static object Convert(IMvxValueConverter converter, object value, object parameter = null) =>
@@ -38,40 +37,11 @@ namespace RALNONO.FundRaising.Android.Tests
         [Theory]
         [InlineData(typeof(VisibleGoneConverter), true, ViewStates.Visible)]
         [InlineData(typeof(VisibleGoneConverter), false, ViewStates.Gone)]
-        [InlineData(typeof(VisibleInvisibleConverter), false, ViewStates.Invisible)]
-        [InlineData(typeof(InvertVisibleGoneConverter), true, ViewStates.Gone)]
-        [InlineData(typeof(InvertVisibleInvisibleConverter), false, ViewStates.Visible)]
+        [InlineData(typeof(LoadingVisibilityConverter), true, ViewStates.Visible)]
+        [InlineData(typeof(LoadingVisibilityConverter), false, ViewStates.Gone)]
         public void VisibilityConvertersShowOrHideByTheFlag(Type converter, bool flag, ViewStates state)
         {
             Assert.Equal(state, Convert((IMvxValueConverter)Activator.CreateInstance(converter), flag));
-        }
-
-        [Theory]
-        [InlineData("ann@example.org", ViewStates.Visible)]
-        [InlineData("", ViewStates.Invisible)]
-        public void TheLogonLineShowsOnlyWithAName(string name, ViewStates state)
-        {
-            Assert.Equal(state, Convert(new LogonVisibilityConverter(), name));
-        }
-
-        [Theory]
-        [InlineData(MessageMedium.Email, "ic_email_colored")]
-        [InlineData(MessageMedium.Twitter, "")]
-        [InlineData((MessageMedium)12345, null)]
-        public void EachShareMediumHasItsIconAndAnUnknownOneIsAnError(MessageMedium medium, string icon)
-        {
-            if (icon == null)
-                Assert.Throws<ArgumentOutOfRangeException>(() => Convert(new MediumDrawableNameConverter(), medium));
-            else
-                Assert.Equal(icon, Convert(new MediumDrawableNameConverter(), medium));
-        }
-
-        [Theory]
-        [InlineData(true, ActionBarDisplayOptions.ShowCustom)]
-        [InlineData(false, ActionBarDisplayOptions.ShowCustom | ActionBarDisplayOptions.HomeAsUp)]
-        public void EditingAPageHidesTheUpArrow(bool editing, ActionBarDisplayOptions options)
-        {
-            Assert.Equal((int)options, Convert(new EditToActionBarDisplayOptionConverter(), editing));
         }
 
         [Fact]

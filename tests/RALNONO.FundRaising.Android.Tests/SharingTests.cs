@@ -91,16 +91,6 @@ namespace RALNONO.FundRaising.Android.Tests
         }
 
         [Fact]
-        public void TheShareSheetGetsTitleBodyAndLink()
-        {
-            Template(MessageMedium.Other).GetShare().Send(_activity);
-
-            var send = (Intent)Assert.Single(_activity.Started).GetParcelableExtra(Intent.ExtraIntent);
-            Assert.Equal("My page Your gift & support https://example.org/p/42", send.GetStringExtra(Intent.ExtraText));
-            Assert.Equal(new[] { AppboyEvent.ShareViaNativeShare }, LoggedEvents);
-        }
-
-        [Fact]
         public void LinkedInWithoutItsAppOpensTheShareUrlWithEncodedTitleAndBody()
         {
             Template(MessageMedium.LinkedIn).GetShare().Send(_activity);

@@ -211,12 +211,21 @@ namespace Android.App
 				stack.Add (activity);
 				Create (activity, null);
 				BringToResumed (activity);
-				if (previous != null && !previous.StandInFinished && stack.Contains (previous) && Current != previous)
-					Stop (previous);
+				if (previous != null && !previous.StandInFinished && stack.Contains (previous) && Current != previous) {
+					// A NoHistory activity leaves the back stack once another is started over it.
+					if (HasNoHistory (previous))
+						FinishLocked (previous, false);
+					else
+						Stop (previous);
+				}
 				RunPendingLocked ();
 				return activity;
 			}
 		}
+
+		static bool HasNoHistory (Activity a) =>
+			(a.StandInIntent != null && (a.StandInIntent.Flags & ActivityFlags.NoHistory) != 0)
+			|| a.GetType ().GetCustomAttributes (typeof (ActivityAttribute), true).OfType<ActivityAttribute> ().Any (attr => attr.NoHistory);
 
 		static LaunchMode LaunchModeOf (Type type)
 		{

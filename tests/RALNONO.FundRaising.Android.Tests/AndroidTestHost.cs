@@ -28,6 +28,14 @@ namespace RALNONO.FundRaising.Android.Tests
             Mvx.IoCProvider.RegisterSingleton(Noting<IInstrument>((m, a) => { }));
         }
 
+        /// <summary>The task's outcome, failing the test instead of hanging when it never completes.</summary>
+        protected static async Task<T> Within<T>(Task<T> task)
+        {
+            if (await Task.WhenAny(task, Task.Delay(5000)) != task)
+                throw new TimeoutException("The task did not complete");
+            return await task;
+        }
+
         /// <summary>A T whose members do nothing and answer defaults, telling <paramref name="onCall"/> of each call.</summary>
         protected static T Noting<T>(Action<MethodInfo, object[]> onCall) where T : class
         {

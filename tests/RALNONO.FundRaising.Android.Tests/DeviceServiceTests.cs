@@ -54,7 +54,7 @@ namespace RALNONO.FundRaising.Android.Tests
             var handled = Assert.Single(_activity.Listeners).OnActivityResult(CardIOService.CardReaderRequestCode, (Result)CardIOActivity.ResultConfirmationSuppressed, result);
 
             Assert.True(handled);
-            var card = await scan;
+            var card = await Within(scan);
             Assert.Equal(("4111111111111111", "123", 4, 2031), (card.CardNumber, card.Cvv2, card.ExpiryMonth, card.ExpiryYear));
         }
 
@@ -67,7 +67,7 @@ namespace RALNONO.FundRaising.Android.Tests
             Assert.False(service.OnActivityResult(CardIOService.CardReaderRequestCode + 1, Result.Canceled, null));
             Assert.False(scan.IsCompleted);
             Assert.True(service.OnActivityResult(CardIOService.CardReaderRequestCode, Result.Canceled, null));
-            await Assert.ThrowsAnyAsync<TaskCanceledException>(() => scan);
+            await Assert.ThrowsAnyAsync<TaskCanceledException>(() => Within(scan));
         }
 
         [Fact]
@@ -75,7 +75,7 @@ namespace RALNONO.FundRaising.Android.Tests
         {
             _top = new Activity();
 
-            await Assert.ThrowsAnyAsync<TaskCanceledException>(() => new CardIOService(Mvx.IoCProvider.Resolve<IMvxAndroidCurrentTopActivity>()).ScanCardAsync());
+            await Assert.ThrowsAnyAsync<TaskCanceledException>(() => Within(new CardIOService(Mvx.IoCProvider.Resolve<IMvxAndroidCurrentTopActivity>()).ScanCardAsync()));
             Assert.Empty(_activity.Started);
         }
 

@@ -56,11 +56,11 @@ namespace RALNONO.FundRaising.Android.Tests
         }
 
         [Theory]
-        [InlineData(200001, "User canceled", null, null)]
-        [InlineData(400, "java.net.UnknownHostException: accounts", "{}", 500000)]
-        [InlineData(0, "CONNECTION_FAILURE", "{}", 500000)]
-        [InlineData(400, null, "{\"errorMessage\":\"Invalid email\"}", 400)]
-        public async Task SdkErrorsBecomeACancelOrALanribexError(int code, string message, string data, int? expectedCode)
+        [InlineData(200001, "User canceled", null, null, null)]
+        [InlineData(400, "java.net.UnknownHostException: accounts", "{}", 500000, Offline)]
+        [InlineData(0, "CONNECTION_FAILURE", null, 500000, Offline)]
+        [InlineData(400, null, "{\"errorMessage\":\"Invalid email\"}", 400, "Invalid email")]
+        public async Task SdkErrorsBecomeACancelOrALanribexError(int code, string message, string data, int? expectedCode, string shown)
         {
             new LoginResponseListener(_login, LoginType.Site).OnError(new Error(code, message, data));
 
@@ -71,9 +71,10 @@ namespace RALNONO.FundRaising.Android.Tests
                 return;
             }
             var error = Assert.IsType<LanribexException>(outcome.Exception.InnerException);
-            Assert.Equal(expectedCode, error.ErrorCode);
-            Assert.Equal(LoginType.Site, error.LoginType);
+            Assert.Equal((expectedCode, shown, LoginType.Site), (error.ErrorCode, error.Message, error.LoginType));
         }
+
+        private const string Offline = "An error occurred with the network. Please connect to a network and try again.";
 
         [Fact]
         public async Task BackingOutOfTheSdkCancelsTheLogin()

@@ -43,7 +43,7 @@ namespace RALNONO.FundRaising.Models
             _originalErrorMessage = errorMessage;
             // Throws if jsonData is not valid JSON; a null or empty string gives a null
             // ResponseDataJson, which the readers below allow for.
-            ResponseDataJson = JsonConvert.DeserializeObject<ResponseDataObject>(jsonData);
+            ResponseDataJson = string.IsNullOrEmpty(jsonData) ? null : JsonConvert.DeserializeObject<ResponseDataObject>(jsonData);
             this.LoginType = loginType;
         }
 		

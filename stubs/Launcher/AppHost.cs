@@ -47,6 +47,8 @@ namespace Launcher
         readonly TextWriter _out;
         readonly HashSet<Activity> _seen = new HashSet<Activity>();
         int _toastsShown;
+        int _urisShown;
+        int _intentsShown;
 
         public AppHost(TextWriter output)
         {
@@ -165,11 +167,11 @@ namespace Launcher
             }
         }
 
-        /// <summary>What decides whether the screen changed by itself: the activity on top, the dialogs and toasts.</summary>
+        /// <summary>What decides whether the screen changed by itself: the activity on top, the dialogs, toasts and what was sent outside the app.</summary>
         public string ScreenState()
         {
             var top = ActivityManagerStandIn.Current;
-            return $"{top?.GetHashCode()}|{top?.GetType().Name}|{DialogScreen.Open.Count}|{DialogScreen.Top?.GetHashCode()}|{Android.Widget.Toast.Shown.Count}";
+            return $"{top?.GetHashCode()}|{top?.GetType().Name}|{DialogScreen.Open.Count}|{DialogScreen.Top?.GetHashCode()}|{Android.Widget.Toast.Shown.Count}|{Xamarin.Essentials.DeviceBrowser.Opened.Count}|{ActivityManagerStandIn.UnhandledIntents.Count}";
         }
 
         // ------------------------------------------------------------------ the screen
@@ -214,6 +216,12 @@ namespace Launcher
             var toasts = Android.Widget.Toast.Shown;
             for (; _toastsShown < toasts.Count; _toastsShown++)
                 sb.Append("Toast \"").Append(toasts[_toastsShown]).AppendLine("\"");
+            var opened = Xamarin.Essentials.DeviceBrowser.Opened;
+            for (; _urisShown < opened.Count; _urisShown++)
+                sb.Append("Opened outside the app: ").AppendLine(opened[_urisShown]);
+            var intents = ActivityManagerStandIn.UnhandledIntents;
+            for (; _intentsShown < intents.Count; _intentsShown++)
+                sb.Append("Sent outside the app: ").Append(intents[_intentsShown].Action).Append(' ').AppendLine(intents[_intentsShown].Data?.ToString());
             return sb.ToString();
         }
 

@@ -1,6 +1,8 @@
 // Stand-in for Xamarin.Essentials' device members (Permissions, Connectivity, DeviceInfo, DeviceDisplay,
-// VersionTracking, Launcher, Browser, Platform): each answers from this machine.
+// VersionTracking, Launcher, Browser, Platform): each answers from this machine, except that Launcher and Browser
+// keep the URI they are asked to open (DeviceBrowser.Opened) and open nothing here.
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
@@ -220,48 +222,40 @@ namespace Xamarin.Essentials
 
     public static class Launcher
     {
-        public static Task<bool> OpenAsync(string uri) => Task.FromResult(DesktopOpener.Open(uri));
+        public static Task<bool> OpenAsync(string uri) => Task.FromResult(DeviceBrowser.Open(uri));
     }
 
     public static class Browser
     {
         public static Task<bool> OpenAsync(string uri, BrowserLaunchMode launchMode = BrowserLaunchMode.SystemPreferred) =>
-            Task.FromResult(DesktopOpener.Open(uri));
+            Task.FromResult(DeviceBrowser.Open(uri));
     }
 
-    /// <summary>Hands a URI to this machine's desktop opener (xdg-open / open / the Windows shell); false when there is none.</summary>
-    internal static class DesktopOpener
+    /// <summary>
+    /// The device's browser and app launcher: a URI opened is kept here, where the launcher shows it; nothing
+    /// on this machine is opened.
+    /// </summary>
+    public static class DeviceBrowser
     {
+        static readonly List<string> opened = new List<string>();
+
+        public static IReadOnlyList<string> Opened
+        {
+            get
+            {
+                lock (opened)
+                    return opened.ToArray();
+            }
+        }
+
         public static bool Open(string uri)
         {
             if (!Uri.TryCreate(uri, UriKind.Absolute, out var parsed))
                 throw new UriFormatException($"Not an absolute URI: {uri}");
-            try
-            {
-                ProcessStartInfo start;
-                if (OperatingSystem.IsWindows())
-                    start = new ProcessStartInfo(parsed.AbsoluteUri) { UseShellExecute = true };
-                else
-                {
-                    var opener = OperatingSystem.IsMacOS() ? "open" : "xdg-open";
-                    if (!OnPath(opener))
-                        return false;
-                    start = new ProcessStartInfo(opener) { UseShellExecute = false };
-                    start.ArgumentList.Add(parsed.AbsoluteUri);
-                }
-                using (Process.Start(start))
-                    return true;
-            }
-            catch (Exception)
-            {
-                return false;
-            }
+            lock (opened)
+                opened.Add(parsed.AbsoluteUri);
+            return true;
         }
-
-        static bool OnPath(string program) =>
-            (Environment.GetEnvironmentVariable("PATH") ?? string.Empty)
-                .Split(Path.PathSeparator, StringSplitOptions.RemoveEmptyEntries)
-                .Any(dir => File.Exists(Path.Combine(dir, program)));
     }
 
     /// <summary>The host hooks the Android activity calls; this stand-in takes no Android types, so they are loosely typed.</summary>

@@ -32,7 +32,7 @@ namespace RALNONO.FundRaising.Android.Controls
         {
             Task.Run(() =>
             {
-                // Any option other than the receipt view counts as SayThanks.
+                // Any option other than the receipt view counts as Share ("Say Thanks").
                 HistoryAction action = viewId == Resource.Id.swipeViewReceipt ? HistoryAction.SendReceipt : HistoryAction.Share;
                 return (this.Adapter as IActions).DoActionAsync(action, position);
             });

@@ -16,7 +16,7 @@ namespace RALNONO.FundRaising.Constants
         {
             get
             {
-                // A setting of this machine's address overrides the environment's server.
+                // The GatewaySetting environment variable, when set, overrides the environment's server.
                 var configured = System.Environment.GetEnvironmentVariable(GatewaySetting);
                 if (!string.IsNullOrEmpty(configured))
                     return configured;

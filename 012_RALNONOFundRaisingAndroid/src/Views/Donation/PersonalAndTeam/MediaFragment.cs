@@ -52,7 +52,7 @@ namespace RALNONO.FundRaising.Android.Views.Donation.PersonalAndTeam
 
     public bool IsVideo(MediaType mediaType)
     {
-      // Only PersonalVideoOne uses the video layout; every other type is treated as a picture.
+      // Only Video uses the video layout; every other type is treated as a picture.
       return mediaType == MediaType.Video;
     }
   }

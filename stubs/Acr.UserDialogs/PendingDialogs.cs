@@ -40,7 +40,6 @@ namespace Acr.UserDialogs
         public string Message { get; }
         /// <summary>The buttons offered: for an action sheet its options (then destructive, then cancel); else ok and cancel texts.</summary>
         public IReadOnlyList<string> Choices { get; }
-        public bool IsOpen => _closed == 0;
 
         /// <summary>The OK button of an alert or confirm.</summary>
         public void Accept()

@@ -22,12 +22,6 @@ namespace AndroidX.Core.Content
 		public static int GetColor (Context context, int id) => (context?.Resources ?? new Android.Content.Res.Resources ()).GetColor (id);
 
 		public static Drawable GetDrawable (Context context, int id) => id == 0 ? null : (context?.Resources ?? new Android.Content.Res.Resources ()).GetDrawable (id);
-
-		public static ColorStateList GetColorStateList (Context context, int id) => ColorStateList.ValueOf (new Color (GetColor (context, id)));
-
-		public static void StartActivity (Context context, Intent intent, Android.OS.Bundle options) => context.StartActivity (intent);
-
-		public static Android.Content.PM.Permission CheckSelfPermission (Context context, string permission) => Android.Content.PM.Permission.Granted;
 	}
 }
 
@@ -36,8 +30,6 @@ namespace AndroidX.Core.Content.Resources
 	public static partial class ResourcesCompat
 	{
 		public static Drawable GetDrawable (Android.Content.Res.Resources res, int id, Android.Content.Res.Resources.Theme theme) => id == 0 ? null : res.GetDrawable (id);
-
-		public static int GetColor (Android.Content.Res.Resources res, int id, Android.Content.Res.Resources.Theme theme) => res.GetColor (id);
 
 		/// <summary>A typeface named after the font resource (fonts are not loaded).</summary>
 		public static Typeface GetFont (Context context, int id)
@@ -139,18 +131,12 @@ namespace AndroidX.ExifInterface.Media
 			orientation = ReadOrientation (ms.ToArray ());
 		}
 
-		public ExifInterface (string filename) : this (File.OpenRead (filename))
-		{
-		}
-
 		public virtual int GetAttributeInt (string tag, int defaultValue)
 		{
 			if (tag == TagOrientation && orientation.HasValue)
 				return orientation.Value;
 			return defaultValue;
 		}
-
-		public virtual string GetAttribute (string tag) => tag == TagOrientation && orientation.HasValue ? orientation.Value.ToString () : null;
 
 		static int? ReadOrientation (byte [] b)
 		{
@@ -245,8 +231,6 @@ namespace AndroidX.AppCompat.Widget
 		public event EventHandler<QueryTextChangeEventArgs> QueryTextChange;
 		public event EventHandler<QueryTextSubmitEventArgs> QueryTextSubmit;
 
-		public virtual string Query => searchField?.Text;
-
 		public virtual string QueryHint {
 			get => searchField?.Hint;
 			set {
@@ -254,8 +238,6 @@ namespace AndroidX.AppCompat.Widget
 					searchField.Hint = value;
 			}
 		}
-
-		public virtual bool Iconified { get; set; }
 
 		public virtual bool IconifiedByDefault { get; private set; } = true;
 
@@ -269,8 +251,6 @@ namespace AndroidX.AppCompat.Widget
 			if (submit)
 				Submit ();
 		}
-
-		public virtual void SetQuery (Java.Lang.ICharSequence query, bool submit) => SetQuery (query?.ToString (), submit);
 
 		bool Submit ()
 		{
@@ -357,13 +337,7 @@ namespace AndroidX.RecyclerView.Widget
 
 		public virtual int Orientation { get; set; }
 		public virtual bool ReverseLayout { get; set; }
-		public virtual bool StackFromEnd { get; set; }
 
-		public virtual int FindFirstVisibleItemPosition () => ItemCount > 0 ? 0 : RecyclerView.NoPosition;
-		public virtual int FindFirstCompletelyVisibleItemPosition () => FindFirstVisibleItemPosition ();
-		public virtual int FindLastVisibleItemPosition () => ItemCount - 1;
-		public virtual int FindLastCompletelyVisibleItemPosition () => ItemCount - 1;
-		public virtual void ScrollToPositionWithOffset (int position, int offset) => ScrollToPosition (position);
 		public override bool CanScrollVertically () => Orientation == Vertical;
 		public override bool CanScrollHorizontally () => Orientation == Horizontal;
 	}
@@ -385,22 +359,13 @@ namespace AndroidX.RecyclerView.Widget
 
 		public virtual int SpanCount { get; set; }
 
-		public virtual SpanSizeLookup GetSpanSizeLookup () => spanSizeLookup;
-
-		public virtual void SetSpanSizeLookup (SpanSizeLookup spanSizeLookup) => this.spanSizeLookup = spanSizeLookup;
-
-		SpanSizeLookup spanSizeLookup = new DefaultSpanSizeLookup ();
+		public virtual void SetSpanSizeLookup (SpanSizeLookup spanSizeLookup)
+		{
+		}
 
 		public abstract partial class SpanSizeLookup : Java.Lang.Object
 		{
 			public abstract int GetSpanSize (int position);
-
-			public virtual int GetSpanIndex (int position, int spanCount) => 0;
-		}
-
-		sealed partial class DefaultSpanSizeLookup : SpanSizeLookup
-		{
-			public override int GetSpanSize (int position) => 1;
 		}
 	}
 }
@@ -446,8 +411,6 @@ namespace AndroidX.ViewPager.Widget
 		public virtual int GetItemPosition (Java.Lang.Object @object) => PositionUnchanged;
 
 		public virtual Java.Lang.ICharSequence GetPageTitleFormatted (int position) => null;
-
-		public virtual float GetPageWidth (int position) => 1f;
 
 		public virtual Android.OS.IParcelable SaveState () => null;
 
@@ -495,8 +458,6 @@ namespace AndroidX.ViewPager.Widget
 
 		public virtual int OffscreenPageLimit { get; set; } = 1;
 
-		public virtual int PageMargin { get; set; }
-
 		public virtual PagerAdapter Adapter {
 			get => adapter;
 			set {
@@ -540,13 +501,7 @@ namespace AndroidX.ViewPager.Widget
 				listeners.Add (listener);
 		}
 
-		public virtual void RemoveOnPageChangeListener (IOnPageChangeListener listener) => listeners.Remove (listener);
-
 		public virtual void ClearOnPageChangeListeners () => listeners.Clear ();
-
-		public virtual void SetPageTransformer (bool reverseDrawingOrder, IPageTransformer transformer)
-		{
-		}
 
 		void DestroyCurrent ()
 		{
@@ -606,11 +561,6 @@ namespace AndroidX.ViewPager.Widget
 			void OnPageSelected (int position);
 		}
 
-		public partial interface IPageTransformer : IJavaObject
-		{
-			void TransformPage (View page, float position);
-		}
-
 		public partial class PageSelectedEventArgs : EventArgs
 		{
 			public PageSelectedEventArgs (int position) { Position = position; }
@@ -643,21 +593,9 @@ namespace AndroidX.CoordinatorLayout.Widget
 
 		public new partial class LayoutParams : ViewGroup.MarginLayoutParams
 		{
-			public LayoutParams (int width, int height) : base (width, height)
-			{
-			}
-
 			public LayoutParams (Context c, IAttributeSet attrs) : base (c, attrs)
 			{
 			}
-
-			public LayoutParams (ViewGroup.LayoutParams source) : base (source)
-			{
-			}
-
-			public virtual Behavior Behavior { get; set; }
-
-			public int Gravity { get; set; }
 		}
 
 		public abstract partial class Behavior : Java.Lang.Object

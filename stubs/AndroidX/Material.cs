@@ -7,7 +7,6 @@ using System.Linq;
 using Android.Content;
 using Android.Content.Res;
 using Android.Graphics;
-using Android.Graphics.Drawables;
 using Android.Runtime;
 using Android.Util;
 using Android.Views;
@@ -19,9 +18,7 @@ namespace Google.Android.Material.Navigation
 	public abstract partial class NavigationBarView : FrameLayout
 	{
 		public const int LabelVisibilityAuto = -1;
-		public const int LabelVisibilitySelected = 0;
 		public const int LabelVisibilityLabeled = 1;
-		public const int LabelVisibilityUnlabeled = 2;
 
 		readonly StandInMenu menu;
 		IOnItemSelectedListener itemSelectedListener;
@@ -85,8 +82,6 @@ namespace Google.Android.Material.Navigation
 		{
 		}
 
-		public virtual void SetOnItemSelectedListener (IOnItemSelectedListener listener) => itemSelectedListener = listener;
-
 		public partial interface IOnItemSelectedListener : IJavaObject
 		{
 			bool OnNavigationItemSelected (IMenuItem item);
@@ -98,10 +93,7 @@ namespace Google.Android.Material.BottomNavigation
 {
 	public static partial class LabelVisibilityMode
 	{
-		public const int LabelVisibilityAuto = -1;
-		public const int LabelVisibilitySelected = 0;
 		public const int LabelVisibilityLabeled = 1;
-		public const int LabelVisibilityUnlabeled = 2;
 	}
 
 	public partial class BottomNavigationView : Google.Android.Material.Navigation.NavigationBarView
@@ -238,8 +230,6 @@ namespace Google.Android.Material.BottomNavigation
 			internal IMenuItemImpl (StandInMenuItem item) { Item = item; }
 			internal StandInMenuItem Item { get; }
 			public bool IsChecked => Item.IsChecked;
-			public int ItemId => Item.ItemId;
-			public string Title => Item.Title;
 		}
 	}
 }
@@ -272,15 +262,9 @@ namespace Google.Android.Material.Tabs
 		public event EventHandler<TabUnselectedEventArgs> TabUnselected;
 		public event EventHandler<TabReselectedEventArgs> TabReselected;
 
-		public virtual int TabCount => tabs.Count;
-
-		public virtual int SelectedTabPosition => selected?.Position ?? -1;
-
 		public virtual Tab GetTabAt (int index) => index >= 0 && index < tabs.Count ? tabs [index] : null;
 
 		public virtual Tab NewTab () => new Tab (this);
-
-		public virtual void AddTab (Tab tab) => AddTab (tab, tabs.Count == 0);
 
 		public virtual void AddTab (Tab tab, bool setSelected)
 		{
@@ -316,20 +300,6 @@ namespace Google.Android.Material.Tabs
 			};
 		}
 
-		public virtual void SetSelectedTabIndicatorColor (int color)
-		{
-		}
-
-		public virtual void SetTabTextColors (int normalColor, int selectedColor)
-		{
-		}
-
-		public virtual ColorStateList TabTextColors { get; set; }
-
-		public virtual int TabMode { get; set; }
-
-		public virtual int TabGravity { get; set; }
-
 		internal void SelectTab (Tab tab)
 		{
 			if (tab == selected) {
@@ -364,24 +334,9 @@ namespace Google.Android.Material.Tabs
 
 			public string Text => View.Label.Text;
 
-			public Java.Lang.Object Tag { get; set; }
-
-			public bool IsSelected => parent.selected == this;
-
 			public Tab SetText (string text)
 			{
 				View.Label.Text = text ?? "";
-				return this;
-			}
-
-			public Tab SetText (int resId) => SetText (parent.Context.GetString (resId));
-
-			public Tab SetIcon (Drawable icon) => this;
-
-			public Tab SetCustomView (View view)
-			{
-				View.RemoveAllViews ();
-				View.AddView (view);
 				return this;
 			}
 
@@ -459,14 +414,6 @@ namespace Google.Android.Material.AppBar
 		protected AppBarLayout (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
-
-		public virtual void SetExpanded (bool expanded)
-		{
-		}
-
-		public virtual void SetExpanded (bool expanded, bool animate)
-		{
-		}
 	}
 }
 
@@ -487,20 +434,6 @@ namespace Google.Android.Material.Card
 		}
 
 		public virtual int StrokeColor { get; set; }
-
-		public virtual int StrokeWidth { get; set; }
-
-		public virtual float Radius { get; set; }
-
-		public virtual float CardElevation { get; set; }
-
-		public virtual void SetCardBackgroundColor (int color)
-		{
-		}
-
-		public virtual void SetCardBackgroundColor (ColorStateList color)
-		{
-		}
 	}
 }
 
@@ -551,14 +484,7 @@ namespace Google.Android.Material.TextField
 			}
 		}
 
-		public virtual Java.Lang.ICharSequence HintFormatted {
-			get => hint == null ? null : new Java.Lang.String (hint);
-			set => Hint = value?.ToString ();
-		}
-
 		public virtual bool HintEnabled { get; set; } = true;
-
-		public virtual bool HintAnimationEnabled { get; set; } = true;
 
 		public virtual bool ErrorEnabled { get; set; }
 
@@ -573,37 +499,10 @@ namespace Google.Android.Material.TextField
 			}
 		}
 
-		public virtual Java.Lang.ICharSequence ErrorFormatted {
-			get => error == null ? null : new Java.Lang.String (error);
-			set => Error = value?.ToString ();
-		}
-
-		public virtual string HelperText { get; set; }
-
-		public virtual bool HelperTextEnabled { get; set; }
-
 		public virtual bool PasswordVisibilityToggleEnabled { get; set; }
 
 		/// <summary>The toggle's icon is a drawing matter, a no-op here.</summary>
 		public virtual void SetPasswordVisibilityToggleDrawable (int resId) { }
-
-		public virtual int EndIconMode { get; set; }
-
-		public virtual ColorStateList DefaultHintTextColor { get; set; }
-
-		public virtual ColorStateList HintTextColor { get; set; }
-
-		public virtual void SetErrorTextColor (ColorStateList errorTextColor)
-		{
-		}
-
-		public virtual void SetHintTextAppearance (int resId)
-		{
-		}
-
-		public virtual void SetBoxStrokeColorStateList (ColorStateList boxStrokeColorStateList)
-		{
-		}
 
 		internal override string StandInDescribe ()
 		{
@@ -611,21 +510,6 @@ namespace Google.Android.Material.TextField
 			if (!string.IsNullOrEmpty (error))
 				s = (s == null ? "" : s + " ") + "error=\"" + error + "\"";
 			return s;
-		}
-	}
-
-	public partial class TextInputEditText : EditText
-	{
-		public TextInputEditText (Context context) : base (context)
-		{
-		}
-
-		public TextInputEditText (Context context, IAttributeSet attrs) : base (context, attrs)
-		{
-		}
-
-		protected TextInputEditText (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
-		{
 		}
 	}
 }
@@ -656,12 +540,8 @@ namespace Google.Android.Material.BottomSheet
 	/// <summary>Stand-in for BottomSheetBehavior: keeps the state of a sheet.</summary>
 	public partial class BottomSheetBehavior : AndroidX.CoordinatorLayout.Widget.CoordinatorLayout.Behavior
 	{
-		public const int StateDragging = 1;
-		public const int StateSettling = 2;
 		public const int StateExpanded = 3;
 		public const int StateCollapsed = 4;
-		public const int StateHidden = 5;
-		public const int StateHalfExpanded = 6;
 
 		static readonly System.Runtime.CompilerServices.ConditionalWeakTable<View, BottomSheetBehavior> behaviors = new System.Runtime.CompilerServices.ConditionalWeakTable<View, BottomSheetBehavior> ();
 
@@ -677,12 +557,6 @@ namespace Google.Android.Material.BottomSheet
 		}
 
 		public virtual int State { get; set; } = StateCollapsed;
-
-		public virtual int PeekHeight { get; set; }
-
-		public virtual bool Hideable { get; set; }
-
-		public virtual bool SkipCollapsed { get; set; }
 	}
 
 	public partial class BottomSheetDialogFragment : AndroidX.AppCompat.App.AppCompatDialogFragment

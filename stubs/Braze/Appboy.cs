@@ -87,8 +87,6 @@ namespace Com.Appboy.Models.Outgoing
 
 		protected AppboyProperties (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
-		public virtual int Size => properties.Count;
-
 		public virtual AppboyProperties AddProperty (string key, string value)
 		{
 			properties [key] = value;

@@ -158,13 +158,6 @@ namespace FFImageLoading.Work
 	/// <summary>What a data resolver gives: the image's data as a stream, or an already decoded image.</summary>
 	public partial class DataResolverResult
 	{
-		public DataResolverResult (Stream stream, LoadingResult loadingResult, ImageInformation imageInformation)
-		{
-			Stream = stream;
-			LoadingResult = loadingResult;
-			ImageInformation = imageInformation;
-		}
-
 		public DataResolverResult (IDecodedImage<object> decoded, LoadingResult loadingResult, ImageInformation imageInformation)
 		{
 			Decoded = decoded;

@@ -36,11 +36,6 @@ namespace Android.Gms.Common.Apis
 	[Register ("com/google/android/gms/common/api/ApiException", DoNotGenerateAcw = true)]
 	public partial class ApiException : Java.Lang.Exception
 	{
-		public ApiException (int statusCode, string message) : base (statusCode + ": " + message)
-		{
-			StatusCode = statusCode;
-		}
-
 		protected ApiException (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
 		public virtual int StatusCode { get; }
@@ -50,8 +45,6 @@ namespace Android.Gms.Common.Apis
 	[Register ("com/google/android/gms/common/api/ResolvableApiException", DoNotGenerateAcw = true)]
 	public partial class ResolvableApiException : ApiException
 	{
-		public ResolvableApiException (int statusCode, string message) : base (statusCode, message) { }
-
 		protected ResolvableApiException (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
 		/// <summary>There is no resolution screen here: it throws.</summary>

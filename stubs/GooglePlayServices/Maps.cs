@@ -51,8 +51,6 @@ namespace Android.Gms.Maps
 
 		public UiSettings UiSettings { get; } = new UiSettings ();
 
-		public IReadOnlyList<Marker> StandInMarkers => markers;
-
 		public CameraUpdate StandInCamera { get; private set; }
 
 		public Marker AddMarker (MarkerOptions options)

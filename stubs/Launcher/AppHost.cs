@@ -9,6 +9,7 @@ using System.Linq;
 using System.Reflection;
 using System.Threading;
 using Acr.UserDialogs;
+using Plugin.Media;
 using Android.App;
 using Android.Content.Res;
 
@@ -171,7 +172,7 @@ namespace Launcher
         public string ScreenState()
         {
             var top = ActivityManagerStandIn.Current;
-            return $"{top?.GetHashCode()}|{top?.GetType().Name}|{DialogScreen.Open.Count}|{DialogScreen.Top?.GetHashCode()}|{Android.Widget.Toast.Shown.Count}|{Xamarin.Essentials.DeviceBrowser.Opened.Count}|{ActivityManagerStandIn.UnhandledIntents.Count}";
+            return $"{top?.GetHashCode()}|{top?.GetType().Name}|{DialogScreen.Open.Count}|{DialogScreen.Top?.GetHashCode()}|{Android.Widget.Toast.Shown.Count}|{PhotoScreen.Open.Count}|{Xamarin.Essentials.DeviceBrowser.Opened.Count}|{ActivityManagerStandIn.UnhandledIntents.Count}";
         }
 
         // ------------------------------------------------------------------ the screen
@@ -213,6 +214,8 @@ namespace Launcher
             }
             if (dialogs.Count > 0)
                 sb.AppendLine("  (answer with: ok | cancel | answer <text>)");
+            foreach (var photo in PhotoScreen.Open)
+                sb.Append("Pending photo [").Append(photo.Source).AppendLine("] (answer with: answer <image file> | cancel)");
             var toasts = Android.Widget.Toast.Shown;
             for (; _toastsShown < toasts.Count; _toastsShown++)
                 sb.Append("Toast \"").Append(toasts[_toastsShown]).AppendLine("\"");
@@ -273,6 +276,8 @@ namespace Launcher
                 case "back":
                     if (DialogScreen.Top is PendingDialog open)
                         open.Dismiss();
+                    else if (PhotoScreen.Open.LastOrDefault() is PendingPhoto shown)
+                        shown.Cancel();
                     else
                         ActivityManagerStandIn.PressBack();
                     break;
@@ -283,10 +288,16 @@ namespace Launcher
                     Answer(d => d.Accept());
                     break;
                 case "cancel":
-                    Answer(d => d.Dismiss());
+                    if (DialogScreen.Top == null && PhotoScreen.Open.LastOrDefault() is PendingPhoto photo)
+                        photo.Cancel();
+                    else
+                        Answer(d => d.Dismiss());
                     break;
                 case "answer":
-                    Answer(d => AnswerWith(d, rest));
+                    if (DialogScreen.Top == null && PhotoScreen.Open.LastOrDefault() is PendingPhoto asked)
+                        asked.Choose(rest);
+                    else
+                        Answer(d => AnswerWith(d, rest));
                     break;
                 default:
                     _out.WriteLine("unknown command. " + Help);

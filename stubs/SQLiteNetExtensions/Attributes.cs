@@ -22,7 +22,6 @@ namespace SQLiteNetExtensions.Attributes
 
         public bool IsCascadeRead => CascadeOperations.HasFlag(CascadeOperation.CascadeRead);
         public bool IsCascadeInsert => CascadeOperations.HasFlag(CascadeOperation.CascadeInsert);
-        public bool IsCascadeDelete => CascadeOperations.HasFlag(CascadeOperation.CascadeDelete);
     }
 
     /// <summary>One related object; the key is on this side ([ForeignKey] here) or on the other side.</summary>

@@ -50,7 +50,6 @@ namespace Android.Runtime
 	{
 		public string Type { get; set; }
 		public string [] Fields { get; set; }
-		public bool Flag { get; set; }
 	}
 
 	/// <summary>Peer members of a type bound by the Android host (see JniPeerMembers).</summary>
@@ -58,11 +57,6 @@ namespace Android.Runtime
 	{
 		public XAPeerMembers (string jniPeerTypeName, Type managedPeerType)
 			: base (jniPeerTypeName, managedPeerType)
-		{
-		}
-
-		public XAPeerMembers (string jniPeerTypeName, Type managedPeerType, bool isInterface)
-			: base (jniPeerTypeName, managedPeerType, isInterface)
 		{
 		}
 	}
@@ -82,13 +76,9 @@ namespace Android.Runtime
 		[FieldOffset (0)] IntPtr l;
 
 		public JValue (bool value) : this () { z = value; }
-		public JValue (sbyte value) : this () { b = value; }
-		public JValue (char value) : this () { c = value; }
-		public JValue (short value) : this () { s = value; }
 		public JValue (int value) : this () { i = value; }
 		public JValue (long value) : this () { j = value; }
 		public JValue (float value) : this () { f = value; }
-		public JValue (double value) : this () { d = value; }
 		public JValue (IntPtr value) : this () { l = value; }
 		public JValue (IJavaObject value) : this () { l = value == null ? IntPtr.Zero : value.Handle; }
 	}

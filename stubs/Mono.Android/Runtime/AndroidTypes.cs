@@ -122,16 +122,8 @@ namespace Android.Graphics
 	public enum Format
 	{
 		Unknown = 0,
-		Rgba8888 = 1,
-		Rgbx8888 = 2,
-		Rgb888 = 3,
-		Rgb565 = 4,
-		Nv16 = 16,
 		Nv21 = 17,
-		Yuy2 = 20,
 		Jpeg = 256,
-		Yuv420888 = 35,
-		Yv12 = 842094169,
 	}
 
 	[Register ("android/graphics/Bitmap", DoNotGenerateAcw = true)]
@@ -161,7 +153,6 @@ namespace Android.Graphics
 		public int X;
 		public int Y;
 		public Point () { }
-		public Point (int x, int y) { X = x; Y = y; }
 		protected Point (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 

@@ -38,7 +38,6 @@ namespace AndroidX.Fragment.App
 	public partial class Fragment : Java.Lang.Object
 	{
 		public Fragment () { }
-		public Fragment (int contentLayoutId) { }
 		protected Fragment (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 

@@ -13,14 +13,12 @@ namespace Java.Interop
 		Invalid = 0,
 		Local = 1,
 		Global = 2,
-		WeakGlobal = 3,
 	}
 
 	public partial struct JniObjectReference : IEquatable<JniObjectReference>
 	{
 		public IntPtr Handle { get; private set; }
 		public JniObjectReferenceType Type { get; private set; }
-		public bool IsValid => Handle != IntPtr.Zero;
 
 		public JniObjectReference (IntPtr handle, JniObjectReferenceType type = JniObjectReferenceType.Invalid)
 		{
@@ -59,7 +57,6 @@ namespace Java.Interop
 		public JniArgumentValue (float value) : this () { f = value; }
 		public JniArgumentValue (double value) : this () { d = value; }
 		public JniArgumentValue (IntPtr value) : this () { l = value; }
-		public JniArgumentValue (JniObjectReference value) : this () { l = value.Handle; }
 		public JniArgumentValue (IJavaPeerable value) : this () { l = value == null ? IntPtr.Zero : value.PeerReference.Handle; }
 	}
 

@@ -90,10 +90,6 @@ namespace Java.Lang
 	{
 		protected Number () { }
 		protected Number (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-		public abstract int IntValue ();
-		public abstract long LongValue ();
-		public abstract float FloatValue ();
-		public abstract double DoubleValue ();
 	}
 
 	/// <summary>The java.lang boxes keep their managed value (for ToString and equality).</summary>

@@ -91,11 +91,6 @@ namespace Java.Lang
 			return GetObject<T> (handle, transfer);
 		}
 
-		public static Object GetObject (IntPtr handle, JniHandleOwnership transfer)
-		{
-			return (Object) GetObject (handle, transfer, typeof (Object));
-		}
-
 		/// <summary>The managed peer of a handle: the registered one when it fits the type, else a new wrapper.</summary>
 		internal static IJavaObject GetObject (IntPtr handle, JniHandleOwnership transfer, Type targetType)
 		{
@@ -158,16 +153,6 @@ namespace Java.Lang
 			SetHandle (StandInJvm.NewHandle (), JniHandleOwnership.TransferLocalRef);
 		}
 
-		public Throwable (string message, Throwable cause) : base (message, cause)
-		{
-			SetHandle (StandInJvm.NewHandle (), JniHandleOwnership.TransferLocalRef);
-		}
-
-		public Throwable (Throwable cause) : base (cause?.Message, cause)
-		{
-			SetHandle (StandInJvm.NewHandle (), JniHandleOwnership.TransferLocalRef);
-		}
-
 		public Throwable (IntPtr handle, JniHandleOwnership transfer)
 		{
 			SetHandle (handle, transfer);
@@ -190,8 +175,6 @@ namespace Java.Lang
 
 		public void SetPeerReference (JniObjectReference reference) => SetHandle (reference.Handle, JniHandleOwnership.DoNotTransfer);
 
-		public virtual string LocalizedMessage => Message;
-
 		public void Dispose ()
 		{
 			Dispose (true);
@@ -213,8 +196,6 @@ namespace Java.Lang
 	{
 		public Exception () { }
 		public Exception (string message) : base (message) { }
-		public Exception (string message, Throwable cause) : base (message, cause) { }
-		public Exception (Throwable cause) : base (cause) { }
 		public Exception (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 
@@ -223,8 +204,6 @@ namespace Java.Lang
 	{
 		public RuntimeException () { }
 		public RuntimeException (string message) : base (message) { }
-		public RuntimeException (string message, Throwable cause) : base (message, cause) { }
-		public RuntimeException (Throwable cause) : base (cause) { }
 		public RuntimeException (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 }
@@ -252,24 +231,6 @@ namespace Java.Interop
 			foreach (var m in mappings)
 				if (m.StartsWith (prefix, StringComparison.Ordinal))
 					return m.Substring (prefix.Length);
-			return null;
-		}
-
-		public static Type GetJavaToManagedType (string javaType)
-		{
-			if (javaType == null)
-				return null;
-			lock (registrations) {
-				foreach (var (packages, lookups) in registrations) {
-					for (int i = 0; i < packages.Length && i < lookups.Length; i++) {
-						if (!javaType.StartsWith (packages [i] + "/", StringComparison.Ordinal))
-							continue;
-						var t = lookups [i] (javaType);
-						if (t != null)
-							return t;
-					}
-				}
-			}
 			return null;
 		}
 	}

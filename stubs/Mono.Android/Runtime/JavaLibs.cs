@@ -32,7 +32,6 @@ namespace Java.IO
 		protected InputStream () { }
 		protected InputStream (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 		public abstract int Read ();
-		public virtual int Read (byte [] b) => Read (b, 0, b.Length);
 		public virtual int Read (byte [] b, int off, int len)
 		{
 			int n = 0;

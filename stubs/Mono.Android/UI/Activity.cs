@@ -20,14 +20,8 @@ namespace Android.Content
 		public const string InputMethodService = "input_method";
 		public const string ClipboardService = "clipboard";
 		public const string LayoutInflaterService = "layout_inflater";
-		public const string WindowService = "window";
-		public const string NotificationService = "notification";
-		public const string LocationService = "location";
-		public const string ConnectivityService = "connectivity";
-		public const string VibratorService = "vibrator";
 
 		Resources standInResources;
-		int standInThemeId;
 		Resources.Theme standInTheme;
 
 		public virtual Resources Resources => standInResources ??= new Resources ();
@@ -41,27 +35,13 @@ namespace Android.Content
 			return Resources.GetString (resId);
 		}
 
-		public string GetString (int resId, params Java.Lang.Object [] formatArgs)
-		{
-			return Resources.GetString (resId, formatArgs);
-		}
-
-		public virtual Java.Lang.ICharSequence GetTextFormatted (int resId) => new Java.Lang.String (GetString (resId));
-
 		public virtual void SetTheme (int resid)
 		{
-			standInThemeId = resid;
 		}
 
 		public virtual Resources.Theme Theme => standInTheme ??= new Resources.Theme (this);
 
-		public int StandInThemeId => standInThemeId;
-
 		public TypedArray ObtainStyledAttributes (IAttributeSet set, int [] attrs) => new TypedArray (set, attrs);
-
-		public TypedArray ObtainStyledAttributes (IAttributeSet set, int [] attrs, int defStyleAttr, int defStyleRes) => new TypedArray (set, attrs);
-
-		public TypedArray ObtainStyledAttributes (int [] attrs) => new TypedArray (null, attrs);
 
 		/// <summary>The stand-in system services: an input method manager, a clipboard, a layout inflater; null for others.</summary>
 		public virtual Java.Lang.Object GetSystemService (string name)
@@ -80,19 +60,9 @@ namespace Android.Content
 			Android.App.ActivityManagerStandIn.Post (() => Android.App.ActivityManagerStandIn.StartActivity (intent, this as Android.App.Activity));
 		}
 
-		public virtual void StartActivity (Intent intent, Bundle options) => StartActivity (intent);
-
-		public virtual void SendBroadcast (Intent intent)
-		{
-		}
-
 		public virtual Android.Content.PM.PackageManager PackageManager => Android.Content.PM.PackageManager.Instance;
 
 		public virtual ContentResolver ContentResolver => ContentResolver.Instance;
-
-		public virtual Java.IO.File CacheDir => new Java.IO.File (System.IO.Path.Combine (System.IO.Path.GetTempPath (), PackageName, "cache"));
-
-		public virtual Java.IO.File FilesDir => new Java.IO.File (System.IO.Path.Combine (System.IO.Path.GetTempPath (), PackageName, "files"));
 	}
 
 	public partial class ContextWrapper
@@ -104,8 +74,6 @@ namespace Android.Content
 		}
 
 		internal Context StandInBaseContext { get; set; }
-
-		public virtual Context BaseContext => StandInBaseContext;
 	}
 }
 
@@ -201,8 +169,6 @@ namespace Android.App
 
 		public virtual LayoutInflater LayoutInflater => LayoutInflater.From (this);
 
-		public virtual MenuInflater MenuInflater => new MenuInflater (this);
-
 		public virtual bool IsFinishing => StandInFinished;
 
 		public virtual bool IsDestroyed => StandInStage == LifecycleStage.Destroyed;
@@ -210,11 +176,6 @@ namespace Android.App
 		public virtual string Title {
 			get => standInTitle;
 			set => standInTitle = value;
-		}
-
-		public virtual Java.Lang.ICharSequence TitleFormatted {
-			get => standInTitle == null ? null : new Java.Lang.String (standInTitle);
-			set => standInTitle = value?.ToString ();
 		}
 
 		public virtual View CurrentFocus => Window.CurrentFocus;
@@ -239,11 +200,6 @@ namespace Android.App
 		{
 			view.LayoutParameters = @params;
 			Window.SetContentView (view);
-		}
-
-		public virtual void AddContentView (View view, ViewGroup.LayoutParams @params)
-		{
-			Window.ContentParent.AddView (view, @params);
 		}
 
 		// ---- lifecycle, called by ActivityManagerStandIn ----
@@ -372,8 +328,6 @@ namespace Android.App
 			ActivityManagerStandIn.Post (() => ActivityManagerStandIn.StartActivity (intent, this, requestCode));
 		}
 
-		public virtual void StartActivityForResult (Intent intent, int requestCode, Bundle options) => StartActivityForResult (intent, requestCode);
-
 		public void SetResult (Result resultCode)
 		{
 			StandInResultCode = resultCode;
@@ -388,19 +342,6 @@ namespace Android.App
 
 		/// <summary>Runs the action on the main thread: at once when called there, else queued for it.</summary>
 		public void RunOnUiThread (Action action) => ActivityManagerStandIn.RunOnMainThread (action);
-
-		public void RunOnUiThread (Java.Lang.IRunnable action) => ActivityManagerStandIn.RunOnMainThread (() => action.Run ());
-
-		/// <summary>The stand-in device grants what is asked: the result comes back through OnRequestPermissionsResult on the main queue.</summary>
-		public virtual void RequestPermissions (string [] permissions, int requestCode)
-		{
-			var granted = (permissions ?? Array.Empty<string> ()).Select (p => Android.Content.PM.Permission.Granted).ToArray ();
-			ActivityManagerStandIn.Post (() => OnRequestPermissionsResult (requestCode, permissions ?? Array.Empty<string> (), granted));
-		}
-
-		public virtual Android.Content.PM.Permission CheckSelfPermission (string permission) => Android.Content.PM.Permission.Granted;
-
-		public virtual bool ShouldShowRequestPermissionRationale (string permission) => false;
 
 		internal void StandInDismissDialogs ()
 		{
@@ -441,10 +382,6 @@ namespace Android.App
 		public virtual void SetContentView (View view) => Window.SetContentView (view);
 
 		public virtual void SetCancelable (bool flag) => Cancelable = flag;
-
-		public virtual void SetCanceledOnTouchOutside (bool cancel)
-		{
-		}
 
 		public virtual View FindViewById (int id) => Window.FindViewById (id);
 
@@ -516,16 +453,8 @@ namespace Android.Views
 	[Flags]
 	public enum WindowManagerFlags
 	{
-		AllowLockWhileScreenOn = 1,
-		DimBehind = 2,
-		NotFocusable = 8,
-		NotTouchable = 16,
-		KeepScreenOn = 128,
-		LayoutNoLimits = 512,
-		Fullscreen = 1024,
 		Secure = 8192,
 		TranslucentStatus = 67108864,
-		TranslucentNavigation = 134217728,
 		DrawsSystemBarBackgrounds = -2147483648,
 	}
 
@@ -572,13 +501,6 @@ namespace Android.Views
 			}
 		}
 
-		internal ViewGroup ContentParent {
-			get {
-				EnsureDecor ();
-				return content;
-			}
-		}
-
 		public virtual View CurrentFocus {
 			get {
 				EnsureDecor ();
@@ -619,18 +541,6 @@ namespace Android.Views
 		public Android.Graphics.Color StatusBarColor { get; private set; }
 
 		public virtual void SetLayout (int width, int height)
-		{
-		}
-
-		public virtual void SetSoftInputMode (SoftInput mode) => SoftInputMode = mode;
-
-		public SoftInput SoftInputMode { get; private set; }
-
-		public virtual void SetBackgroundDrawable (Android.Graphics.Drawables.Drawable drawable)
-		{
-		}
-
-		public virtual void SetGravity (GravityFlags gravity)
 		{
 		}
 	}

@@ -112,24 +112,6 @@ namespace Android.App
 			}
 		}
 
-		/// <summary>
-		/// Starts an app the way Android does, in one call: reads its resources (appFolder/Resources, the ids of the
-		/// assembly's generated Resource class, appFolder/AndroidManifest.xml when present), creates its
-		/// [Application] class and runs OnCreate, then starts its MainLauncher activity. Returns that activity.
-		/// </summary>
-		public static Activity LaunchApp (Assembly appAssembly, string appFolder)
-		{
-			Android.Content.Res.ResourceTables.ResourceFolder = System.IO.Path.Combine (appFolder, "Resources");
-			var manifest = System.IO.Path.Combine (appFolder, "AndroidManifest.xml");
-			if (System.IO.File.Exists (manifest))
-				Android.Content.Res.ResourceTables.LoadManifest (manifest);
-			var resourceClass = appAssembly.GetTypes ().FirstOrDefault (t => t.Name == "Resource" && t.GetNestedType ("Layout") != null);
-			if (resourceClass != null)
-				Android.Content.Res.ResourceTables.LoadFromResourceClass (resourceClass);
-			StartApplication (appAssembly);
-			return StartMainLauncher (appAssembly);
-		}
-
 		/// <summary>Starts the activity marked MainLauncher = true in the assembly, as the home screen's icon does.</summary>
 		public static Activity StartMainLauncher (Assembly appAssembly)
 		{
@@ -161,7 +143,7 @@ namespace Android.App
 		// ------------------------------------------------------------------ activities
 
 		/// <summary>
-		/// Starts the activity the intent names (Intent(Context, Type) or SetClassName). Intents that name no
+		/// Starts the activity the intent names (Intent(Context, Type) or SetClass). Intents that name no
 		/// activity type are kept in UnhandledIntents. Returns the new (or reused) activity, or null.
 		/// </summary>
 		public static Activity StartActivity (Intent intent, Activity caller = null, int requestCode = -1)
@@ -393,27 +375,6 @@ namespace Android.App
 					dialog.OnBackPressed ();
 				else
 					top.OnBackPressed ();
-				RunPendingLocked ();
-			}
-		}
-
-		/// <summary>Moves every activity to Stopped, as when the user leaves the app, and back to Resumed on <see cref="ResumeApp"/>.</summary>
-		public static void StopApp ()
-		{
-			lock (UiLock) {
-				var top = Current;
-				if (top != null)
-					Stop (top);
-				RunPendingLocked ();
-			}
-		}
-
-		public static void ResumeApp ()
-		{
-			lock (UiLock) {
-				var top = Current;
-				if (top != null)
-					BringToResumed (top);
 				RunPendingLocked ();
 			}
 		}
@@ -680,20 +641,6 @@ namespace Android.App
 			return v != null && Tap (v);
 		}
 
-		/// <summary>Taps the first shown view of the current screen whose text is the given text. False when there is none.</summary>
-		public static bool TapText (string text)
-		{
-			var v = FindViewByText (text);
-			return v != null && Tap (v);
-		}
-
-		/// <summary>Types into the field with the given id name (or into the first EditText inside that view, e.g. a TextInputLayout).</summary>
-		public static void TypeText (string idName, string text, bool replace = true)
-		{
-			var v = FindView (idName) ?? throw new InvalidOperationException ("No view @id/" + idName + " on the current screen");
-			TypeText (v, text, replace);
-		}
-
 		/// <summary>
 		/// Types text into an edit field as a keyboard does: it takes focus, the text passes the field's
 		/// input filters and is appended (or replaces the content when replace is true), and the text
@@ -712,16 +659,6 @@ namespace Android.App
 				field.RequestFocus ();
 				field.StandInType (text ?? "", replace);
 				RunPendingLocked ();
-			}
-		}
-
-		/// <summary>Presses the IME action key (Done/Next/Search ...) on a field.</summary>
-		public static bool PressImeAction (TextView field, Android.Views.InputMethods.ImeAction action = Android.Views.InputMethods.ImeAction.Done)
-		{
-			lock (UiLock) {
-				var handled = field.OnEditorActionStandIn (action);
-				RunPendingLocked ();
-				return handled;
 			}
 		}
 
@@ -771,16 +708,6 @@ namespace Android.App
 							.Append (item.IsVisible ? "" : " hidden").Append (item.IsEnabled ? "" : " disabled").Append ('\n');
 					}
 				}
-				return sb.ToString ();
-			}
-		}
-
-		/// <summary>The view tree under one view, in the format of <see cref="DumpViewTree"/>.</summary>
-		public static string DumpViewTree (View root, bool shownOnly = false)
-		{
-			lock (UiLock) {
-				var sb = new StringBuilder ();
-				DumpView (sb, root, 0, shownOnly);
 				return sb.ToString ();
 			}
 		}

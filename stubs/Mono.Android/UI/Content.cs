@@ -4,7 +4,6 @@
 // [Activity]/[Application]/[IntentFilter]/[MetaData]/[BroadcastReceiver] attributes with their enums.
 using System;
 using System.Collections.Generic;
-using System.Globalization;
 using System.IO;
 using System.Linq;
 using Android.App;
@@ -23,16 +22,9 @@ namespace Android.Content
 		NoHistory = 1073741824,
 		SingleTop = 536870912,
 		NewTask = 268435456,
-		MultipleTask = 134217728,
 		ClearTop = 67108864,
-		ForwardResult = 33554432,
 		ExcludeFromRecents = 8388608,
-		BroughtToFront = 4194304,
-		ReorderToFront = 131072,
-		NoAnimation = 65536,
 		ClearTask = 32768,
-		GrantReadUriPermission = 1,
-		GrantWriteUriPermission = 2,
 	}
 
 	public partial class Intent : IParcelable
@@ -40,17 +32,12 @@ namespace Android.Content
 		public const string ActionMain = "android.intent.action.MAIN";
 		public const string ActionView = "android.intent.action.VIEW";
 		public const string ActionSend = "android.intent.action.SEND";
-		public const string ActionSendto = "android.intent.action.SENDTO";
 		public const string ActionDial = "android.intent.action.DIAL";
-		public const string ActionPick = "android.intent.action.PICK";
 		public const string ActionChooser = "android.intent.action.CHOOSER";
 		public const string CategoryLauncher = "android.intent.category.LAUNCHER";
-		public const string CategoryDefault = "android.intent.category.DEFAULT";
-		public const string CategoryBrowsable = "android.intent.category.BROWSABLE";
 		public const string ExtraText = "android.intent.extra.TEXT";
 		public const string ExtraSubject = "android.intent.extra.SUBJECT";
 		public const string ExtraEmail = "android.intent.extra.EMAIL";
-		public const string ExtraStream = "android.intent.extra.STREAM";
 		public const string ExtraIntent = "android.intent.extra.INTENT";
 		public const string ExtraTitle = "android.intent.extra.TITLE";
 
@@ -96,19 +83,15 @@ namespace Android.Content
 		public virtual ActivityFlags Flags { get; set; }
 		public virtual ComponentName Component { get; set; }
 		public virtual Bundle Extras => standInExtras == null ? null : new Bundle (standInExtras);
-		public virtual ICollection<string> Categories => standInCategories.Count == 0 ? null : standInCategories.ToList ();
 
 		Bundle ExtrasForWrite => standInExtras ??= new Bundle ();
 
 		public virtual Intent SetAction (string action) { Action = action; return this; }
-		public virtual Intent SetData (Android.Net.Uri data) { Data = data; Type = null; return this; }
 		public virtual Intent SetType (string type) { Type = type; return this; }
-		public virtual Intent SetDataAndType (Android.Net.Uri data, string type) { Data = data; Type = type; return this; }
 		public virtual Intent SetPackage (string packageName) { Package = packageName; return this; }
 		public virtual Intent SetFlags (ActivityFlags flags) { Flags = flags; return this; }
 		public virtual Intent AddFlags (ActivityFlags flags) { Flags |= flags; return this; }
 		public virtual Intent AddCategory (string category) { standInCategories.Add (category); return this; }
-		public virtual bool HasCategory (string category) => standInCategories.Contains (category);
 
 		public virtual Intent SetClass (Context packageContext, Type type)
 		{
@@ -123,10 +106,6 @@ namespace Android.Content
 			StandInTargetType = component?.StandInFindType ();
 			return this;
 		}
-
-		public virtual Intent SetClassName (string packageName, string className) => SetComponent (new ComponentName (packageName, className));
-
-		public virtual Intent SetClassName (Context packageContext, string className) => SetComponent (new ComponentName (packageContext?.PackageName, className));
 
 		internal static string StandInJavaName (Type type)
 		{
@@ -143,31 +122,22 @@ namespace Android.Content
 			return chooser;
 		}
 
-		public static Intent CreateChooser (Intent target, Java.Lang.ICharSequence title) => CreateChooser (target, title?.ToString ());
-
 		public virtual Intent PutExtra (string name, string value) { ExtrasForWrite.PutString (name, value); return this; }
 		public virtual Intent PutExtra (string name, string [] value) { ExtrasForWrite.PutStringArray (name, value); return this; }
 		public virtual Intent PutExtra (string name, bool value) { ExtrasForWrite.PutBoolean (name, value); return this; }
 		public virtual Intent PutExtra (string name, int value) { ExtrasForWrite.PutInt (name, value); return this; }
-		public virtual Intent PutExtra (string name, long value) { ExtrasForWrite.PutLong (name, value); return this; }
 		public virtual Intent PutExtra (string name, double value) { ExtrasForWrite.PutDouble (name, value); return this; }
-		public virtual Intent PutExtra (string name, byte [] value) { ExtrasForWrite.PutByteArray (name, value); return this; }
-		public virtual Intent PutExtra (string name, Bundle value) { ExtrasForWrite.PutBundle (name, value); return this; }
 		public virtual Intent PutExtra (string name, Intent value) { ExtrasForWrite.StandInPut (name, value); return this; }
 		public virtual Intent PutExtra (string name, IParcelable [] value) { ExtrasForWrite.StandInPut (name, value); return this; }
 		public virtual Intent PutExtra (string name, IParcelable value) { ExtrasForWrite.PutParcelable (name, value); return this; }
-		public virtual Intent PutExtra (string name, Java.IO.ISerializable value) { ExtrasForWrite.StandInPut (name, value); return this; }
 		public virtual Intent PutExtra (string name, Java.Lang.ICharSequence value) { ExtrasForWrite.StandInPut (name, value?.ToString ()); return this; }
 		public virtual Intent PutExtras (Bundle extras) { ExtrasForWrite.PutAll (extras); return this; }
-		public virtual Intent PutExtras (Intent src) { if (src?.standInExtras != null) ExtrasForWrite.PutAll (src.standInExtras); return this; }
 
 		public virtual string GetStringExtra (string name) => standInExtras?.GetString (name);
 		public virtual string [] GetStringArrayExtra (string name) => standInExtras?.GetStringArray (name);
 		public virtual bool GetBooleanExtra (string name, bool defaultValue) => standInExtras?.GetBoolean (name, defaultValue) ?? defaultValue;
 		public virtual int GetIntExtra (string name, int defaultValue) => standInExtras?.GetInt (name, defaultValue) ?? defaultValue;
-		public virtual long GetLongExtra (string name, long defaultValue) => standInExtras?.GetLong (name, defaultValue) ?? defaultValue;
 		public virtual byte [] GetByteArrayExtra (string name) => standInExtras?.GetByteArray (name);
-		public virtual Bundle GetBundleExtra (string name) => standInExtras?.GetBundle (name);
 		public virtual Java.Lang.Object GetParcelableExtra (string name) => standInExtras?.GetParcelable (name);
 		public virtual bool HasExtra (string name) => standInExtras?.ContainsKey (name) ?? false;
 
@@ -196,7 +166,6 @@ namespace Android.Content
 
 		public virtual string PackageName { get; }
 		public virtual string ClassName { get; }
-		public virtual string ShortClassName => ClassName;
 
 		internal Type StandInFindType ()
 		{
@@ -234,8 +203,6 @@ namespace Android.Content
 
 		public virtual ClipData PrimaryClip { get; set; }
 
-		public virtual bool HasPrimaryClip => PrimaryClip != null;
-
 		public virtual string Text {
 			get => PrimaryClip?.StandInText;
 			set => PrimaryClip = ClipData.NewPlainText ("", value);
@@ -254,8 +221,6 @@ namespace Android.Content
 		internal string StandInText { get; }
 
 		public static ClipData NewPlainText (string label, string text) => new ClipData (label, text);
-
-		public static ClipData NewPlainText (Java.Lang.ICharSequence label, Java.Lang.ICharSequence text) => new ClipData (label?.ToString (), text?.ToString ());
 	}
 
 	/// <summary>Stand-in for the content resolver: file:// and plain-path uris open the file; other providers have nothing.</summary>
@@ -274,16 +239,6 @@ namespace Android.Content
 				return File.OpenRead (path);
 			throw new FileNotFoundException ("No content provider: " + uri);
 		}
-
-		public virtual Stream OpenOutputStream (Android.Net.Uri uri)
-		{
-			var path = uri?.Path;
-			if (path == null)
-				throw new FileNotFoundException ("No content provider: " + uri);
-			return File.Create (path);
-		}
-
-		public virtual string GetType (Android.Net.Uri url) => null;
 	}
 
 	public partial class IntentFilter : Java.Lang.Object
@@ -298,10 +253,6 @@ namespace Android.Content
 		{
 			actions.Add (action);
 		}
-
-		public virtual void AddAction (string action) => actions.Add (action);
-
-		public virtual bool HasAction (string action) => actions.Contains (action);
 	}
 
 	public partial class Context
@@ -325,7 +276,6 @@ namespace Android.Content
 		public string Label { get; set; }
 		public string Name { get; set; }
 		public string Permission { get; set; }
-		public string Process { get; set; }
 	}
 }
 
@@ -334,21 +284,12 @@ namespace Android.Content.PM
 	[Flags]
 	public enum ConfigChanges
 	{
-		Mcc = 1,
-		Mnc = 2,
 		Locale = 4,
-		Touchscreen = 8,
-		Keyboard = 16,
 		KeyboardHidden = 32,
 		Navigation = 64,
 		Orientation = 128,
-		ScreenLayout = 256,
-		UiMode = 512,
 		ScreenSize = 1024,
-		SmallestScreenSize = 2048,
 		Density = 4096,
-		LayoutDirection = 8192,
-		FontScale = 1073741824,
 	}
 
 	public enum ScreenOrientation
@@ -357,14 +298,8 @@ namespace Android.Content.PM
 		Landscape = 0,
 		Portrait = 1,
 		User = 2,
-		Behind = 3,
-		Sensor = 4,
-		Nosensor = 5,
 		SensorLandscape = 6,
-		SensorPortrait = 7,
-		ReverseLandscape = 8,
 		ReversePortrait = 9,
-		FullSensor = 10,
 		Locked = 14,
 	}
 
@@ -424,8 +359,6 @@ namespace Android.Content.PM
 
 		public virtual IList<ResolveInfo> QueryIntentActivities (Intent intent, int flags) => QueryIntentActivities (intent, (PackageInfoFlags) flags);
 
-		public virtual Permission CheckPermission (string permName, string pkgName) => Permission.Granted;
-
 		public partial class NameNotFoundException : Android.Util.AndroidException
 		{
 			public NameNotFoundException (string name) : base (name)
@@ -439,7 +372,6 @@ namespace Android.Content.PM
 		public string PackageName;
 		public string VersionName;
 		public int VersionCode;
-		public long LongVersionCode => VersionCode;
 		public ApplicationInfo ApplicationInfo;
 	}
 
@@ -486,39 +418,19 @@ namespace Android.Util
 		Low = 120,
 		Medium = 160,
 		High = 240,
-		Xhigh = 320,
-		Xxhigh = 480,
-		Xxxhigh = 640,
 	}
 
 	public enum ComplexUnitType
 	{
 		Px = 0,
-		Dip = 1,
-		Sp = 2,
-		Pt = 3,
 		In = 4,
-		Mm = 5,
 	}
 
 	public partial class TypedValue : Java.Lang.Object
 	{
 		public int Data;
-		public int ResourceId;
 		public int Type;
 		public Java.Lang.ICharSequence String;
-
-		public static float ApplyDimension (ComplexUnitType unit, float value, DisplayMetrics metrics)
-		{
-			switch (unit) {
-			case ComplexUnitType.Dip: return value * metrics.Density;
-			case ComplexUnitType.Sp: return value * metrics.ScaledDensity;
-			case ComplexUnitType.Pt: return value * metrics.Xdpi / 72f;
-			case ComplexUnitType.In: return value * metrics.Xdpi;
-			case ComplexUnitType.Mm: return value * metrics.Xdpi / 25.4f;
-			default: return value;
-			}
-		}
 
 		public static int ComplexToDimensionPixelSize (int data, DisplayMetrics metrics) => data;
 	}
@@ -526,7 +438,6 @@ namespace Android.Util
 	public static partial class StateSet
 	{
 		public static readonly int [] WildCard = Array.Empty<int> ();
-		public static readonly int [] NothingType = { 0 };
 	}
 }
 
@@ -556,72 +467,9 @@ namespace Android.Content.Res
 			return v;
 		}
 
-		public virtual string GetString (int id, params Java.Lang.Object [] formatArgs)
-		{
-			return JavaFormat (GetString (id), formatArgs?.Select (a => (object) a?.ToString ()).ToArray () ?? Array.Empty<object> ());
-		}
-
-		/// <summary>Formats a Java-style format string (%s, %d, %1$s ...).</summary>
-		internal static string JavaFormat (string format, object [] args)
-		{
-			var sb = new System.Text.StringBuilder ();
-			var next = 0;
-			for (int i = 0; i < format.Length; i++) {
-				var c = format [i];
-				if (c != '%' || i + 1 >= format.Length) {
-					sb.Append (c);
-					continue;
-				}
-				var j = i + 1;
-				if (format [j] == '%') {
-					sb.Append ('%');
-					i = j;
-					continue;
-				}
-				var index = -1;
-				var k = j;
-				while (k < format.Length && char.IsDigit (format [k]))
-					k++;
-				if (k < format.Length && format [k] == '$' && k > j) {
-					index = int.Parse (format.Substring (j, k - j), CultureInfo.InvariantCulture) - 1;
-					j = k + 1;
-				}
-				while (j < format.Length && !char.IsLetter (format [j]))
-					j++;
-				if (j >= format.Length) {
-					sb.Append (format, i, format.Length - i);
-					break;
-				}
-				var arg = index >= 0 ? (index < args.Length ? args [index] : null) : (next < args.Length ? args [next++] : null);
-				sb.Append (Convert.ToString (arg, CultureInfo.CurrentCulture));
-				i = j;
-			}
-			return sb.ToString ();
-		}
-
-		public virtual string [] GetStringArray (int id)
-		{
-			var e = ResourceTables.Lookup (id);
-			return e == null ? Array.Empty<string> () : ResourceTables.GetArray (e.Value.Name);
-		}
-
-		public virtual Java.Lang.ICharSequence GetText (int id) => new Java.Lang.String (GetString (id));
-
 		public virtual int GetColor (int id) => ResourceTables.ParseColor ("@color/" + (ResourceTables.GetName (id) ?? ""));
 
-		public virtual int GetColor (int id, Theme theme) => GetColor (id);
-
-		public virtual float GetDimension (int id) => ResourceTables.ParseDimension ("@dimen/" + ResourceTables.GetName (id)) * DisplayMetrics.Density;
-
-		public virtual int GetDimensionPixelSize (int id) => (int) GetDimension (id);
-
-		public virtual int GetInteger (int id) => int.TryParse (ResourceTables.GetValue (id), out var i) ? i : 0;
-
-		public virtual bool GetBoolean (int id) => ResourceTables.GetValue (id) == "true";
-
 		public virtual Android.Graphics.Drawables.Drawable GetDrawable (int id) => Android.Graphics.Drawables.Drawable.FromResourceId (id);
-
-		public virtual Android.Graphics.Drawables.Drawable GetDrawable (int id, Theme theme) => GetDrawable (id);
 
 		/// <summary>The id of a resource by name and type ("drawable", "string" ...); 0 when the app has none.</summary>
 		public virtual int GetIdentifier (string name, string defType, string defPackage)
@@ -637,14 +485,6 @@ namespace Android.Content.Res
 			if (colon >= 0)
 				defType = defType.Substring (colon + 1);
 			return ResourceTables.GetId (defType, name);
-		}
-
-		public virtual string GetResourceEntryName (int resid) => ResourceTables.GetName (resid) ?? throw new NotFoundException ("Unable to find resource ID #0x" + resid.ToString ("x"));
-
-		public virtual string GetResourceName (int resid)
-		{
-			var e = ResourceTables.Lookup (resid) ?? throw new NotFoundException ("Unable to find resource ID #0x" + resid.ToString ("x"));
-			return ResourceTables.PackageName + ":" + e.Type + "/" + e.Name;
 		}
 
 		public partial class NotFoundException : Java.Lang.RuntimeException
@@ -666,18 +506,12 @@ namespace Android.Content.Res
 			}
 
 			public bool ResolveAttribute (int resid, TypedValue outValue, bool resolveRefs) => false;
-
-			public TypedArray ObtainStyledAttributes (int [] attrs) => new TypedArray (null, attrs);
-
-			public TypedArray ObtainStyledAttributes (IAttributeSet set, int [] attrs, int defStyleAttr, int defStyleRes) => new TypedArray (set, attrs);
 		}
 	}
 
 	public partial class Configuration : Java.Lang.Object
 	{
 		public Android.Content.Res.Orientation Orientation = Android.Content.Res.Orientation.Portrait;
-		public int ScreenWidthDp = 411;
-		public int ScreenHeightDp = 731;
 	}
 
 	public enum Orientation
@@ -706,9 +540,6 @@ namespace Android.OS
 
 		T Get<T> (string key, T defaultValue) => standInValues.TryGetValue (key, out var v) && v is T t ? t : defaultValue;
 
-		public int Size () => standInValues.Count;
-		public bool IsEmpty => standInValues.Count == 0;
-		public ICollection<string> KeySet () => standInValues.Keys.ToList ();
 		public bool ContainsKey (string key) => standInValues.ContainsKey (key);
 		public void Remove (string key) => standInValues.Remove (key);
 		public void Clear () => standInValues.Clear ();
@@ -737,29 +568,17 @@ namespace Android.OS
 
 		public void PutString (string key, string value) => standInValues [key] = value;
 		public string GetString (string key) => Get<string> (key, null);
-		public string GetString (string key, string defaultValue) => Get (key, defaultValue);
 		public void PutStringArray (string key, string [] value) => standInValues [key] = value;
 		public string [] GetStringArray (string key) => Get<string []> (key, null);
 		public void PutBoolean (string key, bool value) => standInValues [key] = value;
-		public bool GetBoolean (string key) => Get (key, false);
 		public bool GetBoolean (string key, bool defaultValue) => Get (key, defaultValue);
 		public void PutInt (string key, int value) => standInValues [key] = value;
 		public int GetInt (string key) => Get (key, 0);
 		public int GetInt (string key, int defaultValue) => Get (key, defaultValue);
-		public void PutLong (string key, long value) => standInValues [key] = value;
-		public long GetLong (string key) => Get (key, 0L);
-		public long GetLong (string key, long defaultValue) => Get (key, defaultValue);
 		public void PutDouble (string key, double value) => standInValues [key] = value;
-		public double GetDouble (string key) => Get (key, 0d);
-		public void PutByteArray (string key, byte [] value) => standInValues [key] = value;
 		public byte [] GetByteArray (string key) => Get<byte []> (key, null);
-		public void PutBundle (string key, Bundle value) => standInValues [key] = value;
-		public Bundle GetBundle (string key) => Get<Bundle> (key, null);
 		public void PutParcelable (string key, IParcelable value) => standInValues [key] = value;
 		public Java.Lang.Object GetParcelable (string key) => Get<object> (key, null) as Java.Lang.Object;
-		public void PutSerializable (string key, Java.IO.ISerializable value) => standInValues [key] = value;
-		public void PutStringArrayList (string key, IList<string> value) => standInValues [key] = value?.ToList ();
-		public IList<string> GetStringArrayList (string key) => Get<List<string>> (key, null);
 	}
 
 	public partial class PersistableBundle : BaseBundle
@@ -769,15 +588,12 @@ namespace Android.OS
 	public enum BuildVersionCodes
 	{
 		Base = 1,
-		Lollipop = 21,
 		M = 23,
 		N = 24,
 		O = 26,
 		P = 28,
-		Q = 29,
 		R = 30,
 		S = 31,
-		Tiramisu = 33,
 		UpsideDownCake = 34,
 	}
 
@@ -786,14 +602,10 @@ namespace Android.OS
 	{
 		public static string Manufacturer => "stand-in";
 		public static string Model => "stand-in";
-		public static string Brand => "stand-in";
-		public static string Device => "stand-in";
-		public static string Product => "stand-in";
 
 		public static partial class VERSION
 		{
 			public static BuildVersionCodes SdkInt => BuildVersionCodes.UpsideDownCake;
-			public static string Release => "14";
 		}
 	}
 
@@ -805,8 +617,6 @@ namespace Android.OS
 		}
 
 		public static Looper MainLooper { get; } = new Looper ();
-
-		public static Looper MyLooper () => ActivityManagerStandIn.IsMainThread ? MainLooper : null;
 	}
 
 	/// <summary>Stand-in for android.os.Handler: posts go to the main looper queue; removed callbacks do not run.</summary>
@@ -821,10 +631,6 @@ namespace Android.OS
 		public Handler (Looper looper)
 		{
 		}
-
-		public virtual Looper Looper => Looper.MainLooper;
-
-		public bool Post (Action action) => PostDelayed (action, 0);
 
 		public bool Post (Java.Lang.IRunnable r) => PostDelayed (r, 0);
 
@@ -865,10 +671,6 @@ namespace Android.OS
 			lock (removed)
 				removed.Add (r);
 		}
-
-		public void RemoveCallbacksAndMessages (Java.Lang.Object token)
-		{
-		}
 	}
 
 }
@@ -884,14 +686,9 @@ namespace Android.App
 		public string Theme { get; set; }
 		public string Name { get; set; }
 		public bool NoHistory { get; set; }
-		public bool Exported { get; set; }
 		public bool Enabled { get; set; } = true;
-		public bool AlwaysRetainTaskState { get; set; }
-		public bool ClearTaskOnLaunch { get; set; }
 		public bool ExcludeFromRecents { get; set; }
 		public string Process { get; set; }
-		public string TaskAffinity { get; set; }
-		public string ParentActivity { get; set; }
 		public Android.Content.PM.ConfigChanges ConfigurationChanges { get; set; }
 		public Android.Content.PM.ScreenOrientation ScreenOrientation { get; set; }
 		public Android.Content.PM.LaunchMode LaunchMode { get; set; }
@@ -905,10 +702,6 @@ namespace Android.App
 		public string Icon { get; set; }
 		public string Theme { get; set; }
 		public string Name { get; set; }
-		public bool AllowBackup { get; set; }
-		public bool Debuggable { get; set; }
-		public bool LargeHeap { get; set; }
-		public bool UsesCleartextTraffic { get; set; }
 	}
 
 	[AttributeUsage (AttributeTargets.Class | AttributeTargets.Assembly, AllowMultiple = true)]
@@ -928,19 +721,13 @@ namespace Android.App
 		public string [] Categories { get; set; }
 		public string DataScheme { get; set; }
 		public string DataHost { get; set; }
-		public string DataPath { get; set; }
-		public string DataPathPrefix { get; set; }
-		public string DataMimeType { get; set; }
 		public string Label { get; set; }
-		public int Priority { get; set; }
-		public bool AutoVerify { get; set; }
 	}
 
 	[AttributeUsage (AttributeTargets.Class)]
 	public sealed partial class ServiceAttribute : Attribute
 	{
 		public string Name { get; set; }
-		public bool Exported { get; set; }
 		public bool Enabled { get; set; }
 	}
 }
@@ -950,22 +737,14 @@ namespace Android.Views
 	[Flags]
 	public enum SoftInput
 	{
-		StateUnspecified = 0,
-		StateUnchanged = 1,
 		StateHidden = 2,
-		StateAlwaysHidden = 3,
 		StateVisible = 4,
-		StateAlwaysVisible = 5,
-		AdjustUnspecified = 0,
-		AdjustResize = 16,
 		AdjustPan = 32,
-		AdjustNothing = 48,
 	}
 
 	[Flags]
 	public enum GravityFlags
 	{
-		NoGravity = 0,
 		Left = 3,
 		Right = 5,
 		Top = 48,
@@ -975,8 +754,6 @@ namespace Android.Views
 		Center = 17,
 		Start = 8388611,
 		End = 8388613,
-		FillHorizontal = 7,
-		FillVertical = 112,
 		Fill = 119,
 	}
 
@@ -987,39 +764,24 @@ namespace Android.Views
 		Move = 2,
 		Cancel = 3,
 		Outside = 4,
-		PointerDown = 5,
-		PointerUp = 6,
 	}
 
 	public partial class MotionEvent
 	{
 		MotionEventActions standInAction;
 		float standInX, standInY;
-		long standInDownTime, standInEventTime;
 
 		public static MotionEvent Obtain (long downTime, long eventTime, MotionEventActions action, float x, float y, int metaState)
 		{
 			return new MotionEvent (IntPtr.Zero, JniHandleOwnership.DoNotTransfer) {
-				standInAction = action, standInX = x, standInY = y, standInDownTime = downTime, standInEventTime = eventTime,
+				standInAction = action, standInX = x, standInY = y,
 			};
 		}
 
-		public static MotionEvent Obtain (long downTime, long eventTime, int action, float x, float y, int metaState) =>
-			Obtain (downTime, eventTime, (MotionEventActions) action, x, y, metaState);
-
 		public MotionEventActions Action => standInAction;
-		public MotionEventActions ActionMasked => standInAction;
 		public float GetX () => standInX;
 		public float GetY () => standInY;
 		public float RawX => standInX;
-		public float RawY => standInY;
-		public long DownTime => standInDownTime;
-		public long EventTime => standInEventTime;
-		public int PointerCount => 1;
-
-		public void Recycle ()
-		{
-		}
 	}
 
 	public enum Keycode
@@ -1027,7 +789,6 @@ namespace Android.Views
 		Unknown = 0,
 		Back = 4,
 		Enter = 66,
-		Del = 67,
 	}
 
 	public enum KeyEventActions

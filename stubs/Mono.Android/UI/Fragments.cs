@@ -44,20 +44,12 @@ namespace AndroidX.Fragment.App
 
 		public virtual Context Context => StandInManager?.StandInHost;
 
-		public FragmentActivity RequireActivity () => Activity ?? throw new Java.Lang.RuntimeException ("Fragment " + this + " not attached to an activity.");
-
 		public Context RequireContext () => Context ?? throw new Java.Lang.RuntimeException ("Fragment " + this + " not attached to a context.");
-
-		public View RequireView () => View ?? throw new Java.Lang.RuntimeException ("Fragment " + this + " did not return a View from onCreateView()");
 
 		public virtual Android.Content.Res.Resources Resources => RequireContext ().Resources;
 
-		public string GetString (int resId) => RequireContext ().GetString (resId);
-
 		/// <summary>The manager this fragment is added to.</summary>
 		public virtual FragmentManager FragmentManager => StandInManager;
-
-		public virtual FragmentManager ParentFragmentManager => StandInManager ?? throw new Java.Lang.RuntimeException ("Fragment " + this + " not associated with a fragment manager.");
 
 		public virtual FragmentManager ChildFragmentManager {
 			get {
@@ -67,23 +59,16 @@ namespace AndroidX.Fragment.App
 			}
 		}
 
-		public virtual Fragment ParentFragment => StandInManager?.StandInParent;
-
 		public virtual bool IsAdded => StandInAdded && StandInManager != null;
 		public virtual bool IsHidden => StandInHidden;
 		public virtual bool IsDetached => StandInDetached;
 		public virtual bool IsRemoving => StandInRemoving;
 		public virtual bool IsResumed => StandInLevel >= 4;
-		public virtual bool IsInLayout => false;
-		public virtual bool IsStateSaved => StandInManager?.IsStateSaved ?? false;
 
 		public virtual bool IsVisible => IsAdded && !IsHidden && View != null && View.IsAttachedToWindow && View.Visibility == ViewStates.Visible;
 
 		public virtual bool UserVisibleHint { get; set; } = true;
-		public virtual bool RetainInstance { get; set; }
 		internal bool StandInHasOptionsMenu;
-
-		public virtual void SetHasOptionsMenu (bool hasMenu) => HasOptionsMenu = hasMenu;
 
 		public virtual LayoutInflater LayoutInflater => LayoutInflater.From (Context);
 
@@ -150,31 +135,11 @@ namespace AndroidX.Fragment.App
 		{
 		}
 
-		public virtual void OnSaveInstanceState (Bundle outState)
-		{
-		}
-
-		public virtual void OnActivityResult (int requestCode, int resultCode, Intent data)
-		{
-		}
-
-		public virtual void OnRequestPermissionsResult (int requestCode, string [] permissions, Android.Content.PM.Permission [] grantResults)
-		{
-		}
-
 		public virtual void OnCreateOptionsMenu (IMenu menu, MenuInflater inflater)
 		{
 		}
 
 		public virtual bool OnOptionsItemSelected (IMenuItem item) => false;
-
-		public virtual void StartActivity (Intent intent) => RequireContext ().StartActivity (intent);
-
-		public virtual void StartActivityForResult (Intent intent, int requestCode)
-		{
-			if (Activity is Android.App.Activity a)
-				a.StartActivityForResult (intent, requestCode);
-		}
 
 		/// <summary>Moves the fragment toward the given level (see StandInLevel), running its lifecycle methods in order.</summary>
 		internal void StandInMoveTo (int target)
@@ -270,10 +235,6 @@ namespace AndroidX.Fragment.App
 	public partial class FragmentActivity
 	{
 		public virtual FragmentManager SupportFragmentManager => StandInFragments;
-
-		public virtual void OnAttachFragment (Fragment fragment)
-		{
-		}
 	}
 
 	public partial class FragmentManager
@@ -338,11 +299,6 @@ namespace AndroidX.Fragment.App
 		public virtual IBackStackEntry GetBackStackEntryAt (int index) => backStack [index];
 
 		public virtual FragmentTransaction BeginTransaction () => new FragmentTransaction (this);
-
-		public virtual Fragment FindFragmentById (int id)
-		{
-			return added.LastOrDefault (f => f.StandInContainerId == id) ?? active.LastOrDefault (f => f.StandInContainerId == id);
-		}
 
 		public virtual Fragment FindFragmentByTag (string tag)
 		{
@@ -552,11 +508,6 @@ namespace AndroidX.Fragment.App
 		readonly List<(Op Op, Fragment Fragment, int ContainerId, string Tag)> undo = new List<(Op, Fragment, int, string)> ();
 		bool committed;
 
-		public const int TransitFragmentOpen = 4097;
-		public const int TransitFragmentClose = 8194;
-		public const int TransitFragmentFade = 4099;
-		public const int TransitNone = 0;
-
 		internal FragmentTransaction (FragmentManager manager)
 		{
 			this.manager = manager;
@@ -564,8 +515,6 @@ namespace AndroidX.Fragment.App
 
 		internal bool AddToBackStackRequested { get; private set; }
 		internal string BackStackName { get; private set; }
-
-		public virtual bool IsEmpty => ops.Count == 0;
 
 		FragmentTransaction AddOp (Op op, Fragment f, int containerId = 0, string tag = null)
 		{
@@ -578,7 +527,6 @@ namespace AndroidX.Fragment.App
 		public virtual FragmentTransaction Add (Fragment fragment, string tag) => AddOp (Op.Add, fragment, 0, tag);
 		public virtual FragmentTransaction Add (int containerViewId, Fragment fragment) => AddOp (Op.Add, fragment, containerViewId);
 		public virtual FragmentTransaction Add (int containerViewId, Fragment fragment, string tag) => AddOp (Op.Add, fragment, containerViewId, tag);
-		public virtual FragmentTransaction Replace (int containerViewId, Fragment fragment) => AddOp (Op.Replace, fragment, containerViewId);
 		public virtual FragmentTransaction Replace (int containerViewId, Fragment fragment, string tag) => AddOp (Op.Replace, fragment, containerViewId, tag);
 		public virtual FragmentTransaction Remove (Fragment fragment) => AddOp (Op.Remove, fragment);
 		public virtual FragmentTransaction Show (Fragment fragment) => AddOp (Op.Show, fragment);
@@ -593,28 +541,11 @@ namespace AndroidX.Fragment.App
 			return this;
 		}
 
-		public virtual FragmentTransaction DisallowAddToBackStack ()
-		{
-			AddToBackStackRequested = false;
-			return this;
-		}
-
-		public virtual FragmentTransaction SetCustomAnimations (int enter, int exit) => this;
-		public virtual FragmentTransaction SetCustomAnimations (int enter, int exit, int popEnter, int popExit) => this;
-		public virtual FragmentTransaction SetTransition (int transit) => this;
-		public virtual FragmentTransaction SetReorderingAllowed (bool reorderingAllowed) => this;
-		public virtual FragmentTransaction SetPrimaryNavigationFragment (Fragment fragment) => this;
-		public virtual FragmentTransaction RunOnCommit (Java.Lang.IRunnable runnable)
-		{
-			onCommit.Add (runnable);
-			return this;
-		}
 		readonly List<Java.Lang.IRunnable> onCommit = new List<Java.Lang.IRunnable> ();
 
 		public virtual int Commit () => CommitCore (false);
 		public virtual int CommitAllowingStateLoss () => CommitCore (false);
 		public virtual void CommitNow () => CommitCore (true);
-		public virtual void CommitNowAllowingStateLoss () => CommitCore (true);
 
 		int CommitCore (bool now)
 		{
@@ -690,10 +621,7 @@ namespace AndroidX.Fragment.App
 
 	public partial class DialogFragment
 	{
-		public const int StyleNormal = 0;
 		public const int StyleNoTitle = 1;
-		public const int StyleNoFrame = 2;
-		public const int StyleNoInput = 3;
 
 		Dialog standInDialog;
 		bool dismissed;
@@ -725,14 +653,6 @@ namespace AndroidX.Fragment.App
 			transaction.Add (this, tag);
 			return transaction.Commit ();
 		}
-
-		public virtual void ShowNow (FragmentManager manager, string tag)
-		{
-			dismissed = false;
-			manager.BeginTransaction ().Add (this, tag).CommitNow ();
-		}
-
-		public virtual void Dismiss () => DismissInternal ();
 
 		public virtual void DismissAllowingStateLoss () => DismissInternal ();
 

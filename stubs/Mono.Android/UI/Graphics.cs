@@ -4,7 +4,6 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
-using System.Linq;
 using Android.Content;
 using Android.Content.Res;
 using Android.Runtime;
@@ -17,44 +16,19 @@ namespace Android.Graphics
 		readonly int argb;
 
 		public Color (int argb) { this.argb = argb; }
-		public Color (uint argb) { this.argb = unchecked ((int) argb); }
-		public Color (byte r, byte g, byte b) : this (r, g, b, (byte) 255) { }
 		public Color (int r, int g, int b) : this ((byte) r, (byte) g, (byte) b, (byte) 255) { }
 		public Color (int r, int g, int b, int a) : this ((byte) r, (byte) g, (byte) b, (byte) a) { }
 		public Color (byte r, byte g, byte b, byte a) { argb = (a << 24) | (r << 16) | (g << 8) | b; }
 
 		public byte A => (byte) ((argb >> 24) & 0xFF);
 		public byte R => (byte) ((argb >> 16) & 0xFF);
-		public byte G => (byte) ((argb >> 8) & 0xFF);
 		public byte B => (byte) (argb & 0xFF);
 
 		public int ToArgb () => argb;
 
-		public static Color Argb (int alpha, int red, int green, int blue) => new Color (red, green, blue, alpha);
-		public static Color Rgb (int red, int green, int blue) => new Color (red, green, blue);
-		public static int GetAlphaComponent (int color) => (color >> 24) & 0xFF;
-		public static int GetRedComponent (int color) => (color >> 16) & 0xFF;
-		public static int GetGreenComponent (int color) => (color >> 8) & 0xFF;
-		public static int GetBlueComponent (int color) => color & 0xFF;
-
-		public static Color ParseColor (string colorString)
-		{
-			var v = ResourceTables.ParseColor (colorString);
-			if (v == 0 && !string.Equals (colorString, "#00000000", StringComparison.OrdinalIgnoreCase))
-				throw new ArgumentException ("Unknown color");
-			return new Color (v);
-		}
-
 		public static Color Black => new Color (unchecked ((int) 0xFF000000));
 		public static Color White => new Color (unchecked ((int) 0xFFFFFFFF));
 		public static Color Red => new Color (unchecked ((int) 0xFFFF0000));
-		public static Color Green => new Color (unchecked ((int) 0xFF00FF00));
-		public static Color Blue => new Color (unchecked ((int) 0xFF0000FF));
-		public static Color Gray => new Color (unchecked ((int) 0xFF888888));
-		public static Color LightGray => new Color (unchecked ((int) 0xFFCCCCCC));
-		public static Color DarkGray => new Color (unchecked ((int) 0xFF444444));
-		public static Color Yellow => new Color (unchecked ((int) 0xFFFFFF00));
-		public static Color Transparent => new Color (0);
 
 		public static implicit operator int (Color c) => c.argb;
 		public static explicit operator Color (int argb) => new Color (argb);
@@ -73,22 +47,14 @@ namespace Android.Graphics
 
 		public Rect () { }
 		public Rect (int left, int top, int right, int bottom) { Left = left; Top = top; Right = right; Bottom = bottom; }
-		public Rect (Rect r) : this (r.Left, r.Top, r.Right, r.Bottom) { }
 
 		public int Width () => Right - Left;
 		public int Height () => Bottom - Top;
-		public int CenterX () => (Left + Right) / 2;
-		public int CenterY () => (Top + Bottom) / 2;
-		public bool Contains (int x, int y) => x >= Left && x < Right && y >= Top && y < Bottom;
 		public void Set (int left, int top, int right, int bottom) { Left = left; Top = top; Right = right; Bottom = bottom; }
 	}
 
 	public partial class RectF
 	{
-		public float Width () => Right - Left;
-		public float Height () => Bottom - Top;
-		public float CenterX () => (Left + Right) / 2;
-		public float CenterY () => (Top + Bottom) / 2;
 		public void Set (float left, float top, float right, float bottom) { Left = left; Top = top; Right = right; Bottom = bottom; }
 	}
 
@@ -96,29 +62,21 @@ namespace Android.Graphics
 	{
 		public float X, Y;
 		public PointF () { }
-		public PointF (float x, float y) { X = x; Y = y; }
 	}
 
 	public partial class Paint
 	{
-		public Paint (PaintFlags flags) { Flags = flags; }
-
 		public virtual PaintFlags Flags { get; set; }
 		public virtual Color Color { get; set; }
 		public virtual float StrokeWidth { get; set; }
 		public virtual float TextSize { get; set; }
 		public virtual bool AntiAlias { get; set; }
-		public virtual int Alpha { get; set; } = 255;
-		public virtual Shader Shader { get; private set; }
 		public virtual Typeface Typeface { get; private set; }
 		public virtual Style StyleValue { get; private set; }
 		public virtual Align TextAlign { get; set; }
-		public virtual Cap StrokeCap { get; set; }
 
 		public virtual void SetStyle (Style style) => StyleValue = style;
-		public virtual Shader SetShader (Shader shader) => Shader = shader;
 		public virtual Typeface SetTypeface (Typeface typeface) => Typeface = typeface;
-		public virtual void SetARGB (int a, int r, int g, int b) => Color = new Color (r, g, b, a);
 		public virtual float MeasureText (string text) => (text?.Length ?? 0) * TextSize * 0.5f;
 		public virtual void GetTextBounds (string text, int start, int end, Rect bounds) => bounds.Set (0, 0, (int) MeasureText (text?.Substring (start, end - start)), (int) TextSize);
 
@@ -128,7 +86,6 @@ namespace Android.Graphics
 			readonly string name;
 			public static readonly Style Fill = new Style ("FILL");
 			public static readonly Style Stroke = new Style ("STROKE");
-			public static readonly Style FillAndStroke = new Style ("FILL_AND_STROKE");
 			public override string ToString () => name;
 		}
 
@@ -137,18 +94,6 @@ namespace Android.Graphics
 			Align (string n) { name = n; }
 			readonly string name;
 			public static readonly Align Left = new Align ("LEFT");
-			public static readonly Align Center = new Align ("CENTER");
-			public static readonly Align Right = new Align ("RIGHT");
-			public override string ToString () => name;
-		}
-
-		public sealed partial class Cap : Java.Lang.Object
-		{
-			Cap (string n) { name = n; }
-			readonly string name;
-			public static readonly Cap Butt = new Cap ("BUTT");
-			public static readonly Cap Round = new Cap ("ROUND");
-			public static readonly Cap Square = new Cap ("SQUARE");
 			public override string ToString () => name;
 		}
 	}
@@ -157,8 +102,6 @@ namespace Android.Graphics
 	public enum PaintFlags
 	{
 		AntiAlias = 1,
-		FilterBitmap = 2,
-		Dither = 4,
 	}
 
 	/// <summary>Drawing calls do nothing.</summary>
@@ -184,31 +127,12 @@ namespace Android.Graphics
 		{
 			TileMode () { }
 			public static readonly TileMode Clamp = new TileMode ();
-			public static readonly TileMode Mirror = new TileMode ();
-			public static readonly TileMode Repeat = new TileMode ();
 		}
 	}
 
 	public partial class LinearGradient : Shader
 	{
-		public LinearGradient (float x0, float y0, float x1, float y1, int [] colors, float [] positions, Shader.TileMode tile) { }
 		public LinearGradient (float x0, float y0, float x1, float y1, Color color0, Color color1, Shader.TileMode tile) { }
-	}
-
-	public partial class PorterDuff : Java.Lang.Object
-	{
-		public sealed partial class Mode : Java.Lang.Object
-		{
-			Mode () { }
-			public static readonly Mode SrcIn = new Mode ();
-			public static readonly Mode SrcAtop = new Mode ();
-			public static readonly Mode Multiply = new Mode ();
-			public static readonly Mode SrcOver = new Mode ();
-		}
-	}
-
-	public partial class ColorFilter : Java.Lang.Object
-	{
 	}
 
 	public enum TypefaceStyle
@@ -216,7 +140,6 @@ namespace Android.Graphics
 		Normal = 0,
 		Bold = 1,
 		Italic = 2,
-		BoldItalic = 3,
 	}
 
 	public partial class Typeface : Java.Lang.Object
@@ -225,14 +148,9 @@ namespace Android.Graphics
 
 		public string NameStandIn { get; }
 		public virtual TypefaceStyle Style { get; }
-		public virtual bool IsBold => (Style & TypefaceStyle.Bold) != 0;
 
 		public static Typeface Create (string familyName, TypefaceStyle style) => new Typeface (familyName, style);
 		public static Typeface Create (Typeface family, TypefaceStyle style) => new Typeface (family?.NameStandIn, style);
-		public static Typeface CreateFromAsset (AssetManager mgr, string path) => new Typeface (path, TypefaceStyle.Normal);
-		public static Typeface CreateFromFile (string path) => new Typeface (path, TypefaceStyle.Normal);
-
-		internal static Typeface FromResource (int id) => new Typeface (ResourceTables.GetName (id), TypefaceStyle.Normal);
 	}
 
 	public partial class Bitmap
@@ -250,13 +168,9 @@ namespace Android.Graphics
 
 		public int Width => standInWidth;
 		public int Height => standInHeight;
-		public Config GetConfig () => standInConfig;
 		public bool IsRecycled { get; private set; }
-		public int ByteCount => standInWidth * standInHeight * 4;
 
 		public void Recycle () => IsRecycled = true;
-
-		public static Bitmap CreateBitmap (int width, int height, Config config) => StandInCreate (width, height, config);
 
 		public static Bitmap CreateBitmap (Android.Util.DisplayMetrics display, int width, int height, Config config) => StandInCreate (width, height, config);
 
@@ -280,8 +194,6 @@ namespace Android.Graphics
 			Config (string n) { name = n; }
 			readonly string name;
 			public static readonly Config Argb8888 = new Config ("ARGB_8888");
-			public static readonly Config Rgb565 = new Config ("RGB_565");
-			public static readonly Config Alpha8 = new Config ("ALPHA_8");
 			public override string ToString () => name;
 		}
 
@@ -291,7 +203,6 @@ namespace Android.Graphics
 			readonly string name;
 			public static readonly CompressFormat Jpeg = new CompressFormat ("JPEG");
 			public static readonly CompressFormat Png = new CompressFormat ("PNG");
-			public static readonly CompressFormat Webp = new CompressFormat ("WEBP");
 			public override string ToString () => name;
 		}
 	}
@@ -317,8 +228,6 @@ namespace Android.Graphics
 			Array.Copy (data, offset, bytes, 0, length);
 			return Decode (bytes, opts);
 		}
-
-		public static Bitmap DecodeStream (Stream stream) => DecodeStream (stream, null, null);
 
 		public static Bitmap DecodeStream (Stream stream, Rect outPadding, Options opts)
 		{
@@ -393,7 +302,7 @@ namespace Android.Graphics
 
 namespace Android.Graphics.Drawables
 {
-	/// <summary>Stand-in for android.graphics.drawable.Drawable: keeps bounds, tint and the resource it came from; draws nothing.</summary>
+	/// <summary>Stand-in for android.graphics.drawable.Drawable: keeps bounds and the resource it came from; draws nothing.</summary>
 	public abstract partial class Drawable : Java.Lang.Object
 	{
 		/// <summary>The resource name the drawable was loaded from (for the view-tree dump), or null.</summary>
@@ -402,41 +311,10 @@ namespace Android.Graphics.Drawables
 		public virtual Rect Bounds { get; set; } = new Rect ();
 		public virtual int IntrinsicWidth => -1;
 		public virtual int IntrinsicHeight => -1;
-		public virtual int Alpha { get; set; } = 255;
-		public virtual int [] GetState () => state;
-		int [] state = Array.Empty<int> ();
 
 		public virtual void SetBounds (int left, int top, int right, int bottom) => Bounds = new Rect (left, top, right, bottom);
 
 		public virtual void Draw (Canvas canvas)
-		{
-		}
-
-		public virtual bool SetState (int [] stateSet)
-		{
-			state = stateSet ?? Array.Empty<int> ();
-			return true;
-		}
-
-		public virtual void SetTint (int tintColor)
-		{
-		}
-
-		public virtual void SetTintList (ColorStateList tint)
-		{
-		}
-
-		public virtual void SetColorFilter (Color color, PorterDuff.Mode mode)
-		{
-		}
-
-		public virtual void SetColorFilter (ColorFilter colorFilter)
-		{
-		}
-
-		public virtual Drawable Mutate () => this;
-
-		public virtual void InvalidateSelf ()
 		{
 		}
 
@@ -469,19 +347,15 @@ namespace Android.Graphics.Drawables
 	{
 		public PaintDrawable () { }
 		public PaintDrawable (Color color) { Paint.Color = color; }
-		public virtual void SetCornerRadius (float radius) { }
 	}
 
 	public partial class ShapeDrawable : Drawable
 	{
 		public ShapeDrawable () { }
-		public ShapeDrawable (Shapes.Shape s) { Shape = s; }
 		public virtual Shapes.Shape Shape { get; set; }
 		public virtual Paint Paint { get; } = new Paint ();
 		public virtual ShaderFactory ShaderFactoryValue { get; private set; }
 		public virtual void SetShaderFactory (ShaderFactory fact) => ShaderFactoryValue = fact;
-		public virtual void SetIntrinsicWidth (int width) { }
-		public virtual void SetIntrinsicHeight (int height) { }
 
 		public abstract partial class ShaderFactory : Java.Lang.Object
 		{
@@ -492,9 +366,7 @@ namespace Android.Graphics.Drawables
 	public partial class GradientDrawable : Drawable
 	{
 		public GradientDrawable () { }
-		public virtual void SetColor (int argb) { }
 		public virtual void SetColor (Color argb) { }
-		public virtual void SetColor (ColorStateList colorStateList) { }
 		public virtual void SetCornerRadius (float radius) { }
 		public virtual void SetStroke (int width, Color color) { }
 		public virtual void SetShape (ShapeType shape) { }
@@ -503,9 +375,6 @@ namespace Android.Graphics.Drawables
 	public enum ShapeType
 	{
 		Rectangle = 0,
-		Oval = 1,
-		Line = 2,
-		Ring = 3,
 	}
 
 	public partial class BitmapDrawable : Drawable
@@ -524,19 +393,11 @@ namespace Android.Graphics.Drawables
 		public StateListDrawable () { }
 
 		public virtual void AddState (int [] stateSet, Drawable drawable) => states.Add ((stateSet, drawable));
-
-		public virtual int StateCount => states.Count;
 	}
 
 	public partial class LayerDrawable : Drawable
 	{
-		readonly Drawable [] layers;
-
-		public LayerDrawable (Drawable [] layers) { this.layers = layers ?? Array.Empty<Drawable> (); }
-
-		public virtual int NumberOfLayers => layers.Length;
-
-		public virtual Drawable GetDrawable (int index) => layers [index];
+		public LayerDrawable (Drawable [] layers) { }
 
 		public virtual void SetLayerInset (int index, int l, int t, int r, int b) { }
 	}
@@ -552,45 +413,23 @@ namespace Android.Graphics.Drawables.Shapes
 	public partial class RectShape : Shape
 	{
 	}
-
-	public partial class OvalShape : RectShape
-	{
-	}
-
-	public partial class RoundRectShape : RectShape
-	{
-		public RoundRectShape (float [] outerRadii, RectF inset, float [] innerRadii) { }
-	}
 }
 
 namespace Android.Content.Res
 {
-	/// <summary>Stand-in for android.content.res.ColorStateList: colours by state set; the default is the last entry's or the first one's.</summary>
+	/// <summary>Stand-in for android.content.res.ColorStateList: the default colour is the last entry's.</summary>
 	public partial class ColorStateList : Java.Lang.Object
 	{
-		readonly int [] [] states;
 		readonly int [] colors;
 
 		public ColorStateList (int [] [] states, int [] colors)
 		{
-			this.states = states ?? Array.Empty<int []> ();
 			this.colors = colors ?? Array.Empty<int> ();
 		}
 
 		public static ColorStateList ValueOf (Android.Graphics.Color color) => new ColorStateList (new [] { Array.Empty<int> () }, new [] { color.ToArgb () });
 
 		public virtual int DefaultColor => colors.Length == 0 ? 0 : colors [colors.Length - 1];
-
-		public virtual int GetColorForState (int [] stateSet, int defaultColor)
-		{
-			for (int i = 0; i < states.Length && i < colors.Length; i++) {
-				if (states [i].All (s => s > 0 ? (stateSet?.Contains (s) ?? false) : !(stateSet?.Contains (-s) ?? false)))
-					return colors [i];
-			}
-			return defaultColor;
-		}
-
-		public virtual bool IsStateful => states.Length > 1;
 	}
 
 	public partial class AssetManager : Java.Lang.Object

@@ -30,10 +30,6 @@ namespace Java.Lang
 		public IllegalStateException ()
 		{
 		}
-
-		public IllegalStateException (string message) : base (message)
-		{
-		}
 	}
 }
 
@@ -177,8 +173,6 @@ namespace Java.Util.Regex
 
 		public Matcher Matcher (Java.Lang.ICharSequence input) => new Matcher (regex, input?.ToString () ?? "");
 
-		public Matcher Matcher (string input) => new Matcher (regex, input ?? "");
-
 		static readonly System.Text.RegularExpressions.Regex possessive = new System.Text.RegularExpressions.Regex (
 			@"(\[(?:\\.|[^\]])*\]|\\.|\((?:[^()]|\([^()]*\))*\)|[^\\()\[\]{}*+?|])(\{\d+(?:,\d*)?\}|\*|\+|\?)\+");
 
@@ -224,11 +218,6 @@ namespace Org.Json
 		}
 
 		public virtual JSONObject Put (string name, string value) => StandInPut (name, value);
-		public virtual JSONObject Put (string name, bool value) => StandInPut (name, value);
-		public virtual JSONObject Put (string name, int value) => StandInPut (name, value);
-		public virtual JSONObject Put (string name, long value) => StandInPut (name, value);
-		public virtual JSONObject Put (string name, double value) => StandInPut (name, value);
-		public virtual JSONObject Put (string name, Java.Lang.Object value) => StandInPut (name, value);
 
 		/// <summary>The object as compact JSON text, as JSONObject.toString() writes it.</summary>
 		public override string ToString ()

@@ -44,34 +44,6 @@ namespace Android.Util
 			}
 			return null;
 		}
-
-		public int AttributeCount => attributes.Count;
-
-		public string GetAttributeName (int index) => attributes.Keys.ElementAtOrDefault (index);
-
-		public string GetAttributeValue (int index) => attributes.Values.ElementAtOrDefault (index);
-
-		public string GetAttributeValue (string @namespace, string name) => GetRaw (name);
-
-		public int GetAttributeResourceValue (string @namespace, string attribute, int defaultValue)
-		{
-			var id = ResourceTables.ResolveReference (GetRaw (attribute));
-			return id != 0 ? id : defaultValue;
-		}
-
-		public bool GetAttributeBooleanValue (string @namespace, string attribute, bool defaultValue)
-		{
-			var raw = ResourceTables.ResolveText (GetRaw (attribute));
-			return bool.TryParse (raw, out var b) ? b : defaultValue;
-		}
-
-		public int GetAttributeIntValue (string @namespace, string attribute, int defaultValue)
-		{
-			var raw = ResourceTables.ResolveText (GetRaw (attribute));
-			return int.TryParse (raw, out var i) ? i : defaultValue;
-		}
-
-		public string IdAttribute => GetRaw ("id");
 	}
 }
 
@@ -94,43 +66,17 @@ namespace Android.Content.Res
 				}
 		}
 
-		public int Length () => raw.Length;
-
-		public int IndexCount => raw.Count (r => r != null);
-
 		public bool HasValue (int index) => index >= 0 && index < raw.Length && raw [index] != null;
 
 		string Raw (int index) => HasValue (index) ? raw [index] : null;
 
 		public string GetString (int index) => ResourceTables.ResolveText (Raw (index));
 
-		public string GetText (int index) => GetString (index);
-
 		public bool GetBoolean (int index, bool defValue) => bool.TryParse (GetString (index), out var b) ? b : defValue;
-
-		public int GetInt (int index, int defValue) => int.TryParse (GetString (index), out var i) ? i : defValue;
-
-		public int GetInteger (int index, int defValue) => GetInt (index, defValue);
-
-		public float GetFloat (int index, float defValue) =>
-			float.TryParse (GetString (index), System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out var f) ? f : defValue;
 
 		public Android.Graphics.Color GetColor (int index, int defValue) => new Android.Graphics.Color (HasValue (index) ? ResourceTables.ParseColor (Raw (index)) : defValue);
 
-		public float GetDimension (int index, float defValue) => HasValue (index) ? ResourceTables.ParseDimension (Raw (index)) : defValue;
-
 		public int GetDimensionPixelSize (int index, int defValue) => HasValue (index) ? (int) ResourceTables.ParseDimension (Raw (index)) : defValue;
-
-		public int GetDimensionPixelOffset (int index, int defValue) => GetDimensionPixelSize (index, defValue);
-
-		public int GetResourceId (int index, int defValue)
-		{
-			var id = ResourceTables.ResolveReference (Raw (index));
-			return id != 0 ? id : defValue;
-		}
-
-		public Android.Graphics.Drawables.Drawable GetDrawable (int index) =>
-			HasValue (index) ? Android.Graphics.Drawables.Drawable.FromReference (Raw (index)) : null;
 
 		public void Recycle ()
 		{
@@ -156,8 +102,6 @@ namespace Android.Views
 		public virtual Context Context => context;
 
 		public static LayoutInflater From (Context context) => new LayoutInflater (context, true);
-
-		public virtual LayoutInflater CloneInContext (Context newContext) => new LayoutInflater (newContext, true);
 
 		/// <summary>
 		/// Hook for other stand-ins (e.g. a binding library): asked first to create the view of an element.

@@ -20,10 +20,7 @@ namespace Android.Views
 	public enum ShowAsAction
 	{
 		Never = 0,
-		IfRoom = 1,
 		Always = 2,
-		WithText = 4,
-		CollapseActionView = 8,
 	}
 
 	public partial interface IMenu : IJavaObject
@@ -247,7 +244,6 @@ namespace AndroidX.AppCompat.App
 		public virtual View CustomView { get; private set; }
 		public virtual bool HomeAsUpEnabled { get; private set; }
 		public virtual bool ShowHomeEnabled { get; private set; }
-		public virtual float Elevation { get; set; }
 
 		public virtual void Show ()
 		{
@@ -265,13 +261,6 @@ namespace AndroidX.AppCompat.App
 
 		public virtual void SetDisplayHomeAsUpEnabled (bool showHomeAsUp) => HomeAsUpEnabled = showHomeAsUp;
 		public virtual void SetDisplayShowHomeEnabled (bool showHome) => ShowHomeEnabled = showHome;
-		public virtual void SetDisplayShowTitleEnabled (bool showTitle) { }
-		public virtual void SetDisplayShowCustomEnabled (bool showCustom) { }
-		public virtual void SetHomeAsUpIndicator (Drawable indicator) { }
-		public virtual void SetHomeAsUpIndicator (int resId) { }
-		public virtual void SetCustomView (View view) => CustomView = view;
-		public virtual void SetCustomView (int resId) => CustomView = LayoutInflater.From (Android.App.ActivityManagerStandIn.CurrentContext).Inflate (resId, null);
-		public virtual int DisplayOptions { get; set; }
 	}
 
 	public partial class AppCompatActivity
@@ -300,8 +289,6 @@ namespace AndroidX.AppCompat.App
 					supportActionBar.Title = value;
 			}
 		}
-
-		public virtual void SupportInvalidateOptionsMenu () => InvalidateOptionsMenu ();
 	}
 }
 
@@ -346,52 +333,8 @@ namespace AndroidX.AppCompat.Widget
 			}
 		}
 
-		public virtual string Subtitle { get; set; }
-
-		public virtual Drawable NavigationIcon { get; set; }
-
 		public virtual IMenu Menu => menu ??= new StandInMenu (Context);
 		StandInMenu menu;
-
-		public event EventHandler<NavigationClickEventArgs> NavigationClick;
-
-		public virtual void SetNavigationOnClickListener (IOnClickListener listener) => navigationListener = listener;
-		IOnClickListener navigationListener;
-
-		public virtual void SetTitleTextColor (Android.Graphics.Color color) => titleView?.SetTextColor (color);
-
-		public virtual void InflateMenu (int resId) => ((StandInMenu) Menu).InflateFrom (resId);
-
-		/// <summary>Taps the navigation (up) icon.</summary>
-		public bool StandInTapNavigation ()
-		{
-			if (navigationListener != null) {
-				navigationListener.OnClick (this);
-				return true;
-			}
-			if (NavigationClick != null) {
-				NavigationClick (this, new NavigationClickEventArgs (this));
-				return true;
-			}
-			return StandInActivity?.OnOptionsItemSelected (new StandInMenuItem (global::Android.Resource.Id.Home, null)) ?? false;
-		}
-
-		public partial class NavigationClickEventArgs : EventArgs
-		{
-			public NavigationClickEventArgs (View view) { View = view; }
-			public View View { get; }
-		}
-
-		public new partial class LayoutParams : AndroidX.AppCompat.App.ActionBar.LayoutParams
-		{
-			public LayoutParams (int width, int height) : base (width, height)
-			{
-			}
-
-			public LayoutParams (Context c, IAttributeSet attrs) : base (c, attrs)
-			{
-			}
-		}
 	}
 }
 
@@ -401,15 +344,9 @@ namespace AndroidX.AppCompat.App
 	{
 		public partial class LayoutParams : ViewGroup.MarginLayoutParams
 		{
-			public LayoutParams (int width, int height) : base (width, height)
-			{
-			}
-
 			public LayoutParams (Context c, IAttributeSet attrs) : base (c, attrs)
 			{
 			}
-
-			public int Gravity { get; set; }
 		}
 	}
 }

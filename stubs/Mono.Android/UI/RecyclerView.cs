@@ -7,7 +7,6 @@ using System.Collections.Generic;
 using System.Linq;
 using Android.Content;
 using Android.Graphics;
-using Android.Runtime;
 using Android.Util;
 using Android.Views;
 
@@ -16,14 +15,11 @@ namespace AndroidX.RecyclerView.Widget
 	public partial class RecyclerView : Android.App.IItemTapStandIn
 	{
 		public const int Horizontal = 0;
-		public const int Vertical = 1;
 		public const int NoPosition = -1;
 
 		Adapter standInAdapter;
-		LayoutManager standInLayoutManager;
 		StandInObserver observer;
 		readonly List<ItemDecoration> decorations = new List<ItemDecoration> ();
-		readonly List<OnScrollListener> scrollListeners = new List<OnScrollListener> ();
 		readonly List<IOnItemTouchListener> itemTouchListeners = new List<IOnItemTouchListener> ();
 		readonly List<ViewHolder> holders = new List<ViewHolder> ();
 
@@ -43,44 +39,19 @@ namespace AndroidX.RecyclerView.Widget
 			StandInRebind ();
 		}
 
-		public virtual void SwapAdapter (Adapter adapter, bool removeAndRecycleExistingViews) => SetAdapter (adapter);
-
-		public virtual LayoutManager GetLayoutManager () => standInLayoutManager;
-
 		public virtual void SetLayoutManager (LayoutManager layout)
 		{
-			standInLayoutManager = layout;
 			if (layout != null)
 				layout.StandInRecyclerView = this;
 		}
 
 		public virtual void AddItemDecoration (ItemDecoration decor) => decorations.Add (decor);
-		public virtual void AddItemDecoration (ItemDecoration decor, int index) => decorations.Insert (Math.Min (index, decorations.Count), decor);
-		public virtual void RemoveItemDecoration (ItemDecoration decor) => decorations.Remove (decor);
-		public virtual int ItemDecorationCount => decorations.Count;
 
-		public virtual void AddOnScrollListener (OnScrollListener listener) => scrollListeners.Add (listener);
-		public virtual void RemoveOnScrollListener (OnScrollListener listener) => scrollListeners.Remove (listener);
-		public virtual void ClearOnScrollListeners () => scrollListeners.Clear ();
 		public virtual void AddOnItemTouchListener (IOnItemTouchListener listener) => itemTouchListeners.Add (listener);
 		public virtual void RemoveOnItemTouchListener (IOnItemTouchListener listener) => itemTouchListeners.Remove (listener);
 
-		public virtual bool HasFixedSize { get; private set; }
-		public virtual void SetHasFixedSize (bool hasFixedSize) => HasFixedSize = hasFixedSize;
-		public virtual bool NestedScrollingEnabled { get; set; } = true;
-		public virtual ItemAnimator GetItemAnimator () => null;
-		public virtual void SetItemAnimator (ItemAnimator animator) { }
-
-		public virtual void ScrollToPosition (int position) => standInLayoutManager?.ScrollToPosition (position);
-		public virtual void SmoothScrollToPosition (int position) => standInLayoutManager?.ScrollToPosition (position);
-
-		public virtual ViewHolder FindViewHolderForAdapterPosition (int position) => holders.FirstOrDefault (h => h.StandInPosition == position);
-		public virtual ViewHolder FindViewHolderForLayoutPosition (int position) => FindViewHolderForAdapterPosition (position);
 		public virtual ViewHolder GetChildViewHolder (View child) => holders.FirstOrDefault (h => h.ItemView == child);
 		public virtual int GetChildAdapterPosition (View child) => GetChildViewHolder (child)?.StandInPosition ?? NoPosition;
-		public virtual int GetChildLayoutPosition (View child) => GetChildAdapterPosition (child);
-
-		public virtual View FindChildViewUnder (float x, float y) => null;
 
 		/// <summary>Drops the item views and binds a view holder for every adapter item again.</summary>
 		internal void StandInRebind ()
@@ -163,13 +134,8 @@ namespace AndroidX.RecyclerView.Widget
 
 			public virtual int GetItemViewType (int position) => 0;
 
-			public virtual long GetItemId (int position) => NoPosition;
-
-			public virtual bool HasStableIds { get; set; }
-
 			public virtual void OnViewRecycled (ViewHolder holder) { }
 			public virtual void OnViewAttachedToWindow (Java.Lang.Object holder) { }
-			public virtual void OnViewDetachedFromWindow (Java.Lang.Object holder) { }
 			public virtual void OnAttachedToRecyclerView (RecyclerView recyclerView) { }
 			public virtual void OnDetachedFromRecyclerView (RecyclerView recyclerView) { }
 
@@ -181,17 +147,8 @@ namespace AndroidX.RecyclerView.Widget
 
 			public virtual void UnregisterAdapterDataObserver (AdapterDataObserver observer) => observers.Remove (observer);
 
-			public bool HasObservers => observers.Count > 0;
-
 			public void NotifyDataSetChanged () { foreach (var o in observers.ToArray ()) o.OnChanged (); }
 			public void NotifyItemChanged (int position) { foreach (var o in observers.ToArray ()) o.OnItemRangeChanged (position, 1); }
-			public void NotifyItemChanged (int position, Java.Lang.Object payload) => NotifyItemChanged (position);
-			public void NotifyItemRangeChanged (int positionStart, int itemCount) { foreach (var o in observers.ToArray ()) o.OnItemRangeChanged (positionStart, itemCount); }
-			public void NotifyItemInserted (int position) { foreach (var o in observers.ToArray ()) o.OnItemRangeInserted (position, 1); }
-			public void NotifyItemRangeInserted (int positionStart, int itemCount) { foreach (var o in observers.ToArray ()) o.OnItemRangeInserted (positionStart, itemCount); }
-			public void NotifyItemRemoved (int position) { foreach (var o in observers.ToArray ()) o.OnItemRangeRemoved (position, 1); }
-			public void NotifyItemRangeRemoved (int positionStart, int itemCount) { foreach (var o in observers.ToArray ()) o.OnItemRangeRemoved (positionStart, itemCount); }
-			public void NotifyItemMoved (int fromPosition, int toPosition) { foreach (var o in observers.ToArray ()) o.OnItemRangeMoved (fromPosition, toPosition, 1); }
 		}
 
 		public partial class ViewHolder
@@ -199,23 +156,12 @@ namespace AndroidX.RecyclerView.Widget
 			internal int StandInPosition = NoPosition;
 			internal int StandInViewType;
 			internal RecyclerView StandInOwner;
-
-			public int AdapterPosition => StandInPosition;
-			public int BindingAdapterPosition => StandInPosition;
-			public int AbsoluteAdapterPosition => StandInPosition;
-			public int LayoutPosition => StandInPosition;
-			public int Position => StandInPosition;
-			public int ItemViewType => StandInViewType;
-			public long ItemId => StandInOwner?.standInAdapter?.GetItemId (StandInPosition) ?? NoPosition;
-			public bool IsRecyclable { get; set; } = true;
-			public void SetIsRecyclable (bool recyclable) => IsRecyclable = recyclable;
 		}
 
 		public abstract partial class AdapterDataObserver : Java.Lang.Object
 		{
 			public virtual void OnChanged () { }
 			public virtual void OnItemRangeChanged (int positionStart, int itemCount) { }
-			public virtual void OnItemRangeChanged (int positionStart, int itemCount, Java.Lang.Object payload) => OnItemRangeChanged (positionStart, itemCount);
 			public virtual void OnItemRangeInserted (int positionStart, int itemCount) { }
 			public virtual void OnItemRangeRemoved (int positionStart, int itemCount) { }
 			public virtual void OnItemRangeMoved (int fromPosition, int toPosition, int itemCount) { }
@@ -223,79 +169,43 @@ namespace AndroidX.RecyclerView.Widget
 
 		public partial class State : Java.Lang.Object
 		{
-			public int ItemCount { get; internal set; }
 		}
 
 		public abstract partial class ItemDecoration : Java.Lang.Object
 		{
 			public virtual void GetItemOffsets (Rect outRect, View view, RecyclerView parent, State state) { }
 			public virtual void OnDraw (Canvas c, RecyclerView parent, State state) { }
-			public virtual void OnDrawOver (Canvas c, RecyclerView parent, State state) { }
-		}
-
-		public abstract partial class ItemAnimator : Java.Lang.Object
-		{
 		}
 
 		public partial class LayoutManager
 		{
 			internal RecyclerView StandInRecyclerView;
 
-			public virtual int ChildCount => StandInRecyclerView?.ChildCount ?? 0;
-			public virtual View GetChildAt (int index) => StandInRecyclerView?.GetChildAt (index);
-			public virtual int ItemCount => StandInRecyclerView?.standInAdapter?.ItemCount ?? 0;
-			public virtual void ScrollToPosition (int position) { }
 			public virtual bool CanScrollVertically () => false;
 			public virtual bool CanScrollHorizontally () => false;
 		}
 
 		public partial class OnScrollListener
 		{
-			public virtual void OnScrolled (RecyclerView recyclerView, int dx, int dy) { }
-			public virtual void OnScrollStateChanged (RecyclerView recyclerView, int newState) { }
 		}
 
 		public new partial class LayoutParams : ViewGroup.MarginLayoutParams
 		{
 			public LayoutParams (int width, int height) : base (width, height) { }
 			public LayoutParams (Context c, IAttributeSet attrs) : base (c, attrs) { }
-			public LayoutParams (ViewGroup.LayoutParams source) : base (source) { }
 		}
 	}
 }
 
 namespace AndroidX.SwipeRefreshLayout.Widget
 {
-	/// <summary>Stand-in for SwipeRefreshLayout: keeps the refreshing flag; PullToRefreshStandIn raises the refresh listener as a pull does.</summary>
+	/// <summary>Stand-in for SwipeRefreshLayout: keeps the refreshing flag.</summary>
 	public partial class SwipeRefreshLayout
 	{
-		IOnRefreshListener refreshListener;
-
 		public event EventHandler Refresh;
 
 		public virtual bool Refreshing { get; set; }
 
-		public virtual void SetOnRefreshListener (IOnRefreshListener listener) => refreshListener = listener;
-
-		public virtual void SetColorSchemeColors (params int [] colors) { }
-
-		public virtual void SetColorSchemeResources (params int [] colorResIds) { }
-
-		public virtual void SetProgressBackgroundColorSchemeColor (int color) { }
-
-		/// <summary>The user pulls down: refreshing starts and the refresh listener/event run.</summary>
-		public void PullToRefreshStandIn ()
-		{
-			Refreshing = true;
-			refreshListener?.OnRefresh ();
-			Refresh?.Invoke (this, EventArgs.Empty);
-		}
-
 		internal override string StandInDescribe () => Refreshing ? "refreshing" : null;
-
-		public partial interface IOnRefreshListener : IJavaObject
-		{
-			void OnRefresh ();
-		}
 	}
 }

@@ -210,38 +210,6 @@ namespace Android.Content.Res
 			return null;
 		}
 
-		/// <summary>The items of a string-array / array from values/*.xml; empty when there is none.</summary>
-		public static string [] GetArray (string name)
-		{
-			lock (gate) {
-				if (arrays == null) {
-					arrays = new Dictionary<string, string []> ();
-					var dir = ResourceFolder == null ? null : Path.Combine (ResourceFolder, "values");
-					if (dir != null && Directory.Exists (dir))
-						foreach (var file in Directory.EnumerateFiles (dir, "*.xml")) {
-							try {
-								foreach (var e in XDocument.Load (file).Root.Elements ().Where (x => x.Name.LocalName.EndsWith ("array", StringComparison.Ordinal)))
-									arrays [(string) e.Attribute ("name") ?? ""] = e.Elements ("item").Select (i => UnescapeValue (i.Value)).ToArray ();
-							} catch (Exception) {
-							}
-						}
-				}
-			}
-			var items = arrays.TryGetValue (name, out var a) ? a : Array.Empty<string> ();
-			return items.Select (ResolveText).ToArray ();
-		}
-
-		static Dictionary<string, string []> arrays;
-
-		/// <summary>Forgets the values read from values/*.xml so they are read again on next use.</summary>
-		public static void ReloadValues ()
-		{
-			lock (gate) {
-				values = null;
-				arrays = null;
-			}
-		}
-
 		static Dictionary<(string, string), string> Values {
 			get {
 				lock (gate) {

@@ -17,29 +17,14 @@ namespace Android.Runtime
 
 	public static partial class AndroidEnvironment
 	{
-		/// <summary>Raised for a Java exception that reaches managed code unhandled (RaiseThrowable).</summary>
+		/// <summary>Raised for a Java exception that reaches managed code unhandled.</summary>
 		[Obsolete ("Use AppDomain.UnhandledException")]
 		public static event EventHandler<RaiseThrowableEventArgs> UnhandledExceptionRaiser;
-
-		/// <summary>Lets the handlers see an exception; returns true when one of them marked it handled.</summary>
-		public static bool RaiseThrowable (Exception exception)
-		{
-#pragma warning disable CS0618
-			var handler = UnhandledExceptionRaiser;
-#pragma warning restore CS0618
-			if (handler == null)
-				return false;
-			var args = new RaiseThrowableEventArgs (exception);
-			handler (null, args);
-			return args.Handled;
-		}
 	}
 
 	public partial class RaiseThrowableEventArgs : EventArgs
 	{
-		public RaiseThrowableEventArgs (Exception e) { Exception = e; }
 		public Exception Exception { get; }
-		public bool Handled { get; set; }
 	}
 }
 

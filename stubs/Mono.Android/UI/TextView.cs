@@ -22,7 +22,6 @@ namespace Android.Widget
 		string standInText = "";
 		ICharSequence standInFormatted;
 		readonly List<ITextWatcher> watchers = new List<ITextWatcher> ();
-		IOnEditorActionListener editorActionListener;
 		IInputFilter [] filters = Array.Empty<IInputFilter> ();
 
 		public event EventHandler<TextChangedEventArgs> BeforeTextChanged;
@@ -41,17 +40,7 @@ namespace Android.Widget
 			set => StandInSetText (value, true);
 		}
 
-		public virtual int Length () => standInText.Length;
-
-		public void SetText (string text, BufferType type) => StandInSetText (text, true);
-
 		public void SetText (ICharSequence text, BufferType type) => StandInSetText (text, true);
-
-		public void SetText (int resid) => StandInSetText (Context?.GetString (resid) ?? Android.Content.Res.ResourceTables.GetValue (resid), true);
-
-		public void SetText (char [] text, int start, int len) => StandInSetText (new string (text, start, len), true);
-
-		public void Append (string text) => StandInSetText (standInText + text, true);
 
 		internal void StandInSetText (string text, bool raise) => StandInSetText ((ICharSequence) (text == null ? null : new Java.Lang.String (text)), raise);
 
@@ -132,45 +121,9 @@ namespace Android.Widget
 
 		public virtual void RemoveTextChangedListener (ITextWatcher watcher) => watchers.Remove (watcher);
 
-		public virtual void SetOnEditorActionListener (IOnEditorActionListener l) => editorActionListener = l;
-
-		/// <summary>The IME action key was pressed (ActivityManagerStandIn.PressImeAction).</summary>
-		internal bool OnEditorActionStandIn (ImeAction action)
-		{
-			var handled = false;
-			if (editorActionListener != null)
-				handled = editorActionListener.OnEditorAction (this, action, null);
-			if (!handled && EditorAction != null) {
-				var args = new EditorActionEventArgs (false, action, null);
-				EditorAction (this, args);
-				handled = args.Handled;
-			}
-			if (!handled && (action == ImeAction.Next)) {
-				var next = ImeNextFocus ();
-				if (next != null)
-					handled = next.RequestFocus ();
-			}
-			return handled;
-		}
-
-		View ImeNextFocus ()
-		{
-			var all = new List<View> ();
-			void Walk (View v)
-			{
-				all.Add (v);
-				if (v is ViewGroup g)
-					foreach (var c in g.StandInChildren)
-						Walk (c);
-			}
-			Walk (RootView);
-			var i = all.IndexOf (this);
-			return all.Skip (i + 1).FirstOrDefault (v => v is EditText && v.IsShown && v.Enabled);
-		}
+		public virtual void SetOnEditorActionListener (IOnEditorActionListener l) { }
 
 		public virtual void SetFilters (IInputFilter [] filters) => this.filters = filters ?? Array.Empty<IInputFilter> ();
-
-		public virtual IInputFilter [] GetFilters () => filters;
 
 		// ---- hint / error ----
 
@@ -188,24 +141,16 @@ namespace Android.Widget
 
 		public virtual ICharSequence ErrorFormatted { get; set; }
 
-		public virtual void SetError (string error, Drawable icon) => Error = error;
-
 		// ---- looks: kept, not drawn ----
 
 		public virtual InputTypes InputType { get; set; }
 		public virtual ImeAction ImeOptions { get; set; }
-		public virtual GravityFlags Gravity { get; set; }
 		public virtual float TextSize { get; set; } = 14f;
 		public virtual Typeface Typeface { get; set; }
 		public virtual int CurrentTextColor { get; private set; } = unchecked ((int) 0xFF000000);
 		public virtual ColorStateList TextColors { get; private set; }
-		public virtual int MaxLines { get; set; } = int.MaxValue;
-		public virtual int LineCount => standInText.Split ('\n').Length;
-		public virtual TextUtils.TruncateAt Ellipsize { get; set; }
 		public virtual int SelectionStart { get; private set; }
 		public virtual int SelectionEnd { get; private set; }
-		public virtual bool HasSelection => SelectionStart != SelectionEnd;
-		public virtual Android.Text.Method.IMovementMethod MovementMethod { get; set; }
 		public virtual Android.Text.Method.ITransformationMethod TransformationMethod { get; set; }
 		public virtual TextPaint Paint => paint ??= new TextPaint ();
 		TextPaint paint;
@@ -230,19 +175,9 @@ namespace Android.Widget
 
 		public virtual void SetHeight (int pixels) => MinimumHeight = pixels;
 
-		public virtual void SetCompoundDrawablesWithIntrinsicBounds (Drawable left, Drawable top, Drawable right, Drawable bottom)
-		{
-			compoundDrawables = new [] { left, top, right, bottom };
-		}
-
 		public virtual void SetCompoundDrawablesWithIntrinsicBounds (int left, int top, int right, int bottom)
 		{
 			compoundDrawables = new [] { left, top, right, bottom }.Select (id => id == 0 ? null : Drawable.FromResourceId (id)).ToArray ();
-		}
-
-		public virtual void SetCompoundDrawables (Drawable left, Drawable top, Drawable right, Drawable bottom)
-		{
-			compoundDrawables = new [] { left, top, right, bottom };
 		}
 
 		public virtual Drawable [] GetCompoundDrawables () => (Drawable []) compoundDrawables.Clone ();
@@ -269,15 +204,7 @@ namespace Android.Widget
 
 		public partial class EditorActionEventArgs : EventArgs
 		{
-			public EditorActionEventArgs (bool handled, ImeAction actionId, KeyEvent e)
-			{
-				Handled = handled;
-				ActionId = actionId;
-				Event = e;
-			}
-
 			public bool Handled { get; set; }
-			public ImeAction ActionId { get; }
 			public KeyEvent Event { get; }
 		}
 	}
@@ -306,13 +233,7 @@ namespace Android.Widget
 		{
 		}
 
-		public virtual IEditable EditableText => new SpannableStringBuilder (Text);
-
 		public void SetSelection (int index) => StandInSetSelection (index, index);
-
-		public void SetSelection (int start, int stop) => StandInSetSelection (start, stop);
-
-		public void SelectAll () => StandInSetSelection (0, Text.Length);
 	}
 
 	public partial class AutoCompleteTextView : EditText
@@ -336,12 +257,9 @@ namespace Android.Widget
 		{
 		}
 
-		public virtual int Threshold { get; set; } = 2;
 		public virtual bool IsPopupShowing { get; private set; }
 
 		public virtual void ShowDropDown () => IsPopupShowing = true;
-
-		public virtual void DismissDropDown () => IsPopupShowing = false;
 	}
 
 	public partial interface ICheckable : IJavaObject
@@ -369,12 +287,6 @@ namespace Android.Widget
 		}
 
 		public virtual void Toggle () => Checked = !Checked;
-
-		public virtual void SetOnCheckedChangeListener (IOnCheckedChangeListener listener) => checkedChangeListener = listener;
-
-		public virtual Drawable ButtonDrawable { get; set; }
-
-		public virtual void SetButtonDrawable (Drawable drawable) => ButtonDrawable = drawable;
 
 		public partial class CheckedChangeEventArgs : EventArgs
 		{
@@ -437,21 +349,6 @@ namespace Android.Widget
 				Checked = true;
 		}
 	}
-
-	public partial class ToggleButton : CompoundButton
-	{
-		public ToggleButton (Context context) : base (context)
-		{
-		}
-
-		public ToggleButton (Context context, IAttributeSet attrs) : base (context, attrs)
-		{
-		}
-
-		protected ToggleButton (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
-		{
-		}
-	}
 }
 
 namespace Android.Text
@@ -501,10 +398,6 @@ namespace Android.Text
 			StandInValue = new System.Text.StringBuilder (source ?? "");
 		}
 
-		public SpannableString (ICharSequence source) : this (source?.ToString ())
-		{
-		}
-
 		public char CharAt (int index) => StandInValue [index];
 
 		public int Length () => StandInValue.Length;
@@ -518,11 +411,6 @@ namespace Android.Text
 		System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator () => GetEnumerator ();
 
 		public virtual void SetSpan (Java.Lang.Object what, int start, int end, SpanTypes flags) => spans.Add ((what, start, end, flags));
-
-		public virtual void RemoveSpan (Java.Lang.Object what) => spans.RemoveAll (s => s.Span == what);
-
-		public Java.Lang.Object [] GetSpans (int start, int end, Java.Lang.Class type) =>
-			spans.Where (s => s.Start < end && s.End > start).Select (s => s.Span).ToArray ();
 	}
 
 	/// <summary>A mutable text (Editable) as handed to text watchers.</summary>
@@ -533,10 +421,6 @@ namespace Android.Text
 		}
 
 		public SpannableStringBuilder (string text) : base (text)
-		{
-		}
-
-		public SpannableStringBuilder (ICharSequence text) : base (text)
 		{
 		}
 
@@ -551,12 +435,6 @@ namespace Android.Text
 		public IEditable Append (ICharSequence text)
 		{
 			StandInValue.Append (text?.ToString ());
-			return this;
-		}
-
-		public IEditable Append (string text)
-		{
-			StandInValue.Append (text);
 			return this;
 		}
 
@@ -583,10 +461,7 @@ namespace Android.Text
 	[Flags]
 	public enum SpanTypes
 	{
-		InclusiveExclusive = 17,
-		InclusiveInclusive = 18,
 		ExclusiveExclusive = 33,
-		ExclusiveInclusive = 34,
 	}
 
 	public partial class TextChangedEventArgs : EventArgs
@@ -618,49 +493,18 @@ namespace Android.Text
 		ClassText = 1,
 		ClassNumber = 2,
 		ClassPhone = 3,
-		ClassDatetime = 4,
-		NumberFlagSigned = 4096,
 		NumberFlagDecimal = 8192,
-		TextFlagCapCharacters = 4096,
 		TextFlagCapWords = 8192,
-		TextFlagCapSentences = 16384,
-		TextFlagAutoCorrect = 32768,
-		TextFlagMultiLine = 131072,
-		TextFlagNoSuggestions = 524288,
 		TextVariationEmailAddress = 32,
-		TextVariationPassword = 128,
-		TextVariationVisiblePassword = 144,
-		TextVariationPersonName = 96,
-		TextVariationPostalAddress = 112,
-		NumberVariationPassword = 16,
 	}
 
 	public partial class TextPaint : Android.Graphics.Paint
 	{
 	}
-
-	public static partial class TextUtils
-	{
-		public static bool IsEmpty (ICharSequence str) => str == null || str.Length () == 0;
-
-		public static bool IsEmpty (string str) => string.IsNullOrEmpty (str);
-
-		public enum TruncateAt
-		{
-			Start = 0,
-			Middle = 1,
-			End = 2,
-			Marquee = 3,
-		}
-	}
 }
 
 namespace Android.Text.Method
 {
-	public partial interface IMovementMethod : IJavaObject
-	{
-	}
-
 	public partial interface ITransformationMethod : IJavaObject
 	{
 	}
@@ -677,8 +521,6 @@ namespace Android.Views.InputMethods
 		Send = 4,
 		Next = 5,
 		Done = 6,
-		Previous = 7,
-		ImeNull = 0,
 	}
 
 	/// <summary>Stand-in for the soft keyboard service: records whether it is shown.</summary>
@@ -702,17 +544,7 @@ namespace Android.Views.InputMethods
 
 		public bool HideSoftInputFromWindow (Android.OS.IBinder windowToken, int flags) => HideSoftInputFromWindow (windowToken, (HideSoftInputFlags) flags);
 
-		public bool ShowSoftInput (View view, ShowFlags flags)
-		{
-			IsKeyboardShown = true;
-			return true;
-		}
-
-		public bool ShowSoftInput (View view, int flags) => ShowSoftInput (view, (ShowFlags) flags);
-
 		public void ToggleSoftInput (ShowFlags showFlags, HideSoftInputFlags hideFlags) => IsKeyboardShown = !IsKeyboardShown;
-
-		public void ToggleSoftInput (int showFlags, int hideFlags) => IsKeyboardShown = !IsKeyboardShown;
 
 		public bool IsActive => true;
 	}
@@ -722,14 +554,12 @@ namespace Android.Views.InputMethods
 	{
 		None = 0,
 		ImplicitOnly = 1,
-		NotAlways = 2,
 	}
 
 	[Flags]
 	public enum ShowFlags
 	{
 		None = 0,
-		Implicit = 1,
 		Forced = 2,
 	}
 }

@@ -31,10 +31,6 @@ namespace Android.Net
 
 		public static Uri FromFile (Java.IO.File file) => StandInCreate (new System.Uri (System.IO.Path.GetFullPath (file.Path)).AbsoluteUri);
 
-		public virtual string Scheme => Parsed?.Scheme ?? (standInText.Contains (':') ? standInText.Substring (0, standInText.IndexOf (':')) : null);
-
-		public virtual string Host => Parsed?.Host;
-
 		public virtual string Path {
 			get {
 				var p = Parsed;
@@ -63,10 +59,6 @@ namespace Android.Net
 			}
 		}
 
-		public virtual string LastPathSegment => PathSegments.LastOrDefault ();
-
-		public virtual IList<string> PathSegments => (Path ?? "").Split (new [] { '/' }, StringSplitOptions.RemoveEmptyEntries).ToList ();
-
 		IEnumerable<(string Key, string Value)> QueryPairs {
 			get {
 				var q = standInText.IndexOf ('?');
@@ -91,8 +83,6 @@ namespace Android.Net
 		public virtual ICollection<string> QueryParameterNames => QueryPairs.Select (p => p.Key).Distinct ().ToList ();
 
 		public virtual string GetQueryParameter (string key) => QueryPairs.Where (p => p.Key == key).Select (p => p.Value).FirstOrDefault ();
-
-		public virtual IList<string> GetQueryParameters (string key) => QueryPairs.Where (p => p.Key == key).Select (p => p.Value).ToList ();
 
 		public override string ToString () => standInText ?? base.ToString ();
 

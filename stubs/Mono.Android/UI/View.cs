@@ -30,11 +30,9 @@ namespace Android.Views
 		bool standInEnabled = true;
 		bool standInFocused;
 		IOnClickListener clickListener;
-		IOnLongClickListener longClickListener;
 		IOnTouchListener touchListener;
 		IOnFocusChangeListener focusChangeListener;
 		Java.Lang.Object standInTag;
-		Dictionary<int, Java.Lang.Object> keyedTags;
 		ViewGroup.LayoutParams layoutParameters;
 
 		/// <summary>
@@ -64,21 +62,6 @@ namespace Android.Views
 		/// qualified name as written ("android:id", "local:MvxBind" ...). Empty when created in code.
 		/// </summary>
 		public IReadOnlyDictionary<string, string> LayoutAttributes { get; internal set; } = new Dictionary<string, string> ();
-
-		/// <summary>The raw value of a layout attribute by local name ("MvxBind", "text"), whatever its prefix.</summary>
-		public string GetLayoutAttribute (string localName)
-		{
-			if (LayoutAttributes == null)
-				return null;
-			if (LayoutAttributes.TryGetValue (localName, out var v))
-				return v;
-			foreach (var kv in LayoutAttributes) {
-				var colon = kv.Key.IndexOf (':');
-				if (colon >= 0 && string.Equals (kv.Key.Substring (colon + 1), localName, StringComparison.Ordinal))
-					return kv.Value;
-			}
-			return null;
-		}
 
 		public virtual Context Context {
 			get => standInContext ?? Android.App.ActivityManagerStandIn.CurrentContext;
@@ -110,42 +93,16 @@ namespace Android.Views
 		}
 
 		public virtual bool Clickable { get; set; }
-		public virtual bool LongClickable { get; set; }
 		public virtual bool Focusable { get; set; }
 		public virtual bool FocusableInTouchMode { get; set; }
 		public virtual bool Selected { get; set; }
-		public virtual bool Activated { get; set; }
-		public virtual bool Pressed { get; set; }
-		public virtual bool SoundEffectsEnabled { get; set; } = true;
 		public virtual float Alpha { get; set; } = 1f;
 		public virtual float Elevation { get; set; }
-		public virtual float TranslationX { get; set; }
-		public virtual float TranslationY { get; set; }
-		public virtual float ScaleX { get; set; } = 1f;
-		public virtual float ScaleY { get; set; } = 1f;
-		public virtual float Rotation { get; set; }
-		public virtual float PivotX { get; set; }
-		public virtual float PivotY { get; set; }
-		public virtual float GetX () => Left + TranslationX;
-		public virtual float GetY () => Top + TranslationY;
-		public virtual void SetX (float x) => TranslationX = x - Left;
-		public virtual void SetY (float y) => TranslationY = y - Top;
 		public virtual string ContentDescription { get; set; }
 
 		public virtual Java.Lang.Object Tag {
 			get => standInTag;
 			set => standInTag = value;
-		}
-
-		public virtual Java.Lang.Object GetTag (int key)
-		{
-			return keyedTags != null && keyedTags.TryGetValue (key, out var t) ? t : null;
-		}
-
-		public virtual void SetTag (int key, Java.Lang.Object tag)
-		{
-			keyedTags ??= new Dictionary<int, Java.Lang.Object> ();
-			keyedTags [key] = tag;
 		}
 
 		public virtual ViewGroup.LayoutParams LayoutParameters {
@@ -198,19 +155,9 @@ namespace Android.Views
 			return FindViewTraversal (id) as T;
 		}
 
-		public T RequireViewById<T> (int id) where T : View
-		{
-			return FindViewById<T> (id) ?? throw new Java.Lang.RuntimeException ("ID does not reference a View inside this View");
-		}
-
 		internal virtual View FindViewTraversal (int id)
 		{
 			return id != -1 && Id == id ? this : null;
-		}
-
-		public View FindViewWithTag (Java.Lang.Object tag)
-		{
-			return FindViewWithTagTraversal (tag);
 		}
 
 		internal virtual View FindViewWithTagTraversal (Java.Lang.Object tag)
@@ -232,13 +179,6 @@ namespace Android.Views
 				Clickable = true;
 		}
 
-		public virtual void SetOnLongClickListener (IOnLongClickListener l)
-		{
-			longClickListener = l;
-			if (l != null)
-				LongClickable = true;
-		}
-
 		public virtual void SetOnTouchListener (IOnTouchListener l)
 		{
 			touchListener = l;
@@ -247,11 +187,6 @@ namespace Android.Views
 		public virtual IOnFocusChangeListener OnFocusChangeListener {
 			get => focusChangeListener;
 			set => focusChangeListener = value;
-		}
-
-		public virtual void SetOnFocusChangeListener (IOnFocusChangeListener l)
-		{
-			focusChangeListener = l;
 		}
 
 		public virtual bool HasOnClickListeners => clickListener != null || Click != null;
@@ -267,21 +202,6 @@ namespace Android.Views
 			if (Click != null) {
 				Click (this, EventArgs.Empty);
 				handled = true;
-			}
-			return handled;
-		}
-
-		public virtual bool CallOnClick () => PerformClick ();
-
-		public virtual bool PerformLongClick ()
-		{
-			var handled = false;
-			if (longClickListener != null)
-				handled = longClickListener.OnLongClick (this);
-			if (LongClick != null) {
-				var args = new LongClickEventArgs (true);
-				LongClick (this, args);
-				handled |= args.Handled;
 			}
 			return handled;
 		}
@@ -321,8 +241,6 @@ namespace Android.Views
 				decor.FocusedView = this;
 			return true;
 		}
-
-		public bool RequestFocus (FocusSearchDirection direction) => RequestFocus ();
 
 		public virtual void ClearFocus ()
 		{
@@ -375,7 +293,6 @@ namespace Android.Views
 		public virtual int PaddingRight { get; private set; }
 		public virtual int PaddingBottom { get; private set; }
 		public virtual int MinimumHeight { get; set; }
-		public virtual int MinimumWidth { get; set; }
 
 		public virtual void SetPadding (int left, int top, int right, int bottom)
 		{
@@ -384,9 +301,6 @@ namespace Android.Views
 			PaddingRight = right;
 			PaddingBottom = bottom;
 		}
-
-		public virtual void SetMinimumHeight (int minHeight) => MinimumHeight = minHeight;
-		public virtual void SetMinimumWidth (int minWidth) => MinimumWidth = minWidth;
 
 		protected void SetMeasuredDimension (int measuredWidth, int measuredHeight)
 		{
@@ -431,15 +345,7 @@ namespace Android.Views
 			Android.App.ActivityManagerStandIn.LayoutDirty = true;
 		}
 
-		public virtual void ForceLayout ()
-		{
-		}
-
 		public virtual void Invalidate ()
-		{
-		}
-
-		public virtual void PostInvalidate ()
 		{
 		}
 
@@ -461,10 +367,6 @@ namespace Android.Views
 		}
 
 		public virtual void SetLayerType (LayerType layerType, Android.Graphics.Paint paint)
-		{
-		}
-
-		public virtual void BringToFront ()
 		{
 		}
 
@@ -497,20 +399,10 @@ namespace Android.Views
 			return true;
 		}
 
-		public virtual bool Post (Java.Lang.IRunnable action)
-		{
-			return Post (() => action.Run ());
-		}
-
 		public virtual bool PostDelayed (Action action, long delayMillis)
 		{
 			Android.App.ActivityManagerStandIn.Post (action, delayMillis);
 			return true;
-		}
-
-		public virtual bool PostDelayed (Java.Lang.IRunnable action, long delayMillis)
-		{
-			return PostDelayed (() => action.Run (), delayMillis);
 		}
 
 		public virtual ViewTreeObserver ViewTreeObserver => viewTreeObserver ??= new ViewTreeObserver ();
@@ -530,11 +422,6 @@ namespace Android.Views
 		{
 		}
 
-		public partial interface IOnLongClickListener : IJavaObject
-		{
-			bool OnLongClick (View v);
-		}
-
 		public partial interface IOnTouchListener : IJavaObject
 		{
 			bool OnTouch (View v, MotionEvent e);
@@ -547,8 +434,6 @@ namespace Android.Views
 
 		public partial class LongClickEventArgs : EventArgs
 		{
-			public LongClickEventArgs (bool handled) { Handled = handled; }
-			public bool Handled { get; set; }
 		}
 
 		public partial class TouchEventArgs : EventArgs
@@ -570,7 +455,6 @@ namespace Android.Views
 			const int ModeMask = 0x3 << 30;
 
 			public static int GetSize (int measureSpec) => measureSpec & ~ModeMask;
-			public static MeasureSpecMode GetMode (int measureSpec) => (MeasureSpecMode) (measureSpec & ModeMask);
 			public static int MakeMeasureSpec (int size, MeasureSpecMode mode) => (size & ~ModeMask) | ((int) mode & ModeMask);
 		}
 	}
@@ -584,7 +468,6 @@ namespace Android.Views
 
 	public enum FocusSearchDirection
 	{
-		Backward = 1,
 		Forward = 2,
 		Left = 17,
 		Up = 33,
@@ -629,8 +512,6 @@ namespace Android.Views
 		public virtual void AddView (View child, int index) => AddView (child, index, child?.LayoutParameters ?? GenerateDefaultLayoutParams ());
 
 		public virtual void AddView (View child, LayoutParams @params) => AddView (child, -1, @params);
-
-		public virtual void AddView (View child, int width, int height) => AddView (child, -1, new LayoutParams (width, height));
 
 		public virtual void AddView (View child, int index, LayoutParams @params)
 		{
@@ -699,15 +580,11 @@ namespace Android.Views
 			Android.App.ActivityManagerStandIn.LayoutDirty = true;
 		}
 
-		public virtual void RemoveViewInLayout (View view) => RemoveView (view);
-
 		public virtual void RemoveAllViews ()
 		{
 			for (int i = children.Count - 1; i >= 0; i--)
 				RemoveViewAt (i);
 		}
-
-		public virtual void RemoveAllViewsInLayout () => RemoveAllViews ();
 
 		internal override View FindViewTraversal (int id)
 		{
@@ -743,17 +620,6 @@ namespace Android.Views
 
 		public virtual bool OnInterceptTouchEvent (MotionEvent ev) => false;
 
-		public virtual void RequestDisallowInterceptTouchEvent (bool disallowIntercept)
-		{
-		}
-
-		public virtual bool ClipChildren { get; set; } = true;
-		public virtual bool ClipToPadding { get; set; } = true;
-		public virtual DescendantFocusability DescendantFocusability { get; set; }
-
-		public virtual void SetClipChildren (bool clipChildren) => ClipChildren = clipChildren;
-		public virtual void SetClipToPadding (bool clipToPadding) => ClipToPadding = clipToPadding;
-
 		protected override void OnLayout (bool changed, int l, int t, int r, int b)
 		{
 		}
@@ -761,17 +627,12 @@ namespace Android.Views
 		public partial class LayoutParams : Java.Lang.Object
 		{
 			public const int MatchParent = -1;
-			public const int FillParent = -1;
 			public const int WrapContent = -2;
 
 			public LayoutParams (int width, int height)
 			{
 				Width = width;
 				Height = height;
-			}
-
-			public LayoutParams (LayoutParams source) : this (source?.Width ?? WrapContent, source?.Height ?? WrapContent)
-			{
 			}
 
 			public LayoutParams (Context c, IAttributeSet attrs) : this (WrapContent, WrapContent)
@@ -803,12 +664,6 @@ namespace Android.Views
 			{
 			}
 
-			public MarginLayoutParams (LayoutParams source) : base (source)
-			{
-				if (source is MarginLayoutParams m)
-					SetMargins (m.LeftMargin, m.TopMargin, m.RightMargin, m.BottomMargin);
-			}
-
 			public MarginLayoutParams (Context c, IAttributeSet attrs) : base (c, attrs)
 			{
 			}
@@ -817,24 +672,7 @@ namespace Android.Views
 			public int TopMargin { get; set; }
 			public int RightMargin { get; set; }
 			public int BottomMargin { get; set; }
-			public int MarginStart { get => LeftMargin; set => LeftMargin = value; }
-			public int MarginEnd { get => RightMargin; set => RightMargin = value; }
-
-			public virtual void SetMargins (int left, int top, int right, int bottom)
-			{
-				LeftMargin = left;
-				TopMargin = top;
-				RightMargin = right;
-				BottomMargin = bottom;
-			}
 		}
-	}
-
-	public enum DescendantFocusability
-	{
-		BeforeDescendants = 131072,
-		AfterDescendants = 262144,
-		BlockDescendants = 393216,
 	}
 
 	/// <summary>Stand-in for android.view.ViewTreeObserver: keeps the listeners; the launcher's layout pass (none here) would call them.</summary>
@@ -844,17 +682,11 @@ namespace Android.Views
 
 		public event EventHandler GlobalLayout;
 
-		public bool IsAlive => true;
-
 		public void AddOnGlobalLayoutListener (IOnGlobalLayoutListener listener)
 		{
 			if (listener != null)
 				globalLayoutListeners.Add (listener);
 		}
-
-		public void RemoveOnGlobalLayoutListener (IOnGlobalLayoutListener victim) => globalLayoutListeners.Remove (victim);
-
-		public void RemoveGlobalOnLayoutListener (IOnGlobalLayoutListener victim) => globalLayoutListeners.Remove (victim);
 
 		/// <summary>Calls the global layout listeners, as a layout pass does.</summary>
 		public void DispatchOnGlobalLayout ()

@@ -27,41 +27,15 @@ namespace Android.Views
 
 		public virtual bool VerticalScrollBarEnabled { get; set; } = true;
 
-		public virtual bool HorizontalScrollBarEnabled { get; set; } = true;
-
 		public virtual int NextFocusDownId { get; set; } = -1;
 
-		public virtual int NextFocusForwardId { get; set; } = -1;
-
 		public virtual void SetBackgroundColor (Color color) => Background = new ColorDrawable (color);
-
-		public virtual void SetBackgroundResource (int resid) => Background = resid == 0 ? null : Drawable.FromResourceId (resid);
-
-		public virtual void SetBackgroundDrawable (Drawable background) => Background = background;
 
 		/// <summary>The visible frame is the whole stand-in screen.</summary>
 		public virtual void GetWindowVisibleDisplayFrame (Rect outRect)
 		{
 			var m = Context?.Resources?.DisplayMetrics ?? new DisplayMetrics ();
 			outRect.Set (0, 0, m.WidthPixels, m.HeightPixels);
-		}
-
-		public virtual void GetLocationOnScreen (int [] location)
-		{
-			if (location != null && location.Length >= 2) {
-				location [0] = Left;
-				location [1] = Top;
-			}
-		}
-
-		public virtual bool GetGlobalVisibleRect (Rect r)
-		{
-			r?.Set (Left, Top, Right, Bottom);
-			return IsShown;
-		}
-
-		public virtual void ScrollTo (int x, int y)
-		{
 		}
 
 		// ---- animation: the end state is applied at once ----
@@ -72,12 +46,6 @@ namespace Android.Views
 		{
 			Animation = animation;
 			animation?.StandInRun ();
-		}
-
-		public virtual void ClearAnimation ()
-		{
-			Animation?.Cancel ();
-			Animation = null;
 		}
 
 		public ViewPropertyAnimator Animate () => new ViewPropertyAnimator (this);
@@ -104,14 +72,6 @@ namespace Android.Views
 		}
 
 		public ViewPropertyAnimator Alpha (float value) => Change (() => view.Alpha = value);
-		public ViewPropertyAnimator TranslationX (float value) => Change (() => view.TranslationX = value);
-		public ViewPropertyAnimator TranslationY (float value) => Change (() => view.TranslationY = value);
-		public ViewPropertyAnimator ScaleX (float value) => Change (() => view.ScaleX = value);
-		public ViewPropertyAnimator ScaleY (float value) => Change (() => view.ScaleY = value);
-		public ViewPropertyAnimator Rotation (float value) => Change (() => view.Rotation = value);
-		public ViewPropertyAnimator SetDuration (long duration) => this;
-		public ViewPropertyAnimator SetStartDelay (long startDelay) => this;
-		public ViewPropertyAnimator SetInterpolator (Android.Animation.ITimeInterpolator interpolator) => this;
 		public ViewPropertyAnimator WithLayer () => this;
 
 		public ViewPropertyAnimator WithEndAction (IRunnable runnable)
@@ -151,10 +111,6 @@ namespace Android.Views.Animations
 		public event EventHandler<AnimationEndEventArgs> AnimationEnd;
 
 		public virtual long StartOffset { get; set; }
-		public virtual long Duration { get; set; }
-		public virtual bool FillAfter { get; set; }
-		public virtual int RepeatCount { get; set; }
-		public virtual IInterpolator Interpolator { get; set; }
 		public virtual bool HasStarted { get; private set; }
 		public virtual bool HasEnded { get; private set; }
 
@@ -171,12 +127,6 @@ namespace Android.Views.Animations
 		}
 
 		public virtual void Cancel () => cancelled = true;
-
-		public virtual void Reset ()
-		{
-			HasStarted = false;
-			HasEnded = false;
-		}
 
 		public partial class AnimationEndEventArgs : EventArgs
 		{
@@ -258,7 +208,6 @@ namespace Android.Graphics
 	public partial class Rect
 	{
 		public void SetEmpty () => Set (0, 0, 0, 0);
-		public bool IsEmpty => Left >= Right || Top >= Bottom;
 	}
 
 	public partial class RectF
@@ -298,14 +247,6 @@ namespace Android.Content
 			IconResource = icon;
 		}
 
-		public LabeledIntent (Intent origIntent, string sourcePackage, string nonLocalizedLabel, int icon) : base (origIntent)
-		{
-			StandInInit (null, null, null, null, origIntent);
-			SourcePackage = sourcePackage;
-			NonLocalizedLabel = nonLocalizedLabel;
-			IconResource = icon;
-		}
-
 		public string SourcePackage { get; }
 		public string NonLocalizedLabel { get; }
 		public int IconResource { get; }
@@ -338,23 +279,7 @@ namespace Android.Text
 			return new SpannableString (text.TrimEnd ('\n'));
 		}
 
-		public static ISpanned FromHtml (string source, FromHtmlOptions flags) => FromHtml (source);
-
 		public static string ToHtml (ISpanned text) => "<p dir=\"ltr\">" + System.Net.WebUtility.HtmlEncode (text?.ToString () ?? "") + "</p>\n";
-
-		public static string ToHtml (ISpanned text, ToHtmlOptions option) => ToHtml (text);
-	}
-
-	public enum FromHtmlOptions
-	{
-		ModeLegacy = 0,
-		ModeCompact = 63,
-	}
-
-	public enum ToHtmlOptions
-	{
-		ParagraphLinesConsecutive = 0,
-		ParagraphLinesIndividual = 1,
 	}
 }
 
@@ -373,7 +298,6 @@ namespace Android.Text.Style
 
 	public partial class TypefaceSpan : CharacterStyle
 	{
-		public TypefaceSpan (string family) { Family = family; }
 		public TypefaceSpan (Typeface typeface) { Typeface = typeface; }
 		public string Family { get; }
 		public Typeface Typeface { get; }
@@ -393,12 +317,8 @@ namespace Android.Media
 	{
 		Undefined = 0,
 		Normal = 1,
-		FlipHorizontal = 2,
 		Rotate180 = 3,
-		FlipVertical = 4,
-		Transpose = 5,
 		Rotate90 = 6,
-		Transverse = 7,
 		Rotate270 = 8,
 	}
 }
@@ -413,7 +333,7 @@ namespace Android.Webkit
 		/// <summary>The url last loaded (null after LoadDataWithBaseURL).</summary>
 		public virtual string Url { get; private set; }
 
-		/// <summary>The html last loaded with LoadDataWithBaseURL/LoadData (the stand-in keeps it for the launcher).</summary>
+		/// <summary>The html last loaded with LoadDataWithBaseURL (the stand-in keeps it for the launcher).</summary>
 		public string StandInHtml { get; private set; }
 
 		public virtual WebSettings Settings { get; } = new WebSettings ();
@@ -421,8 +341,6 @@ namespace Android.Webkit
 		public virtual void SetWebViewClient (WebViewClient client) => this.client = client;
 
 		public virtual void SetWebChromeClient (WebChromeClient client) => chromeClient = client;
-
-		public virtual WebViewClient WebViewClient => client;
 
 		public virtual WebChromeClient WebChromeClient => chromeClient;
 
@@ -432,13 +350,6 @@ namespace Android.Webkit
 			Url = url;
 			StandInHtml = null;
 			StandInPageLoaded (url);
-		}
-
-		public virtual void LoadData (string data, string mimeType, string encoding)
-		{
-			Url = null;
-			StandInHtml = data;
-			StandInPageLoaded ("data:");
 		}
 
 		public virtual void LoadDataWithBaseURL (string baseUrl, string data, string mimeType, string encoding, string historyUrl)
@@ -457,33 +368,7 @@ namespace Android.Webkit
 			});
 		}
 
-		public virtual void Reload ()
-		{
-			if (Url != null)
-				LoadUrl (Url);
-		}
-
-		/// <summary>A link in the page is followed: the client may take it over, else the view loads it.</summary>
-		public bool StandInFollowLink (string url)
-		{
-			var request = new StandInWebResourceRequest (Android.Net.Uri.Parse (url));
-			if (client != null && client.ShouldOverrideUrlLoading (this, request))
-				return true;
-			LoadUrl (url);
-			return false;
-		}
-
 		internal override string StandInDescribe () => Url != null ? "url=" + Url : StandInHtml != null ? "html=" + StandInHtml.Length + " chars" : null;
-
-		sealed partial class StandInWebResourceRequest : Java.Lang.Object, IWebResourceRequest
-		{
-			public StandInWebResourceRequest (Android.Net.Uri url) { Url = url; }
-			public Android.Net.Uri Url { get; }
-			public bool IsForMainFrame => true;
-			public bool HasGesture => true;
-			public string Method => "GET";
-			public IDictionary<string, string> RequestHeaders => new Dictionary<string, string> ();
-		}
 	}
 
 	public partial class WebSettings : Java.Lang.Object
@@ -496,17 +381,12 @@ namespace Android.Webkit
 	public partial interface IWebResourceRequest : IJavaObject
 	{
 		Android.Net.Uri Url { get; }
-		bool IsForMainFrame { get; }
-		bool HasGesture { get; }
 		string Method { get; }
-		IDictionary<string, string> RequestHeaders { get; }
 	}
 
 	public partial class WebViewClient : Java.Lang.Object
 	{
 		public virtual bool ShouldOverrideUrlLoading (WebView view, IWebResourceRequest request) => false;
-
-		public virtual bool ShouldOverrideUrlLoading (WebView view, string url) => false;
 
 		public virtual void OnPageStarted (WebView view, string url, Bitmap favicon)
 		{
@@ -524,46 +404,12 @@ namespace Android.Webkit
 		}
 	}
 
-	/// <summary>Stand-in for the WebView cookie store: an in-memory table; removal reports back through the callback.</summary>
+	/// <summary>Stand-in for the WebView cookie store: keeps no cookies.</summary>
 	public partial class CookieManager : Java.Lang.Object
 	{
 		static readonly CookieManager instance = new CookieManager ();
-		readonly Dictionary<string, string> cookies = new Dictionary<string, string> ();
 
 		public static CookieManager Instance => instance;
-
-		public virtual void SetCookie (string url, string value)
-		{
-			lock (cookies)
-				cookies [url] = value;
-		}
-
-		public virtual string GetCookie (string url)
-		{
-			lock (cookies)
-				return cookies.TryGetValue (url, out var v) ? v : null;
-		}
-
-		public virtual void RemoveAllCookies (IValueCallback callback)
-		{
-			bool had;
-			lock (cookies) {
-				had = cookies.Count > 0;
-				cookies.Clear ();
-			}
-			if (callback != null)
-				ActivityManagerStandIn.Post (() => callback.OnReceiveValue (new Java.Lang.Boolean (had)));
-		}
-
-		public virtual void RemoveAllCookie ()
-		{
-			lock (cookies)
-				cookies.Clear ();
-		}
-
-		public virtual void Flush ()
-		{
-		}
 	}
 }
 
@@ -572,7 +418,6 @@ namespace Android.Provider
 {
 	public static partial class Settings
 	{
-		public const string ActionApplicationDetailsSettings = "android.settings.APPLICATION_DETAILS_SETTINGS";
 	}
 }
 
@@ -580,10 +425,7 @@ namespace Android.Locations
 {
 	public partial class Location : Java.Lang.Object
 	{
-		public Location (string provider) { Provider = provider; }
 		public string Provider { get; }
-		public double Latitude { get; set; }
-		public double Longitude { get; set; }
 	}
 }
 
@@ -598,10 +440,6 @@ namespace Android.Text.Format
 {
 	public static partial class DateUtils
 	{
-		public const long SecondInMillis = 1000;
-		public const long MinuteInMillis = 60000;
-		public const long HourInMillis = 3600000;
-		public const long DayInMillis = 86400000;
 	}
 }
 
@@ -610,10 +448,7 @@ namespace Android.App
 	[Flags]
 	public enum ActionBarDisplayOptions
 	{
-		UseLogo = 1,
-		ShowHome = 2,
 		HomeAsUp = 4,
-		ShowTitle = 8,
 		ShowCustom = 16,
 	}
 
@@ -635,8 +470,6 @@ namespace Android.App
 			intents.Add (nextIntent);
 			return this;
 		}
-
-		public virtual int IntentCount => intents.Count;
 
 		public virtual void StartActivities ()
 		{
@@ -683,9 +516,6 @@ namespace Android.Views
 			outMetrics.Xdpi = m.Xdpi;
 			outMetrics.Ydpi = m.Ydpi;
 		}
-
-		public virtual int Width => 1080;
-		public virtual int Height => 1920;
 	}
 
 	/// <summary>Stand-in for ViewStub: Inflate puts the layout in its place in the parent.</summary>
@@ -735,8 +565,6 @@ namespace Android.Widget
 		public virtual ColorStateList HintTextColors { get; private set; }
 
 		public virtual void SetHintTextColor (Color color) => HintTextColors = ColorStateList.ValueOf (color);
-
-		public virtual void SetHintTextColor (ColorStateList colors) => HintTextColors = colors;
 	}
 }
 
@@ -756,10 +584,6 @@ namespace Android.Content
 	public partial class ActivityNotFoundException : Java.Lang.RuntimeException
 	{
 		public ActivityNotFoundException ()
-		{
-		}
-
-		public ActivityNotFoundException (string name) : base (name)
 		{
 		}
 	}

@@ -3,7 +3,6 @@
 // (via the adapter's GetView) so rows can be found, printed and tapped; item clicks reach the listeners.
 using System;
 using System.Collections.Generic;
-using System.Linq;
 using Android.Content;
 using Android.Content.Res;
 using Android.Graphics;
@@ -42,24 +41,9 @@ namespace Android.Widget
 
 		public new partial class LayoutParams : ViewGroup.MarginLayoutParams
 		{
-			public LayoutParams (int width, int height) : base (width, height)
-			{
-			}
-
-			public LayoutParams (int width, int height, GravityFlags gravity) : base (width, height)
-			{
-				Gravity = gravity;
-			}
-
 			public LayoutParams (Context c, IAttributeSet attrs) : base (c, attrs)
 			{
 			}
-
-			public LayoutParams (ViewGroup.LayoutParams source) : base (source)
-			{
-			}
-
-			public GravityFlags Gravity { get; set; }
 		}
 	}
 
@@ -85,10 +69,6 @@ namespace Android.Widget
 
 		public virtual Orientation Orientation { get; set; }
 
-		public virtual GravityFlags Gravity { get; set; }
-
-		public virtual void SetGravity (GravityFlags gravity) => Gravity = gravity;
-
 		public override ViewGroup.LayoutParams GenerateLayoutParams (IAttributeSet attrs) => new LayoutParams (Context, attrs);
 
 		public new partial class LayoutParams : ViewGroup.MarginLayoutParams
@@ -106,10 +86,6 @@ namespace Android.Widget
 			{
 			}
 
-			public LayoutParams (ViewGroup.LayoutParams source) : base (source)
-			{
-			}
-
 			public float Weight { get; set; }
 			public GravityFlags Gravity { get; set; }
 		}
@@ -118,10 +94,6 @@ namespace Android.Widget
 	public partial class RelativeLayout
 	{
 		public override ViewGroup.LayoutParams GenerateLayoutParams (IAttributeSet attrs) => new LayoutParams (Context, attrs);
-
-		public virtual void SetGravity (GravityFlags gravity)
-		{
-		}
 
 		public new partial class LayoutParams : ViewGroup.MarginLayoutParams
 		{
@@ -135,17 +107,9 @@ namespace Android.Widget
 			{
 			}
 
-			public LayoutParams (ViewGroup.LayoutParams source) : base (source)
-			{
-			}
-
 			public void AddRule (LayoutRules verb) => rules [verb] = -1;
 
 			public void AddRule (LayoutRules verb, int subject) => rules [verb] = subject;
-
-			public void RemoveRule (LayoutRules verb) => rules.Remove (verb);
-
-			public int [] GetRules () => Enumerable.Range (0, 22).Select (i => rules.TryGetValue ((LayoutRules) i, out var v) ? v : 0).ToArray ();
 		}
 	}
 
@@ -155,44 +119,10 @@ namespace Android.Widget
 		RightOf = 1,
 		Above = 2,
 		Below = 3,
-		AlignBaseline = 4,
-		AlignLeft = 5,
-		AlignTop = 6,
-		AlignRight = 7,
-		AlignBottom = 8,
-		AlignParentLeft = 9,
 		AlignParentTop = 10,
-		AlignParentRight = 11,
-		AlignParentBottom = 12,
 		CenterInParent = 13,
 		CenterHorizontal = 14,
 		CenterVertical = 15,
-		StartOf = 16,
-		EndOf = 17,
-		AlignStart = 18,
-		AlignEnd = 19,
-		AlignParentStart = 20,
-		AlignParentEnd = 21,
-	}
-
-	public partial class ScrollView : FrameLayout
-	{
-		public ScrollView (Context context) : base (context)
-		{
-		}
-
-		public ScrollView (Context context, IAttributeSet attrs) : base (context, attrs)
-		{
-		}
-
-		protected ScrollView (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
-		{
-		}
-
-		public virtual int ScrollYStandIn { get; private set; }
-
-		public void ScrollTo (int x, int y) => ScrollYStandIn = y;
-
 	}
 
 	public partial class ImageView : View
@@ -229,24 +159,13 @@ namespace Android.Widget
 		{
 		}
 
-		public virtual void SetColorFilter (Color color, PorterDuff.Mode mode)
-		{
-		}
-
-		public virtual ColorStateList ImageTintList { get; set; }
-
 		internal override string StandInDescribe () => Drawable?.StandInName != null ? "image=" + Drawable.StandInName : null;
 
 		public sealed partial class ScaleType : Java.Lang.Object
 		{
 			ScaleType (string name) { this.name = name; }
 			readonly string name;
-			public static readonly ScaleType Center = new ScaleType ("CENTER");
-			public static readonly ScaleType CenterCrop = new ScaleType ("CENTER_CROP");
-			public static readonly ScaleType CenterInside = new ScaleType ("CENTER_INSIDE");
 			public static readonly ScaleType FitCenter = new ScaleType ("FIT_CENTER");
-			public static readonly ScaleType FitXy = new ScaleType ("FIT_XY");
-			public static readonly ScaleType Matrix = new ScaleType ("MATRIX");
 			public override string ToString () => name;
 		}
 	}
@@ -290,9 +209,6 @@ namespace Android.Widget
 		public virtual int Max { get; set; } = 100;
 		public virtual bool Indeterminate { get; set; }
 		public virtual ColorStateList IndeterminateTintList { get; set; }
-		public virtual ColorStateList ProgressTintList { get; set; }
-		public virtual Drawable IndeterminateDrawable { get; set; }
-		public virtual Drawable ProgressDrawable { get; set; }
 
 		internal override string StandInDescribe () => Indeterminate ? "indeterminate" : "progress=" + Progress + "/" + Max;
 	}
@@ -351,10 +267,6 @@ namespace Android.Widget
 
 		public static Toast MakeText (Context context, string text, ToastLength duration) => new Toast (context) { text = text };
 
-		public static Toast MakeText (Context context, Java.Lang.ICharSequence text, ToastLength duration) => MakeText (context, text?.ToString (), duration);
-
-		public static Toast MakeText (Context context, int resId, ToastLength duration) => MakeText (context, context.GetString (resId), duration);
-
 		public virtual void Show ()
 		{
 			lock (shown)
@@ -364,8 +276,6 @@ namespace Android.Widget
 		public virtual void Cancel ()
 		{
 		}
-
-		public virtual void SetText (string s) => text = s;
 	}
 
 	// ---------------------------------------------------------------- adapters
@@ -418,17 +328,7 @@ namespace Android.Widget
 
 		public virtual View GetDropDownView (int position, View convertView, ViewGroup parent) => GetView (position, convertView, parent);
 
-		public virtual int GetItemViewType (int position) => 0;
-
-		public virtual int ViewTypeCount => 1;
-
 		public virtual bool HasStableIds => false;
-
-		public virtual bool IsEmpty => Count == 0;
-
-		public virtual bool IsEnabled (int position) => true;
-
-		public virtual bool AreAllItemsEnabled () => true;
 
 		public virtual void RegisterDataSetObserver (Android.Database.DataSetObserver observer)
 		{
@@ -442,12 +342,6 @@ namespace Android.Widget
 		{
 			foreach (var o in observers.ToArray ())
 				o.OnChanged ();
-		}
-
-		public virtual void NotifyDataSetInvalidated ()
-		{
-			foreach (var o in observers.ToArray ())
-				o.OnInvalidated ();
 		}
 	}
 
@@ -513,24 +407,6 @@ namespace Android.Widget
 				itemSelectedListener?.OnNothingSelected (this);
 				NothingSelected?.Invoke (this, new NothingSelectedEventArgs (this));
 			}
-		}
-
-		public virtual Java.Lang.Object GetItemAtPosition (int position) => standInAdapter?.GetItem (position);
-
-		public virtual long GetItemIdAtPosition (int position) => standInAdapter?.GetItemId (position) ?? -1;
-
-		public virtual void SetOnItemClickListener (IOnItemClickListener listener) => itemClickListener = listener;
-
-		public virtual IOnItemClickListener OnItemClickListener {
-			get => itemClickListener;
-			set => itemClickListener = value;
-		}
-
-		public virtual void SetOnItemSelectedListener (IOnItemSelectedListener listener) => itemSelectedListener = listener;
-
-		public virtual IOnItemSelectedListener OnItemSelectedListener {
-			get => itemSelectedListener;
-			set => itemSelectedListener = value;
 		}
 
 		public virtual bool PerformItemClick (View view, int position, long id)
@@ -657,12 +533,6 @@ namespace Android.Widget
 		protected AbsListView (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
-
-		public virtual void SmoothScrollToPosition (int position)
-		{
-		}
-
-		public virtual int FirstVisiblePosition => 0;
 	}
 
 	public partial class ListView : AbsListView
@@ -688,7 +558,6 @@ namespace Android.Widget
 			set => StandInAdapter = value;
 		}
 
-		public virtual Drawable Divider { get; set; }
 		public virtual int DividerHeight { get; set; }
 	}
 
@@ -718,8 +587,6 @@ namespace Android.Widget
 		}
 
 		public bool DropDownShown { get; internal set; }
-
-		public virtual string Prompt { get; set; }
 	}
 
 	public abstract partial class AbsSpinner : AdapterView
@@ -868,14 +735,6 @@ namespace Android.Widget
 			return changed;
 		}
 
-		public virtual bool CollapseGroup (int groupPos)
-		{
-			var changed = expanded.Remove (groupPos);
-			if (changed)
-				StandInRebuildRows ();
-			return changed;
-		}
-
 		public virtual bool IsGroupExpanded (int groupPosition) => expanded.Contains (groupPosition);
 
 		internal override bool StandInRowTapped (View row, int position)
@@ -1003,14 +862,11 @@ namespace Android.Widget
 
 namespace Android.App
 {
-	/// <summary>Stand-in for android.app.DatePickerDialog: a dialog holding a DatePicker; "OK" (ConfirmStandIn) reports the date.</summary>
+	/// <summary>Stand-in for android.app.DatePickerDialog: a dialog holding a DatePicker.</summary>
 	public partial class DatePickerDialog : AlertDialog
 	{
-		readonly IOnDateSetListener listener;
-
 		public DatePickerDialog (Context context, int themeResId, IOnDateSetListener listener, int year, int monthOfYear, int dayOfMonth) : base (context)
 		{
-			this.listener = listener;
 			DatePicker = new Android.Widget.DatePicker (context);
 			DatePicker.UpdateDate (year, monthOfYear, dayOfMonth);
 			Window.SetContentView (DatePicker);
@@ -1021,15 +877,6 @@ namespace Android.App
 		}
 
 		public Android.Widget.DatePicker DatePicker { get; }
-
-		public void UpdateDate (int year, int month, int dayOfMonth) => DatePicker.UpdateDate (year, month, dayOfMonth);
-
-		/// <summary>Presses OK: the listener gets the picker's date and the dialog closes.</summary>
-		public void ConfirmStandIn ()
-		{
-			listener?.OnDateSet (DatePicker, DatePicker.Year, DatePicker.Month, DatePicker.DayOfMonth);
-			Dismiss ();
-		}
 
 		public partial interface IOnDateSetListener : IJavaObject
 		{
@@ -1110,8 +957,6 @@ namespace Android.Widget
 		/// <summary>The id of the checked radio button, or -1.</summary>
 		public virtual int CheckedRadioButtonId { get; private set; } = -1;
 
-		public virtual void SetOnCheckedChangeListener (IOnCheckedChangeListener listener) => checkedChangeListener = listener;
-
 		public override void OnViewAdded (View child)
 		{
 			base.OnViewAdded (child);
@@ -1141,8 +986,6 @@ namespace Android.Widget
 			checkedChangeListener?.OnCheckedChanged (this, id);
 			CheckedChange?.Invoke (this, new CheckedChangeEventArgs (id));
 		}
-
-		public virtual void ClearCheck () => Check (-1);
 
 		public partial interface IOnCheckedChangeListener : IJavaObject
 		{

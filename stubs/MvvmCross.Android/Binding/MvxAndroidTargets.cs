@@ -25,9 +25,6 @@ namespace MvvmCross.Platforms.Android.Binding.Target
         protected MvxAndroidTargetBinding(TTarget target) : base(target)
         {
         }
-
-        protected Context AndroidGlobalsContext =>
-            Mvx.IoCProvider.TryResolve(out IMvxAndroidGlobals globals) ? globals.ApplicationContext : global::Android.App.Application.Context;
     }
 
     /// <summary>"Text" of a TextView: two-way for edit fields (typing updates the source).</summary>

@@ -18,7 +18,6 @@ namespace MvvmCross
     public sealed class PreserveAttribute : Attribute
     {
         public bool AllMembers;
-        public bool Conditional;
     }
 }
 

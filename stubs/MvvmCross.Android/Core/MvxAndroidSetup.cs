@@ -253,10 +253,6 @@ namespace MvvmCross.Platforms.Android.Core
             _setup = setup;
         }
 
-        public MvxAndroidSetup Setup => _setup;
-
-        public bool IsInitialized => _initialized;
-
         /// <summary>The Setup class to use (MvxAndroidApplication&lt;TSetup, TApp&gt; registers it).</summary>
         public static void RegisterSetupType<TMvxSetup>() where TMvxSetup : MvxAndroidSetup => _setupType = typeof(TMvxSetup);
 

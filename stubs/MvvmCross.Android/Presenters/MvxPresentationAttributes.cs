@@ -15,7 +15,6 @@ namespace MvvmCross.Platforms.Android.Presenters.Attributes
     /// <summary>The view is an activity, started by an intent.</summary>
     public class MvxActivityPresentationAttribute : MvxBasePresentationAttribute
     {
-        public Type Extras { get; set; }
     }
 
     /// <summary>

@@ -236,19 +236,11 @@ namespace MvvmCross.Platforms.Android.Binding.Views
             set { if (Adapter != null) Adapter.ItemsSource = value; }
         }
 
-        public int ItemTemplateId
-        {
-            get => Adapter?.ItemTemplateId ?? 0;
-            set { if (Adapter != null) Adapter.ItemTemplateId = value; }
-        }
-
         public new ICommand ItemClick
         {
             get => _itemClick;
             set => _itemClick = value;
         }
-
-        public ICommand ItemLongClick { get; set; }
 
         private void OnItemClickRaised(object sender, ItemClickEventArgs e)
         {
@@ -365,16 +357,6 @@ namespace MvvmCross.Platforms.Android.Binding.Views
             get => Adapter?.ItemsSource;
             set { if (Adapter != null) Adapter.ItemsSource = value; }
         }
-
-        public int ItemTemplateId
-        {
-            get => Adapter?.ItemTemplateId ?? 0;
-            set { if (Adapter != null) Adapter.ItemTemplateId = value; }
-        }
-
-        public object SelectedObject { get; set; }
-
-        public string PartialText => Text;
     }
 
     /// <summary>Groups (ItemsSource items) each holding their child items (the group's own enumerable).</summary>
@@ -469,26 +451,12 @@ namespace MvvmCross.Platforms.Android.Binding.Views
             set { if (ThisAdapter != null) ThisAdapter.ItemsSource = value; }
         }
 
-        public int ItemTemplateId
-        {
-            get => ThisAdapter?.ItemTemplateId ?? 0;
-            set { if (ThisAdapter != null) ThisAdapter.ItemTemplateId = value; }
-        }
-
-        public int GroupTemplateId
-        {
-            get => ThisAdapter?.GroupTemplateId ?? 0;
-            set { if (ThisAdapter != null) ThisAdapter.GroupTemplateId = value; }
-        }
-
         /// <summary>Run with the tapped child item.</summary>
         public new ICommand ItemClick
         {
             get => _itemClick;
             set => _itemClick = value;
         }
-
-        public ICommand GroupClick { get; set; }
 
         private void OnChildClickRaised(object sender, ItemClickEventArgs e)
         {

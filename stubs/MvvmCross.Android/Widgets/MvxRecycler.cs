@@ -286,40 +286,10 @@ namespace MvvmCross.DroidX.RecyclerView
             set { if (Adapter != null) Adapter.ItemsSource = value; }
         }
 
-        public int ItemTemplateId
-        {
-            get => Adapter?.ItemTemplateSelector?.ItemTemplateId ?? 0;
-            set
-            {
-                var adapter = Adapter;
-                if (adapter == null)
-                    return;
-                if (adapter.ItemTemplateSelector is MvxDefaultTemplateSelector selector)
-                {
-                    selector.ItemTemplateId = value;
-                    (adapter as RecyclerViewBase.Adapter)?.NotifyDataSetChanged();
-                }
-                else
-                    adapter.ItemTemplateSelector = new MvxDefaultTemplateSelector(value);
-            }
-        }
-
-        public IMvxTemplateSelector ItemTemplateSelector
-        {
-            get => Adapter?.ItemTemplateSelector;
-            set { if (Adapter != null) Adapter.ItemTemplateSelector = value; }
-        }
-
         public ICommand ItemClick
         {
             get => Adapter?.ItemClick;
             set { if (Adapter != null) Adapter.ItemClick = value; }
-        }
-
-        public ICommand ItemLongClick
-        {
-            get => Adapter?.ItemLongClick;
-            set { if (Adapter != null) Adapter.ItemLongClick = value; }
         }
     }
 }

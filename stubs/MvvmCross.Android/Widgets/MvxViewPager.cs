@@ -19,11 +19,6 @@ namespace MvvmCross.Platforms.Android.Views.ViewPager
 {
     public class MvxViewPagerFragmentInfo
     {
-        public MvxViewPagerFragmentInfo(string title, Type fragmentType, MvxViewModelRequest request)
-            : this(title, fragmentType.FragmentJavaName(), fragmentType, request)
-        {
-        }
-
         public MvxViewPagerFragmentInfo(string title, string tag, Type fragmentType, MvxViewModelRequest request)
         {
             Title = title;

@@ -102,12 +102,6 @@ namespace MvvmCross.Binding.BindingContext
             return this;
         }
 
-        public MvxFluentBindingDescription<TTarget, TSource> OneWay()
-        {
-            Mode = MvxBindingMode.OneWay;
-            return this;
-        }
-
         /// <summary>A bound command is run with this parameter.</summary>
         public MvxFluentBindingDescription<TTarget, TSource> CommandParameter(object parameter)
         {

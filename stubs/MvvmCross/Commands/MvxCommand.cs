@@ -103,8 +103,6 @@ namespace MvvmCross.Commands
             _allowConcurrentExecutions = allowConcurrentExecutions;
         }
 
-        public bool IsRunning => _running > 0;
-
         protected bool NotBlockedByRun => _allowConcurrentExecutions || _running == 0;
 
         protected async Task Run(Func<Task> execution)

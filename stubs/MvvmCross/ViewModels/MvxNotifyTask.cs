@@ -29,10 +29,6 @@ namespace MvvmCross.ViewModels
 
         public Task Task { get; }
 
-        public bool IsCompleted => Task.IsCompleted;
-
-        public bool IsFaulted => Task.IsFaulted;
-
         public Exception InnerException => Task.Exception?.InnerException;
     }
 }

@@ -5,10 +5,14 @@
 //
 // --data     the app's data folder (Preferences/SecureStorage JSON files, FundRaising.db); default: a folder
 //            "data" beside the launcher's binary. A second start with the same folder sees what the first stored.
-// --gateway  the gateway base URL (sets FUNDRAISING_GATEWAY_URL); --iam the identity base URL (FUNDRAISING_IAM_URL).
+// The servers (stubs/Backend) start first, in their own process on a free loopback port; every base-URL setting
+// points at them.
+// --gateway  the gateway base URL (sets FUNDRAISING_GATEWAY_URL); --iam the identity base URL (FUNDRAISING_IAM_URL):
+//            these two point elsewhere when given.
 // --app      the app assembly to start (default RALNONO.FundRaising.Android, part 012).
 using System;
 using System.Collections.Concurrent;
+using System.IO;
 using System.Threading;
 using Android.App;
 
@@ -40,15 +44,22 @@ namespace Launcher
             }
 
             var host = new AppHost(Console.Out);
+            BackendProcess backend = null;
             try
             {
+                options.DataFolder = Path.GetFullPath(string.IsNullOrWhiteSpace(options.DataFolder) ? LaunchOptions.DefaultDataFolder : options.DataFolder);
+                backend = BackendProcess.Start(options.DataFolder);
+                Console.WriteLine("servers (stubs/Backend): " + backend.Url);
+                BackendProcess.PointSettingsAt(backend.Url, options);
                 host.Start(options);
             }
             catch (Exception e)
             {
                 Console.Error.WriteLine("the start failed: " + e);
+                backend?.Dispose();
                 return 1;
             }
+            using var servers = backend;
             Console.Write(host.DescribeScreen());
             Console.WriteLine(AppHost.Help);
 

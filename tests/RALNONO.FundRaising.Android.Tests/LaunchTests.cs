@@ -21,15 +21,21 @@ namespace RALNONO.FundRaising.Android.Tests
     {
         private readonly string _data = Path.Combine(Path.GetTempPath(), "fundraising-launch-" + Guid.NewGuid().ToString("N"));
         private readonly StringWriter _output = new StringWriter();
+        private Backend.RunningServer _server;
 
         [Fact]
         public void FirstRunShowsLoginOrRegistrationWhoseLoginOpensLoginAndACachedLoginOpensHome()
         {
             var host = new AppHost(_output);
 
-            var first = host.Start(new LaunchOptions { DataFolder = _data });
+            // As the README's start: the servers' stand-in first, every base-URL setting pointed at it.
+            _server = Backend.Server.Start(_data);
+            var options = new LaunchOptions { DataFolder = _data };
+            BackendProcess.PointSettingsAt(_server.Url, options);
+            var first = host.Start(options);
 
             Assert.IsType<LoginOrRegistrationActivity>(first);
+            Assert.NotEmpty(_server.State.Store.List("Sessions")); // the version check was answered with a token of its own
 
             host.Execute("tap Login");
 
@@ -47,6 +53,9 @@ namespace RALNONO.FundRaising.Android.Tests
 
         public void Dispose()
         {
+            _server?.Dispose();
+            foreach (var setting in new[] { AppHost.GatewayVariable, AppHost.IamVariable, BackendProcess.BriteVerifyVariable, BackendProcess.DtdVariable, BackendProcess.GoogleVariable })
+                Environment.SetEnvironmentVariable(setting, null);
             try { Directory.Delete(_data, true); } catch (IOException) { }
         }
     }

@@ -129,8 +129,14 @@ namespace RALNONO.FundRaising.Tests
         protected GatewayHost()
         {
             Server = new LocalServer(request => Answer(request));
-            Environment.SetEnvironmentVariable(Urls.GatewaySetting, Server.Url);
-            Environment.SetEnvironmentVariable(Urls.IamSetting, Server.Url);
+            JoinCoreTo(Server.Url);
+        }
+
+        /// <summary>Points the gateway and identity settings at <paramref name="url"/> and runs SetupHelper.Setup as Setup does.</summary>
+        internal static void JoinCoreTo(string url)
+        {
+            Environment.SetEnvironmentVariable(Urls.GatewaySetting, url);
+            Environment.SetEnvironmentVariable(Urls.IamSetting, url);
             Ioc.RegisterSingleton<ICurrentUser>(Ioc.IoCConstruct<CurrentUser>());
             Ioc.RegisterSingleton(Inert<ILanribex>());
             SetupHelper.Setup<AuthenticationRepositoryGatewayDroid, AuthenticationRepositoryIamIos>(

@@ -5,6 +5,6 @@ namespace RALNONO.FundRaising.Constants
     /// </summary>
     public static class DTDConfiguration
     {
-        public static string Url => "https://doublethedonation.com";
+        public static string Url => System.Environment.GetEnvironmentVariable("FUNDRAISING_DTD_URL") is { Length: > 0 } configured ? configured : "https://doublethedonation.com";
     }
 }

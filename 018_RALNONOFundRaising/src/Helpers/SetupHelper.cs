@@ -53,7 +53,7 @@ namespace RALNONO.FundRaising.Helpers
 
             // This client has no custom message handler, so no token handling is applied to its
             // requests.
-            context.RegisterSingleton(RestService.For<IBrightVerifyApi>(new System.Net.Http.HttpClient { BaseAddress = new System.Uri("https://bpi.briteverify.com") }, JsonSettings));
+            context.RegisterSingleton(RestService.For<IBrightVerifyApi>(new System.Net.Http.HttpClient { BaseAddress = new System.Uri(System.Environment.GetEnvironmentVariable("FUNDRAISING_BRITEVERIFY_URL") is { Length: > 0 } briteVerifyUrl ? briteVerifyUrl : "https://bpi.briteverify.com") }, JsonSettings));
 
             var client = new System.Net.Http.HttpClient { BaseAddress = new System.Uri(DTDConfiguration.Url) };
             context.RegisterSingleton<IDTDApi>(RestService.For<IDTDApi>(client, JsonSettings));

@@ -433,7 +433,7 @@ namespace AndroidX.ViewPager.Widget
 	/// Stand-in for androidx.viewpager.widget.ViewPager: shows one page of its adapter at a time (the current
 	/// item is instantiated into the pager; the previous page is destroyed when the page changes).
 	/// </summary>
-	public partial class ViewPager : ViewGroup
+	public partial class ViewPager : ViewGroup, Android.App.ISwipeStandIn
 	{
 		PagerAdapter adapter;
 		int currentItem;
@@ -545,6 +545,16 @@ namespace AndroidX.ViewPager.Widget
 		}
 
 		internal override string StandInDescribe () => adapter == null ? null : "page=" + currentItem + "/" + adapter.Count;
+
+		/// <summary>A swipe shows the next or the previous page, when there is one.</summary>
+		bool Android.App.ISwipeStandIn.StandInSwipe (bool next)
+		{
+			var item = currentItem + (next ? 1 : -1);
+			if (adapter == null || item < 0 || item >= adapter.Count)
+				return false;
+			SetCurrentItem (item, true);
+			return true;
+		}
 
 		sealed partial class Observer : Android.Database.DataSetObserver
 		{

@@ -242,7 +242,7 @@ namespace Launcher
         // ------------------------------------------------------------------ touch
 
         public const string Help =
-            "commands: tap <id|text> | type <id|hint> <text> | back | menu <id|home> | ok | cancel | answer <text> | wait [ms] | screen | quit";
+            "commands: tap <id|text> | type <id|hint> <text> | swipe <id> [back] | back | menu <id|home> | ok | cancel | answer <text> | wait [ms] | screen | quit";
 
         /// <summary>Runs one input line. Returns false when the run should end (quit, or back closed the app).</summary>
         public bool Execute(string line)
@@ -272,6 +272,9 @@ namespace Launcher
                     break;
                 case "type":
                     TypeText(rest);
+                    break;
+                case "swipe":
+                    Swipe(rest);
                     break;
                 case "back":
                     if (DialogScreen.Top is PendingDialog open)
@@ -358,6 +361,17 @@ namespace Launcher
                 _out.WriteLine($"no view \"{key}\" on the screen");
             else if (!ActivityManagerStandIn.Tap(view))
                 _out.WriteLine($"the tap on \"{key}\" did nothing (hidden, disabled or not clickable)");
+        }
+
+        /// <summary>"swipe pager" shows the pager's next page, "swipe pager back" its previous one.</summary>
+        void Swipe(string rest)
+        {
+            var parts = rest.Split(' ', StringSplitOptions.RemoveEmptyEntries);
+            var view = parts.Length == 0 ? null : FindTarget(parts[0]);
+            if (view == null)
+                _out.WriteLine($"no view \"{rest}\" on the screen");
+            else if (!ActivityManagerStandIn.Swipe(view, !(parts.Length > 1 && parts[1] == "back")))
+                _out.WriteLine($"the swipe on \"{parts[0]}\" did nothing (not a pager, or no page that way)");
         }
 
         void TypeText(string rest)

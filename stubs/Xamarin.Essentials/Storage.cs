@@ -144,12 +144,12 @@ namespace Xamarin.Essentials
     {
         static readonly KeyValueFile Store = new KeyValueFile("securestorage.json", true);
 
-        /// <summary>The stored value, or null when the key is not there.</summary>
+        /// <summary>The stored value, or null when the key is not there; as on Android, read before the task is handed back.</summary>
         public static Task<string> GetAsync(string key)
         {
             if (string.IsNullOrWhiteSpace(key))
                 throw new ArgumentNullException(nameof(key));
-            return Task.Run(() => Store.TryGet(key, out var value) ? value : null);
+            return Task.FromResult(Store.TryGet(key, out var value) ? value : null);
         }
 
         public static Task SetAsync(string key, string value)
@@ -158,7 +158,8 @@ namespace Xamarin.Essentials
                 throw new ArgumentNullException(nameof(key));
             if (value == null)
                 throw new ArgumentNullException(nameof(value));
-            return Task.Run(() => Store.Set(key, value));
+            Store.Set(key, value);
+            return Task.CompletedTask;
         }
 
         public static void RemoveAll() => Store.Clear();

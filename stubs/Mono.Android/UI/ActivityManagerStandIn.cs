@@ -103,6 +103,8 @@ namespace Android.App
 		{
 			lock (UiLock) {
 				mainThreadId = Thread.CurrentThread.ManagedThreadId;
+				// As on Android, the main thread's synchronization context posts to the main looper.
+				SynchronizationContext.SetSynchronizationContext (new MainLooperContext ());
 				var app = (Application) CreatePeer (applicationType);
 				application = app;
 				Application.StandInSetContext (app);
@@ -443,7 +445,8 @@ namespace Android.App
 
 		/// <summary>
 		/// A layout pass over the current screen (activity and its dialogs): every view's ViewTreeObserver gets
-		/// OnGlobalLayout, as after a real layout. Nothing is measured.
+		/// OnGlobalLayout, as after a real layout. Nothing is measured. A view invalidated since is then laid out
+		/// again where it is and drawn, on a canvas that keeps the texts drawn.
 		/// </summary>
 		public static void RunLayoutPass ()
 		{
@@ -456,6 +459,14 @@ namespace Android.App
 					foreach (var root in ScreenRoots ().ToArray ())
 						foreach (var v in Walk (root).ToArray ())
 							v.StandInObserverOrNull?.DispatchOnGlobalLayout ();
+					foreach (var root in ScreenRoots ().ToArray ())
+						foreach (var v in Walk (root).Where (v => v.StandInDrawPending).ToArray ()) {
+							v.StandInDrawPending = false;
+							v.Layout (v.Left, v.Top, v.Right, v.Bottom);
+							var canvas = new Android.Graphics.Canvas ();
+							v.Draw (canvas);
+							v.StandInDrawnTexts = canvas.StandInTexts;
+						}
 				} finally {
 					inLayoutPass = false;
 				}
@@ -635,6 +646,13 @@ namespace Android.App
 		}
 
 		/// <summary>Taps the view with the given id name on the current screen. False when it is not there.</summary>
+		/// <summary>A finger swiped across a view that pages (a view pager): to the next page, or back to the previous one.</summary>
+		public static bool Swipe (View view, bool next)
+		{
+			lock (UiLock)
+				return view is ISwipeStandIn pager && view.IsShown && pager.StandInSwipe (next);
+		}
+
 		public static bool Tap (string idName)
 		{
 			var v = FindView (idName);
@@ -753,6 +771,8 @@ namespace Android.App
 			var extra = v.StandInDescribe ();
 			if (!string.IsNullOrEmpty (extra))
 				sb.Append (' ').Append (extra);
+			if (v.StandInDrawnTexts?.Count > 0)
+				sb.Append (" drawn=").Append (string.Join (" ", v.StandInDrawnTexts.Where (t => !string.IsNullOrEmpty (t)).Select (t => "\"" + Escape (t) + "\"")));
 			if (v.HasOnClickListeners)
 				sb.Append (" clickable");
 			sb.Append ('\n');
@@ -788,10 +808,26 @@ namespace Android.App
 		}
 	}
 
+	/// <summary>The main thread's synchronization context: work sent to it runs on the main looper.</summary>
+	sealed class MainLooperContext : SynchronizationContext
+	{
+		public override void Post (SendOrPostCallback d, object state) => ActivityManagerStandIn.Post (() => d (state));
+
+		public override void Send (SendOrPostCallback d, object state) => ActivityManagerStandIn.RunOnMainThread (() => d (state));
+
+		public override SynchronizationContext CreateCopy () => this;
+	}
+
 	/// <summary>A view that handles a launcher tap itself (e.g. a bottom navigation item, a spinner).</summary>
 	public partial interface ITapHandledStandIn
 	{
 		bool StandInTap ();
+	}
+
+	/// <summary>A view that pages when swiped (a view pager).</summary>
+	public partial interface ISwipeStandIn
+	{
+		bool StandInSwipe (bool next);
 	}
 
 	/// <summary>A list-like view whose item clicks are raised when a child row is tapped.</summary>

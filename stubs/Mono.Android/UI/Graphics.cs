@@ -104,11 +104,13 @@ namespace Android.Graphics
 		AntiAlias = 1,
 	}
 
-	/// <summary>Drawing calls do nothing.</summary>
+	/// <summary>Drawing calls do nothing, except that drawn texts are kept so the screen can be read.</summary>
 	public partial class Canvas
 	{
+		internal readonly System.Collections.Generic.List<string> StandInTexts = new System.Collections.Generic.List<string> ();
+
 		public virtual void DrawArc (RectF oval, float startAngle, float sweepAngle, bool useCenter, Paint paint) { }
-		public virtual void DrawText (string text, float x, float y, Paint paint) { }
+		public virtual void DrawText (string text, float x, float y, Paint paint) => StandInTexts.Add (text);
 		public virtual void DrawRGB (int r, int g, int b) { }
 		public virtual int Save () => 1;
 		public virtual void Restore () { }

@@ -345,8 +345,16 @@ namespace Android.Views
 			Android.App.ActivityManagerStandIn.LayoutDirty = true;
 		}
 
+		/// <summary>Set by Invalidate: the next layout pass lays the view out and draws it (see ActivityManagerStandIn.RunLayoutPass).</summary>
+		internal bool StandInDrawPending;
+
+		/// <summary>The texts the last draw put on its canvas (the launcher shows them).</summary>
+		internal IReadOnlyList<string> StandInDrawnTexts;
+
 		public virtual void Invalidate ()
 		{
+			StandInDrawPending = true;
+			Android.App.ActivityManagerStandIn.LayoutDirty = true;
 		}
 
 		public virtual void Draw (Android.Graphics.Canvas canvas)

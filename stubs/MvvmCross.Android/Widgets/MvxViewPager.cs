@@ -99,22 +99,31 @@ namespace MvvmCross.Platforms.Android.Views.ViewPager
             _transaction.Detach(fragment);
         }
 
-        /// <summary>Commits the page changes; when the pager is not on screen yet (set up while its host's view is built) they run on the next main-loop turn.</summary>
+        /// <summary>
+        /// Commits the page changes; when the pager is not on screen yet (set up while its host's view is built), or
+        /// an earlier change of this adapter still waits, they run on the next main-loop turn, in order.
+        /// </summary>
         public override void FinishUpdate(ViewGroup container)
         {
             var transaction = _transaction;
             _transaction = null;
             if (transaction == null)
                 return;
-            if (container.IsAttachedToWindow)
+            if (container.IsAttachedToWindow && _waiting == 0)
                 transaction.CommitAllowingStateLoss();
             else
+            {
+                _waiting++;
                 global::Android.App.ActivityManagerStandIn.Post(() =>
                 {
+                    _waiting--;
                     if (!FragmentManager.IsDestroyed)
                         transaction.CommitAllowingStateLoss();
                 });
+            }
         }
+
+        private int _waiting;
 
         public override bool IsViewFromObject(View view, Java.Lang.Object @object) => (@object as Fragment)?.View == view;
 

@@ -49,6 +49,11 @@ namespace RALNONO.FundRaising.Android.Views.Home
             base.OnViewCreated(view, savedInstanceState);
 
             _goalProgressView = view.FindViewById<GoalProgressView>(Resource.Id.goalProgressView);
+            // The goal amount edits the goal and the raised amount opens the donations, as the page's commands do.
+            _goalProgressView.GoalAreaClicked += (s, e) => ViewModel.UpdateGoalCommand.Execute(null);
+            _goalProgressView.RaisedAreaClicked += (s, e) => ViewModel.ShowFundraisingCommand.Execute(null);
+            // The page loads its goal, total and rank once shown; the changes then update the view.
+            System.Threading.Tasks.Task.Run(ViewModel.LoadAsync);
         }
 
         public override void OnDestroyView()

@@ -473,8 +473,12 @@ namespace AndroidX.ViewPager.Widget
 					adapter.RegisterDataSetObserver (observer);
 				}
 				Populate ();
+				StandInAdapterChanged?.Invoke ();
 			}
 		}
+
+		/// <summary>Raised when an adapter is set (a tab layout set up with this pager follows it).</summary>
+		internal event Action StandInAdapterChanged;
 
 		public virtual int CurrentItem {
 			get => currentItem;

@@ -284,20 +284,30 @@ namespace Google.Android.Material.Tabs
 
 		public virtual void SetupWithViewPager (AndroidX.ViewPager.Widget.ViewPager viewPager) => SetupWithViewPager (viewPager, true);
 
+		/// <summary>One tab a page of the pager's adapter; with autoRefresh the tabs follow an adapter set later.</summary>
 		public virtual void SetupWithViewPager (AndroidX.ViewPager.Widget.ViewPager viewPager, bool autoRefresh)
 		{
 			pager = viewPager;
-			RemoveAllTabs ();
-			var adapter = viewPager?.Adapter;
-			if (adapter == null)
+			PopulateFromPager ();
+			if (viewPager == null)
 				return;
-			for (int i = 0; i < adapter.Count; i++)
-				AddTab (NewTab ().SetText (adapter.GetPageTitleFormatted (i)?.ToString ()), i == viewPager.CurrentItem);
+			if (autoRefresh)
+				viewPager.StandInAdapterChanged += PopulateFromPager;
 			viewPager.PageSelected += (s, e) => {
 				var tab = GetTabAt (e.Position);
 				if (tab != null && tab != selected)
 					SelectTab (tab);
 			};
+		}
+
+		void PopulateFromPager ()
+		{
+			RemoveAllTabs ();
+			var adapter = pager?.Adapter;
+			if (adapter == null)
+				return;
+			for (int i = 0; i < adapter.Count; i++)
+				AddTab (NewTab ().SetText (adapter.GetPageTitleFormatted (i)?.ToString ()), i == pager.CurrentItem);
 		}
 
 		internal void SelectTab (Tab tab)

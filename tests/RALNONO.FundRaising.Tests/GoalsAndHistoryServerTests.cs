@@ -52,9 +52,19 @@ namespace RALNONO.FundRaising.Tests
             base.Dispose();
         }
 
-        /// <summary>C1 signed in with event 1001 and team T1 selected, on the device and in the token's session.</summary>
+        /// <summary>
+        /// C1 signed in with event 1001 and team T1 selected: a token whose session carries them, then the event on the
+        /// device (the token first, so that the requests the event starts use it).
+        /// </summary>
         private async Task<EventViewModel> SignedInAsync()
         {
+            Server.State.Store.List("Sessions").Add(new JsonObject
+            {
+                ["AccessToken"] = "A1", ["RefreshToken"] = "R1", ["ExpiresAt"] = DateTimeOffset.UtcNow.ToUnixTimeSeconds() + 3600,
+                ["ClientId"] = "YOUR_ANDROID_CLIENT_ID", ["ConstituentId"] = "C1", ["EventId"] = "1001", ["TeamId"] = "T1",
+            });
+            var tokens = Ioc.Resolve<ITokenCache>();
+            (tokens.Environment, tokens.Token, tokens.RefreshToken, tokens.Expiration) = (Server.Url, "A1", "R1", DateTime.Now.AddHours(1));
             var user = Ioc.Resolve<ICurrentUser>();
             user.ConstituentId = "C1";
             user.IsTeamCaptain = true;
@@ -62,9 +72,6 @@ namespace RALNONO.FundRaising.Tests
             selected.EventId = "1001";
             selected.TeamId = "T1";
             await Ioc.Resolve<IEventCache>().SaveAsync(selected);
-            await Ioc.Resolve<IGatewayApi>().GetMinSupportedVersionAsync(Ioc.Resolve<IRequestHelper>().GetSubmitRequest());
-            foreach (var session in Server.State.Store.List("Sessions").OfType<JsonObject>())
-                (session["ConstituentId"], session["EventId"], session["TeamId"]) = ("C1", "1001", "T1");
             return await Ioc.Resolve<IEventCache>().FetchWithChildrenAsync();
         }
 

@@ -27,6 +27,9 @@ namespace Launcher
         /// <summary>Identity base URL (FUNDRAISING_IAM_URL); null leaves the setting as it is.</summary>
         public string IamUrl { get; set; }
 
+        /// <summary>The device's position "lat,lng" (FUNDRAISING_LOCATION); null leaves the setting as it is.</summary>
+        public string Location { get; set; }
+
         /// <summary>The folder holding the app's Resources/ and AndroidManifest.xml (copied beside the launcher by the build).</summary>
         public string AppFolder { get; set; } = AppContext.BaseDirectory;
 
@@ -44,6 +47,7 @@ namespace Launcher
         public const string DocumentsVariable = "XDG_DOCUMENTS_DIR";          // .NET's SpecialFolder.MyDocuments/Personal on Linux (012's SQLite folder)
         public const string GatewayVariable = "FUNDRAISING_GATEWAY_URL";      // 018 Constants/Urls.Gateway
         public const string IamVariable = "FUNDRAISING_IAM_URL";              // 018 Constants/Urls.Iam
+        public const string LocationVariable = "FUNDRAISING_LOCATION";        // MvvmCross location watcher stand-in
 
         readonly TextWriter _out;
         readonly HashSet<Activity> _seen = new HashSet<Activity>();
@@ -75,6 +79,8 @@ namespace Launcher
                 Environment.SetEnvironmentVariable(GatewayVariable, options.GatewayUrl);
             if (!string.IsNullOrWhiteSpace(options.IamUrl))
                 Environment.SetEnvironmentVariable(IamVariable, options.IamUrl);
+            if (!string.IsNullOrWhiteSpace(options.Location))
+                Environment.SetEnvironmentVariable(LocationVariable, options.Location);
             return data;
         }
 
@@ -88,6 +94,7 @@ namespace Launcher
             var data = ApplySettings(options);
             _out.WriteLine($"data folder: {data}");
             _out.WriteLine($"gateway: {Environment.GetEnvironmentVariable(GatewayVariable) ?? "(app default)"}, identity: {Environment.GetEnvironmentVariable(IamVariable) ?? "(app default)"}");
+            _out.WriteLine($"device position: {Environment.GetEnvironmentVariable(LocationVariable) ?? "(none)"}");
 
             AppAssembly = Assembly.Load(options.AppAssemblyName);
             LoadResources(AppAssembly, options.AppFolder);
@@ -168,11 +175,11 @@ namespace Launcher
             }
         }
 
-        /// <summary>What decides whether the screen changed by itself: the activity on top, the dialogs, toasts and what was sent outside the app.</summary>
+        /// <summary>What decides whether the screen changed by itself: the activity on top, the dialogs, photo and permission requests, toasts and what was sent outside the app.</summary>
         public string ScreenState()
         {
             var top = ActivityManagerStandIn.Current;
-            return $"{top?.GetHashCode()}|{top?.GetType().Name}|{DialogScreen.Open.Count}|{DialogScreen.Top?.GetHashCode()}|{Android.Widget.Toast.Shown.Count}|{PhotoScreen.Open.Count}|{Xamarin.Essentials.DeviceBrowser.Opened.Count}|{ActivityManagerStandIn.UnhandledIntents.Count}";
+            return $"{top?.GetHashCode()}|{top?.GetType().Name}|{DialogScreen.Open.Count}|{DialogScreen.Top?.GetHashCode()}|{Android.Widget.Toast.Shown.Count}|{PhotoScreen.Open.Count}|{Xamarin.Essentials.PermissionScreen.Open.Count}|{Xamarin.Essentials.DeviceBrowser.Opened.Count}|{ActivityManagerStandIn.UnhandledIntents.Count}";
         }
 
         // ------------------------------------------------------------------ the screen
@@ -214,6 +221,8 @@ namespace Launcher
             }
             if (dialogs.Count > 0)
                 sb.AppendLine("  (answer with: ok | cancel | answer <text>)");
+            foreach (var permission in Xamarin.Essentials.PermissionScreen.Open)
+                sb.Append("Pending permission [").Append(permission.Permission).AppendLine("] \"Allow the app to use this?\" (answer with: ok to allow | cancel to deny)");
             foreach (var photo in PhotoScreen.Open)
                 sb.Append("Pending photo [").Append(photo.Source).AppendLine("] (answer with: answer <image file> | cancel)");
             var toasts = Android.Widget.Toast.Shown;
@@ -276,6 +285,8 @@ namespace Launcher
                 case "back":
                     if (DialogScreen.Top is PendingDialog open)
                         open.Dismiss();
+                    else if (Xamarin.Essentials.PermissionScreen.Open.LastOrDefault() is Xamarin.Essentials.PendingPermission refused)
+                        refused.Deny();
                     else if (PhotoScreen.Open.LastOrDefault() is PendingPhoto shown)
                         shown.Cancel();
                     else
@@ -285,10 +296,15 @@ namespace Launcher
                     SelectMenu(rest);
                     break;
                 case "ok":
-                    Answer(d => d.Accept());
+                    if (DialogScreen.Top == null && Xamarin.Essentials.PermissionScreen.Open.LastOrDefault() is Xamarin.Essentials.PendingPermission allowed)
+                        allowed.Allow();
+                    else
+                        Answer(d => d.Accept());
                     break;
                 case "cancel":
-                    if (DialogScreen.Top == null && PhotoScreen.Open.LastOrDefault() is PendingPhoto photo)
+                    if (DialogScreen.Top == null && Xamarin.Essentials.PermissionScreen.Open.LastOrDefault() is Xamarin.Essentials.PendingPermission denied)
+                        denied.Deny();
+                    else if (DialogScreen.Top == null && PhotoScreen.Open.LastOrDefault() is PendingPhoto photo)
                         photo.Cancel();
                     else
                         Answer(d => d.Dismiss());

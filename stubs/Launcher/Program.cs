@@ -1,11 +1,12 @@
 // Stand-in for the phone's home screen and touch screen: the launcher program that starts the app (see AppHost)
 // and reads "tap", "type", "back", "quit" lines from standard input, keeping the main looper running meanwhile.
 //
-//   dotnet run --project stubs/Launcher -- [--data <folder>] [--gateway <url>] [--iam <url>]
+//   dotnet run --project stubs/Launcher -- [--data <folder>] [--gateway <url>] [--iam <url>] [--location <lat,lng>]
 //
 // --data     the app's data folder (Preferences/SecureStorage JSON files, FundRaising.db); default: a folder
 //            "data" beside the launcher's binary. A second start with the same folder sees what the first stored.
 // --gateway  the gateway base URL (sets FUNDRAISING_GATEWAY_URL); --iam the identity base URL (FUNDRAISING_IAM_URL).
+// --location the device's position as "lat,lng" (sets FUNDRAISING_LOCATION); without it the device has none.
 // --app      the app assembly to start (default RALNONO.FundRaising.Android, part 012).
 using System;
 using System.Collections.Concurrent;
@@ -27,10 +28,11 @@ namespace Launcher
                     case "--data": options.DataFolder = Value(); break;
                     case "--gateway": options.GatewayUrl = Value(); break;
                     case "--iam": options.IamUrl = Value(); break;
+                    case "--location": options.Location = Value(); break;
                     case "--app": options.AppAssemblyName = Value(); break;
                     case "-h":
                     case "--help":
-                        Console.WriteLine("usage: Launcher [--data <folder>] [--gateway <url>] [--iam <url>] [--app <assembly>]");
+                        Console.WriteLine("usage: Launcher [--data <folder>] [--gateway <url>] [--iam <url>] [--location <lat,lng>] [--app <assembly>]");
                         Console.WriteLine(AppHost.Help);
                         return 0;
                     default:

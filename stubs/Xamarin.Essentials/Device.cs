@@ -1,6 +1,7 @@
 // Stand-in for Xamarin.Essentials' device members (Permissions, Connectivity, DeviceInfo, DeviceDisplay,
 // VersionTracking, Launcher, Browser, Platform): each answers from this machine, except that Launcher and Browser
-// keep the URI they are asked to open (DeviceBrowser.Opened) and open nothing here.
+// keep the URI they are asked to open (DeviceBrowser.Opened) and open nothing here, and that the location
+// permission is Android's to ask: the person at the screen allows or denies it (PermissionScreen).
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
@@ -34,8 +35,12 @@ namespace Xamarin.Essentials
             public virtual bool ShouldShowRationale() => false;
         }
 
+        /// <summary>As on Android: not granted until the person allows it when the app asks; the answer is kept.</summary>
         public class LocationWhenInUse : BasePermission
         {
+            public override Task<PermissionStatus> CheckStatusAsync() => Task.FromResult(PermissionScreen.Status("Location"));
+
+            public override Task<PermissionStatus> RequestAsync() => PermissionScreen.Ask("Location");
         }
 
         public class LocationAlways : BasePermission
@@ -55,6 +60,64 @@ namespace Xamarin.Essentials
 
         public static Task<PermissionStatus> RequestAsync<TPermission>() where TPermission : BasePermission, new() =>
             new TPermission().RequestAsync();
+    }
+
+    /// <summary>Android's permission dialog: a request waiting for the person at the screen to allow or deny it.</summary>
+    public sealed class PendingPermission
+    {
+        readonly TaskCompletionSource<PermissionStatus> _answer = new TaskCompletionSource<PermissionStatus>(TaskCreationOptions.RunContinuationsAsynchronously);
+
+        internal PendingPermission(string permission)
+        {
+            Permission = permission;
+        }
+
+        public string Permission { get; }
+        internal Task<PermissionStatus> Answer => _answer.Task;
+
+        public void Allow() => Close(PermissionStatus.Granted);
+
+        public void Deny() => Close(PermissionStatus.Denied);
+
+        void Close(PermissionStatus status)
+        {
+            if (!_answer.TrySetResult(status))
+                return;
+            PermissionScreen.Keep(Permission, status);
+            PermissionScreen.Remove(this);
+        }
+    }
+
+    /// <summary>The permission requests now open on the screen, and the answers given, kept in the data folder.</summary>
+    public static class PermissionScreen
+    {
+        static readonly KeyValueFile Answers = new KeyValueFile("permissions.json", false);
+        static readonly List<PendingPermission> _open = new List<PendingPermission>();
+
+        public static IReadOnlyList<PendingPermission> Open
+        {
+            get { lock (_open) return _open.ToList(); }
+        }
+
+        /// <summary>Granted once allowed; Denied before it was ever asked, as Android answers.</summary>
+        internal static PermissionStatus Status(string permission) =>
+            Answers.TryGet(permission, out var text) && text == nameof(PermissionStatus.Granted) ? PermissionStatus.Granted : PermissionStatus.Denied;
+
+        internal static Task<PermissionStatus> Ask(string permission)
+        {
+            if (Status(permission) == PermissionStatus.Granted)
+                return Task.FromResult(PermissionStatus.Granted);
+            var request = new PendingPermission(permission);
+            lock (_open) _open.Add(request);
+            return request.Answer;
+        }
+
+        internal static void Keep(string permission, PermissionStatus status) => Answers.Set(permission, status.ToString());
+
+        internal static void Remove(PendingPermission request)
+        {
+            lock (_open) _open.Remove(request);
+        }
     }
 
     public enum NetworkAccess

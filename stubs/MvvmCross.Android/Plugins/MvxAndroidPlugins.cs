@@ -2,8 +2,8 @@
 // (MvvmCross.Plugin.Color.Platforms.Android: MvxAndroidColor, MvxColorExtensions.ToNativeColor), Visibility
 // (MvxVisibility to ViewStates), PhoneCall and WebBrowser (dial / view intents, which the Android stand-in
 // keeps as intents no app activity handles), PictureChooser (the task and MvxInMemoryImageValueConverter,
-// which decodes image bytes) and Location (no location provider on this host: Start reports
-// ServiceUnavailable).
+// which decodes image bytes) and Location (the device's position is not here: Start reports the position given in
+// the setting FUNDRAISING_LOCATION=lat,lng, and ServiceUnavailable without it).
 using System;
 using System.Globalization;
 using Android.Content;
@@ -97,18 +97,35 @@ namespace MvvmCross.Plugin.Location.Platforms.Android
 {
     public class MvxAndroidLocationWatcher : IMvxLocationWatcher
     {
+        public const string PositionVariable = "FUNDRAISING_LOCATION";
+
         public bool Started { get; private set; }
 
-        public MvxGeoLocation CurrentLocation => null;
+        public MvxGeoLocation CurrentLocation => Position();
 
-        public MvxGeoLocation LastSeenLocation => null;
+        public MvxGeoLocation LastSeenLocation => Position();
 
         public void Start(MvxLocationOptions options, Action<MvxGeoLocation> success, Action<MvxLocationError> error)
         {
             Started = true;
-            error?.Invoke(new MvxLocationError(MvxLocationErrorCode.ServiceUnavailable));
+            var position = Position();
+            if (position != null)
+                success?.Invoke(position);
+            else
+                error?.Invoke(new MvxLocationError(MvxLocationErrorCode.ServiceUnavailable));
         }
 
         public void Stop() => Started = false;
+
+        /// <summary>The position the person gave as "lat,lng", else null.</summary>
+        static MvxGeoLocation Position()
+        {
+            var parts = (Environment.GetEnvironmentVariable(PositionVariable) ?? "").Split(',');
+            if (parts.Length == 2
+                && double.TryParse(parts[0].Trim(), NumberStyles.Float, CultureInfo.InvariantCulture, out var lat)
+                && double.TryParse(parts[1].Trim(), NumberStyles.Float, CultureInfo.InvariantCulture, out var lng))
+                return new MvxGeoLocation { Coordinates = new MvxCoordinates { Latitude = lat, Longitude = lng } };
+            return null;
+        }
     }
 }

@@ -717,6 +717,15 @@ namespace RALNONO.FundRaising.Android {
             // aapt resource value: 0x7f0d0046
             public const int spinner_item_view = 2131558470;
 
+            // aapt resource value: 0x7f0d0190
+            public const int item_event_type = 2131558800;
+
+            // aapt resource value: 0x7f0d0191
+            public const int item_find_event = 2131558801;
+
+            // aapt resource value: 0x7f0d0192
+            public const int item_find_team = 2131558802;
+
             // aapt resource value: 0x7f0d0073
             public const int fragment_donation_accept_receipt_mail = 2131558515;
 

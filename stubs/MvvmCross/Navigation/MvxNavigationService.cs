@@ -1,6 +1,6 @@
 // Stand-in for MvvmCross.Navigation.MvxNavigationService: builds view models through the IoC
-// container, runs Prepare/Initialize, hands the request to the registered IMvxViewPresenter and
-// completes result navigations with the value given to Close.
+// container, runs Prepare/Initialize, hands the request to the registered IMvxViewPresenter, ends the
+// navigation (DidNavigate) once Initialize has run and completes result navigations with the value given to Close.
 using System;
 using System.Linq;
 using System.Reflection;
@@ -134,6 +134,11 @@ namespace MvvmCross.Navigation
                 var request = new MvxViewModelInstanceRequest(viewModel) { PresentationValues = presentationBundle?.Data };
                 shown = await presenter.Show(request).ConfigureAwait(false);
             }
+
+            // Navigation ends once the view model's Initialize has run (callers read what it loaded when DidNavigate
+            // is raised); a failed Initialize was already handed to its exception callback.
+            if (viewModel.InitializeTask?.Task is Task initialize)
+                await initialize.ContinueWith(_ => { }, TaskScheduler.Default).ConfigureAwait(false);
 
             DidNavigate?.Invoke(this, args);
             return shown;

@@ -344,23 +344,7 @@ namespace Launcher
             return ActivityManagerStandIn.FindViewByText(text) ?? FindByHint(text);
         }
 
-        static Android.Views.View FindByHint(string hint)
-        {
-            var top = ActivityManagerStandIn.Current;
-            if (top == null)
-                return null;
-            lock (ActivityManagerStandIn.UiLock)
-                return Walk(top.Window.DecorView).FirstOrDefault(v => v is Android.Widget.TextView tv && v.IsShown && tv.Hint == hint);
-        }
-
-        static IEnumerable<Android.Views.View> Walk(Android.Views.View v)
-        {
-            yield return v;
-            if (v is Android.Views.ViewGroup g)
-                for (int i = 0; i < g.ChildCount; i++)
-                    foreach (var d in Walk(g.GetChildAt(i)))
-                        yield return d;
-        }
+        static Android.Views.View FindByHint(string hint) => ActivityManagerStandIn.FindViewByHint(hint);
 
         void Tap(string key)
         {

@@ -563,6 +563,19 @@ namespace Android.App
 			}
 		}
 
+		/// <summary>Finds the first shown text field of the current screen (top dialog first) whose hint equals the given text.</summary>
+		public static View FindViewByHint (string hint)
+		{
+			lock (UiLock) {
+				foreach (var root in ScreenRoots ().Reverse ()) {
+					var v = Walk (root).FirstOrDefault (x => x is TextView tv && x.IsShown && tv.Hint == hint);
+					if (v != null)
+						return v;
+				}
+				return null;
+			}
+		}
+
 		static IEnumerable<View> Walk (View v)
 		{
 			yield return v;

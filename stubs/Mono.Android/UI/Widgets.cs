@@ -1,6 +1,7 @@
 // Stand-in for the android.widget layouts, image/progress views, list views with their adapters, Spinner,
 // Toast and the date picker: layouts keep children; adapter views build one child row per adapter item
-// (via the adapter's GetView) so rows can be found, printed and tapped; item clicks reach the listeners.
+// (via the adapter's GetView) so rows can be found, printed and tapped; item clicks reach the listeners. The date
+// picker's wheels are one edit field where the person types the date; its dialog's OK hands it to the listener.
 using System;
 using System.Collections.Generic;
 using Android.Content;
@@ -456,7 +457,7 @@ namespace Android.Widget
 			return PerformItemClick (row, position, standInAdapter?.GetItemId (position) ?? position);
 		}
 
-		internal override string StandInDescribe () => "items=" + Count;
+		internal override string StandInDescribe () => "items=" + Count + (selectedPosition >= 0 && selectedPosition < Count ? " selected=" + selectedPosition : "");
 
 		sealed partial class RowObserver : Android.Database.DataSetObserver
 		{
@@ -780,12 +781,27 @@ namespace Android.Widget
 
 	public partial class DatePicker : FrameLayout
 	{
+		EditText standInEntry;
+
 		public DatePicker (Context context) : base (context)
 		{
+			StandInAddEntry (context);
 		}
 
 		public DatePicker (Context context, IAttributeSet attrs) : base (context, attrs)
 		{
+			StandInAddEntry (context);
+		}
+
+		/// <summary>The wheels: one field where the person types the date as yyyy-mm-dd.</summary>
+		void StandInAddEntry (Context context)
+		{
+			standInEntry = new EditText (context) { Hint = "yyyy-mm-dd" };
+			standInEntry.TextChanged += (sender, e) => {
+				if (DateTime.TryParseExact (standInEntry.Text, "yyyy-MM-dd", System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out var date))
+					UpdateDate (date.Year, date.Month - 1, date.Day);
+			};
+			AddView (standInEntry);
 		}
 
 		protected DatePicker (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
@@ -798,11 +814,21 @@ namespace Android.Widget
 		public virtual long MaxDate { get; set; }
 		public virtual long MinDate { get; set; }
 
+		/// <summary>As the wheels do, a date outside MinDate..MaxDate (milliseconds since 1970) stops at the limit.</summary>
 		public virtual void UpdateDate (int year, int month, int dayOfMonth)
 		{
-			Year = year;
-			Month = month;
-			DayOfMonth = dayOfMonth;
+			var epoch = new DateTime (1970, 1, 1);
+			var date = new DateTime (year, month + 1, dayOfMonth);
+			if (MinDate != 0 && date < epoch.AddMilliseconds (MinDate))
+				date = epoch.AddMilliseconds (MinDate).Date;
+			if (MaxDate != 0 && date > epoch.AddMilliseconds (MaxDate))
+				date = epoch.AddMilliseconds (MaxDate).Date;
+			Year = date.Year;
+			Month = date.Month - 1;
+			DayOfMonth = date.Day;
+			var text = date.ToString ("yyyy-MM-dd", System.Globalization.CultureInfo.InvariantCulture);
+			if (standInEntry != null && standInEntry.Text != text)
+				standInEntry.Text = text;
 		}
 
 		internal override string StandInDescribe () => "date=" + Year + "-" + (Month + 1) + "-" + DayOfMonth;
@@ -869,7 +895,18 @@ namespace Android.App
 		{
 			DatePicker = new Android.Widget.DatePicker (context);
 			DatePicker.UpdateDate (year, monthOfYear, dayOfMonth);
-			Window.SetContentView (DatePicker);
+			var ok = new Android.Widget.Button (context) { Text = "OK" };
+			ok.Click += (sender, e) => {
+				Dismiss ();
+				listener?.OnDateSet (DatePicker, DatePicker.Year, DatePicker.Month, DatePicker.DayOfMonth);
+			};
+			var cancel = new Android.Widget.Button (context) { Text = "Cancel" };
+			cancel.Click += (sender, e) => Cancel ();
+			var content = new Android.Widget.LinearLayout (context) { Orientation = Android.Widget.Orientation.Vertical };
+			content.AddView (DatePicker);
+			content.AddView (ok);
+			content.AddView (cancel);
+			Window.SetContentView (content);
 		}
 
 		public DatePickerDialog (Context context, IOnDateSetListener listener, int year, int month, int dayOfMonth) : this (context, 0, listener, year, month, dayOfMonth)

@@ -1,8 +1,9 @@
 // Stand-in for MvvmCross's Android target bindings and their registration
 // (MvvmCross.Platforms.Android.Binding.Target: MvxAndroidTargetBinding<TTarget, TValue>, the TextView Text,
-// View Click, CompoundButton Checked, ImageView Bitmap and spinner SelectedItem bindings; the default
-// binding names; MvxAttributeHelpers): what a binding writes into a view, and the view changes (typing,
-// checking, selecting) it reports back. Other names are view properties written by reflection.
+// View Click, CompoundButton Checked, ImageView Bitmap, spinner / list view SelectedItem and auto-complete
+// SelectedObject bindings; the default binding names; MvxAttributeHelpers): what a binding writes into a view,
+// and the view changes (typing, checking, selecting) it reports back. Other names are view properties written by
+// reflection.
 using System;
 using System.Windows.Input;
 using Android.Content;
@@ -234,6 +235,94 @@ namespace MvvmCross.Platforms.Android.Binding.Target
             base.Dispose(isDisposing);
         }
     }
+
+    /// <summary>"SelectedItem" of an MvxListView: two-way; the item of a tapped row becomes the value.</summary>
+    public class MvxListViewSelectedItemBinding : MvxTargetBinding
+    {
+        private bool _subscribed;
+
+        public MvxListViewSelectedItemBinding(MvxListView target) : base(target)
+        {
+        }
+
+        private MvxListView View => Target as MvxListView;
+
+        public override Type TargetValueType => typeof(object);
+
+        public override MvxBindingMode DefaultMode => MvxBindingMode.TwoWay;
+
+        public override void SetValue(object value)
+        {
+            var view = View;
+            var position = view?.Adapter is MvxAdapter adapter ? adapter.GetPosition(value) : -1;
+            if (position >= 0 && position != view.SelectedItemPosition)
+                view.SetSelection(position);
+        }
+
+        public override void SubscribeToEvents()
+        {
+            var view = View;
+            if (view == null || _subscribed)
+                return;
+            ((AdapterView)view).ItemClick += OnItemClick;
+            _subscribed = true;
+        }
+
+        private void OnItemClick(object sender, AdapterView.ItemClickEventArgs e)
+        {
+            if (View?.Adapter is MvxAdapter adapter)
+                FireValueChanged(adapter.GetRawItem(e.Position));
+        }
+
+        protected override void Dispose(bool isDisposing)
+        {
+            if (_subscribed && View is MvxListView view)
+                ((AdapterView)view).ItemClick -= OnItemClick;
+            _subscribed = false;
+            base.Dispose(isDisposing);
+        }
+    }
+
+    /// <summary>"SelectedObject" of an MvxAutoCompleteTextView: two-way; the suggestion the person picks becomes the value.</summary>
+    public class MvxAutoCompleteTextViewSelectedObjectBinding : MvxTargetBinding
+    {
+        private bool _subscribed;
+
+        public MvxAutoCompleteTextViewSelectedObjectBinding(MvxAutoCompleteTextView target) : base(target)
+        {
+        }
+
+        private MvxAutoCompleteTextView View => Target as MvxAutoCompleteTextView;
+
+        public override Type TargetValueType => typeof(object);
+
+        public override MvxBindingMode DefaultMode => MvxBindingMode.TwoWay;
+
+        public override void SetValue(object value)
+        {
+            if (View != null)
+                View.SelectedObject = value;
+        }
+
+        public override void SubscribeToEvents()
+        {
+            var view = View;
+            if (view == null || _subscribed)
+                return;
+            view.SelectedObjectChanged += OnSelectedObjectChanged;
+            _subscribed = true;
+        }
+
+        private void OnSelectedObjectChanged(object sender, EventArgs e) => FireValueChanged(View?.SelectedObject);
+
+        protected override void Dispose(bool isDisposing)
+        {
+            if (_subscribed && View is MvxAutoCompleteTextView view)
+                view.SelectedObjectChanged -= OnSelectedObjectChanged;
+            _subscribed = false;
+            base.Dispose(isDisposing);
+        }
+    }
 }
 
 namespace MvvmCross.Platforms.Android.Binding
@@ -248,6 +337,8 @@ namespace MvvmCross.Platforms.Android.Binding
             registry.RegisterCustomBindingFactory<CompoundButton>("Checked", view => new MvxCompoundButtonCheckedTargetBinding(view));
             registry.RegisterCustomBindingFactory<ImageView>("Bitmap", view => new MvxImageViewBitmapTargetBinding(view));
             registry.RegisterCustomBindingFactory<MvxSpinner>("SelectedItem", view => new MvxSpinnerSelectedItemBinding(view));
+            registry.RegisterCustomBindingFactory<MvxListView>("SelectedItem", view => new MvxListViewSelectedItemBinding(view));
+            registry.RegisterCustomBindingFactory<MvxAutoCompleteTextView>("SelectedObject", view => new MvxAutoCompleteTextViewSelectedObjectBinding(view));
         }
 
         public static void FillBindingNames(IMvxBindingNameRegistry registry)

@@ -2,7 +2,8 @@
 // MvxAdapter, MvxListItemView, MvxListView, MvxSpinner, MvxAutoCompleteTextView, MvxExpandableListView,
 // MvxExpandableListAdapter): a list keeps its ItemsSource, builds one row per item from its item template
 // (inflated with a binding context whose data context is the item), follows collection changes, and runs
-// ItemClick with the tapped item.
+// ItemClick with the tapped item. The auto-complete field shows its suggestions as a drop-down of rows while it
+// has any; tapping one picks it (SelectedObject).
 using System;
 using System.Collections;
 using System.Collections.Specialized;
@@ -350,12 +351,59 @@ namespace MvvmCross.Platforms.Android.Binding.Views
         {
         }
 
+        private global::Android.App.Dialog _dropDown;
+        private object _selectedObject;
+
         public MvxAdapter Adapter { get; set; }
 
         public IEnumerable ItemsSource
         {
             get => Adapter?.ItemsSource;
-            set { if (Adapter != null) Adapter.ItemsSource = value; }
+            set
+            {
+                if (Adapter == null)
+                    return;
+                Adapter.ItemsSource = value;
+                ShowSuggestions();
+            }
+        }
+
+        public object SelectedObject
+        {
+            get => _selectedObject;
+            set => _selectedObject = value;
+        }
+
+        public event EventHandler SelectedObjectChanged;
+
+        /// <summary>The drop-down under the field: one row per suggestion, while there are any.</summary>
+        private void ShowSuggestions()
+        {
+            _dropDown?.Dismiss();
+            _dropDown = null;
+            if (Adapter.Count == 0 || !IsShown)
+                return;
+            var rows = new LinearLayout(Context) { Orientation = Orientation.Vertical };
+            for (var i = 0; i < Adapter.Count; i++)
+            {
+                var item = Adapter.GetRawItem(i);
+                var row = Adapter.GetView(i, null, rows);
+                row.Click += (sender, e) => Pick(item);
+                rows.AddView(row);
+            }
+            _dropDown = new global::Android.App.Dialog(Context);
+            _dropDown.SetContentView(rows);
+            _dropDown.Show();
+        }
+
+        /// <summary>A tapped suggestion: the drop-down closes, the field shows the item's text and it becomes SelectedObject.</summary>
+        private void Pick(object item)
+        {
+            _dropDown?.Dismiss();
+            _dropDown = null;
+            SetText(item?.ToString() ?? string.Empty, false);
+            _selectedObject = item;
+            SelectedObjectChanged?.Invoke(this, EventArgs.Empty);
         }
     }
 

@@ -17,8 +17,8 @@ namespace MvvmCross.Commands
             InvokeOnMainThread(() => CanExecuteChanged?.Invoke(this, EventArgs.Empty));
 
         /// <summary>
-        /// Turns a binding's command parameter into T: a T as is, null as default, otherwise by
-        /// enum name or by Convert.ChangeType.
+        /// Turns a binding's command parameter into T: a T as is, null as default, its text for a string,
+        /// otherwise by enum name or by Convert.ChangeType.
         /// </summary>
         protected static T ToParameter<T>(object parameter)
         {
@@ -27,6 +27,8 @@ namespace MvvmCross.Commands
             if (parameter == null)
                 return default;
             var target = Nullable.GetUnderlyingType(typeof(T)) ?? typeof(T);
+            if (target == typeof(string))
+                return (T)(object)parameter.ToString();
             if (target.IsEnum)
                 return (T)Enum.Parse(target, parameter.ToString(), true);
             return (T)Convert.ChangeType(parameter, target, CultureInfo.InvariantCulture);

@@ -251,7 +251,7 @@ namespace Launcher
         // ------------------------------------------------------------------ touch
 
         public const string Help =
-            "commands: tap <id|text> | type <id|hint> <text> | back | menu <id|home> | ok | cancel | answer <text> | wait [ms] | screen | quit";
+            "commands: tap <id|text> | type <id|hint> <text> | enter | back | menu <id|home> | ok | cancel | answer <text> | wait [ms] | screen | quit";
 
         /// <summary>Runs one input line. Returns false when the run should end (quit, or back closed the app).</summary>
         public bool Execute(string line)
@@ -294,6 +294,10 @@ namespace Launcher
                     break;
                 case "menu":
                     SelectMenu(rest);
+                    break;
+                case "enter":
+                    if (!ActivityManagerStandIn.PressEditorAction())
+                        _out.WriteLine("no text field has focus");
                     break;
                 case "ok":
                     if (DialogScreen.Top == null && Xamarin.Essentials.PermissionScreen.Open.LastOrDefault() is Xamarin.Essentials.PendingPermission allowed)

@@ -675,6 +675,18 @@ namespace Android.App
 			}
 		}
 
+		/// <summary>Presses the keyboard's action key (search, next, done) in the focused text field; false when none has focus.</summary>
+		public static bool PressEditorAction ()
+		{
+			lock (UiLock) {
+				if (!(Current?.Window.CurrentFocus is TextView field))
+					return false;
+				var handled = field.StandInEditorAction ();
+				RunPendingLocked ();
+				return handled;
+			}
+		}
+
 		/// <summary>Selects a menu item (toolbar action, home/up) of the current activity by item id.</summary>
 		public static bool SelectMenuItem (int itemId)
 		{

@@ -1,6 +1,6 @@
 // Stand-in for android.widget.TextView / EditText / Button / CheckBox (Android.Widget) and the text
-// interfaces they use (Android.Text): text, hint, error, input filters and text watchers are kept and
-// raised as on a device. Fonts, colours and sizes are kept but not drawn.
+// interfaces they use (Android.Text): text, hint, error, input filters, text watchers and the keyboard's action
+// key are kept and raised as on a device. Fonts, colours and sizes are kept but not drawn.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -121,7 +121,21 @@ namespace Android.Widget
 
 		public virtual void RemoveTextChangedListener (ITextWatcher watcher) => watchers.Remove (watcher);
 
-		public virtual void SetOnEditorActionListener (IOnEditorActionListener l) { }
+		IOnEditorActionListener editorActionListener;
+
+		public virtual void SetOnEditorActionListener (IOnEditorActionListener l) => editorActionListener = l;
+
+		/// <summary>The keyboard's action key (search, next, done) pressed while this field has focus.</summary>
+		internal bool StandInEditorAction ()
+		{
+			var handled = editorActionListener?.OnEditorAction (this, ImeOptions, null) ?? false;
+			if (!handled && EditorAction != null) {
+				var args = new EditorActionEventArgs ();
+				EditorAction (this, args);
+				handled = args.Handled;
+			}
+			return handled;
+		}
 
 		public virtual void SetFilters (IInputFilter [] filters) => this.filters = filters ?? Array.Empty<IInputFilter> ();
 

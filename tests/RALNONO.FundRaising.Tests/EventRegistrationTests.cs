@@ -132,5 +132,62 @@ namespace RALNONO.FundRaising.Tests
             Assert.Contains("Team Name: Already Exists", _dialogs);
             Assert.Null(Shown<EventRegistrationViewModel>());
         }
+
+        [Fact]
+        public async Task AReturningCaptainIsOfferedTheFutureEventOfTheirPastOneWithTheirTeam()
+        {
+            Server.State.FindConstituent("1000001")["Email"] = "returning@example.org";
+            var types = await ScreenAsync<EventTypesViewModel>(null);
+
+            await ((MvvmCross.Commands.MvxAsyncCommand<EventTypeViewModel>)types.ItemSelectedCommand).ExecuteAsync(types.Items.First());
+
+            var returning = Shown<ReturningUserViewModel>();
+            Assert.Equal(("1001", "901", "Peach Pacers"), (returning.SimpleRegistration.EventId, returning.SimpleRegistration.ReturningFromEventId, returning.SimpleRegistration.TeamName));
+            Assert.Equal("LEAD AGAIN", returning.ReturningParticipationType.ContinueAsWhat);
+        }
+
+        [Fact]
+        public async Task AnEmptyContactAddressIsRefusedAndAPlaceSuggestionFillsCityStateAndZip()
+        {
+            var contact = Ioc.IoCConstruct<ReceiptViaMailViewModel>();
+            contact.Prepare(new ReceiptViaMailParameter(false));
+            contact.SetShowValidationErrors();
+            Assert.Equal(new[] { "Address", "City", "State", "Zip" }.Select(f => f + ": Please fill in"), contact.ValidationErrors.Select(e => e.Message));
+
+            contact.Address.CurrentTextHint = "265 Park Ave W, Atl";
+            await contact.Address.SetPredictionAsync(Assert.Single(contact.Address.Suggestions));
+
+            Assert.Equal(("265 Park Ave W", "Atlanta", "GA", "30303"), (contact.Address.Entry, contact.City.Entry, contact.State.Entry, contact.Zip.Entry));
+            Assert.True(contact.NoValidationErrors);
+        }
+
+        private async Task<EventRegistrationFeeViewModel> FeeScreenAsync(string code)
+        {
+            var registration = For("1002");
+            registration.Fee = 25;
+            var fee = await ScreenAsync<EventRegistrationFeeViewModel>(registration);
+            fee.DiscountCode.Entry = code;
+            await fee.DiscountCode.ApplyDiscountAsync();
+            return fee;
+        }
+
+        [Fact]
+        public async Task ADiscountCodeCoveringTheFeeRegistersWithoutPayment()
+        {
+            var fee = await FeeScreenAsync("survivor");
+
+            Assert.False(fee.PaymentRequired);
+            Assert.True(await fee.NextAsync(0));
+            Assert.NotNull(Backend.RegistrationRoutes.Registration(Server.State, "1002", "1000001"));
+        }
+
+        [Fact]
+        public async Task AnUnknownDiscountCodeShowsItsFieldErrorAndLeavesTheFee()
+        {
+            var fee = await FeeScreenAsync("NOPE10");
+
+            Assert.Equal("Invalid, clear or enter another one", fee.DiscountCode.StatusAndErrorSubmitted.Error);
+            Assert.True(fee.PaymentRequired);
+        }
     }
 }

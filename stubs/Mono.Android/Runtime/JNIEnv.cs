@@ -1,6 +1,8 @@
 // Stand-in for Android.Runtime.JNIEnv (the JNI function table of the Android host).
 // Strings, arrays and managed peers passed to "Java" are kept by the stand-in runtime and come back
-// unchanged; method and field calls into Java return empty/default values (null handles, 0, false).
+// unchanged; method calls into Java that the stand-in runtime plays answer (method ids remember class,
+// name and signature), others return empty/default values (null handles, 0, false); fields read the
+// values a Java object made by a played method holds.
 using System;
 using System.Reflection;
 using Java.Interop;
@@ -97,6 +99,8 @@ namespace Android.Runtime
 			var v = StandInJvm.Load (jobject);
 			if (v is string)
 				return StandInJvm.ClassHandle ("java/lang/String");
+			if (v is JavaObject made)
+				return StandInJvm.ClassHandle (made.ClassName);
 			if (v != null && !(v is StandInJvm.ClassRef))
 				return StandInJvm.ClassHandle (GetJniName (v.GetType ()));
 			return StandInJvm.ClassHandle ("java/lang/Object");
@@ -114,9 +118,9 @@ namespace Android.Runtime
 			return obj != IntPtr.Zero;
 		}
 
-		public static IntPtr GetMethodID (IntPtr kls, string name, string signature) => StandInJvm.NewHandle ();
-		public static IntPtr GetFieldID (IntPtr kls, string name, string signature) => StandInJvm.NewHandle ();
-		public static IntPtr GetStaticFieldID (IntPtr kls, string name, string signature) => StandInJvm.NewHandle ();
+		public static IntPtr GetMethodID (IntPtr kls, string name, string signature) => StandInJvm.MemberId (kls, name, signature);
+		public static IntPtr GetFieldID (IntPtr kls, string name, string signature) => StandInJvm.MemberId (kls, name, signature);
+		public static IntPtr GetStaticFieldID (IntPtr kls, string name, string signature) => StandInJvm.MemberId (kls, name, signature);
 
 		// object creation: the new Java object is a fresh handle
 
@@ -133,30 +137,53 @@ namespace Android.Runtime
 		public static void FinishCreateInstance (IntPtr instance, string jniCtorSignature, params JValue [] constructorParameters) { }
 		public static unsafe void FinishCreateInstance (IntPtr instance, IntPtr jniClass, IntPtr constructorId, JValue* constructorParameters) { }
 
-		// method calls into Java: empty/default answers
+		// method calls into Java: the played method's answer, else empty/default answers
 
-		public static unsafe void CallVoidMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) { }
-		public static void CallVoidMethod (IntPtr jobject, IntPtr jmethod, params JValue [] parms) { }
-		public static void CallVoidMethod (IntPtr jobject, IntPtr jmethod) { }
-		public static unsafe IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => IntPtr.Zero;
-		public static IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod, params JValue [] parms) => IntPtr.Zero;
-		public static IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod) => IntPtr.Zero;
-		public static unsafe bool CallBooleanMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => false;
-		public static bool CallBooleanMethod (IntPtr jobject, IntPtr jmethod) => false;
-		public static unsafe int CallIntMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => 0;
-		public static int CallIntMethod (IntPtr jobject, IntPtr jmethod) => 0;
-		public static long CallLongMethod (IntPtr jobject, IntPtr jmethod) => 0;
-		public static float CallFloatMethod (IntPtr jobject, IntPtr jmethod) => 0;
+		static unsafe bool Played (IntPtr jobject, IntPtr jmethod, JValue* parms, out object result)
+		{
+			var (jniClass, member) = StandInJvm.Member (jmethod);
+			var method = StandInJvm.Behaviour (jniClass, member);
+			result = method == null ? null : StandInJvm.Invoke (method, jobject, member, (JniArgumentValue*) parms);
+			return method != null;
+		}
+
+		static unsafe bool Played (IntPtr jobject, IntPtr jmethod, JValue [] parms, out object result)
+		{
+			fixed (JValue* p = parms)
+				return Played (jobject, jmethod, p, out result);
+		}
+
+		static T As<T> (object value) => value == null ? default : (T) Convert.ChangeType (value, typeof (T));
+
+		public static unsafe void CallVoidMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => Played (jobject, jmethod, parms, out _);
+		public static void CallVoidMethod (IntPtr jobject, IntPtr jmethod, params JValue [] parms) => Played (jobject, jmethod, parms, out _);
+		public static void CallVoidMethod (IntPtr jobject, IntPtr jmethod) => Played (jobject, jmethod, (JValue []) null, out _);
+		public static unsafe IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => Played (jobject, jmethod, parms, out var r) ? StandInJvm.Answer (r).Handle : IntPtr.Zero;
+		public static IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod, params JValue [] parms) => Played (jobject, jmethod, parms, out var r) ? StandInJvm.Answer (r).Handle : IntPtr.Zero;
+		public static IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod) => Played (jobject, jmethod, (JValue []) null, out var r) ? StandInJvm.Answer (r).Handle : IntPtr.Zero;
+		public static unsafe bool CallBooleanMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => Played (jobject, jmethod, parms, out var r) && As<bool> (r);
+		public static bool CallBooleanMethod (IntPtr jobject, IntPtr jmethod) => Played (jobject, jmethod, (JValue []) null, out var r) && As<bool> (r);
+		public static unsafe int CallIntMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => Played (jobject, jmethod, parms, out var r) ? As<int> (r) : 0;
+		public static int CallIntMethod (IntPtr jobject, IntPtr jmethod) => Played (jobject, jmethod, (JValue []) null, out var r) ? As<int> (r) : 0;
+		public static long CallLongMethod (IntPtr jobject, IntPtr jmethod) => Played (jobject, jmethod, (JValue []) null, out var r) ? As<long> (r) : 0;
+		public static float CallFloatMethod (IntPtr jobject, IntPtr jmethod) => Played (jobject, jmethod, (JValue []) null, out var r) ? As<float> (r) : 0;
 
 		public static unsafe void CallNonvirtualVoidMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) { }
 		public static void CallNonvirtualVoidMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) { }
 		public static bool CallNonvirtualBooleanMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) => false;
 
-		// fields: Java fields read as default
+		// fields: what a Java object made by a played method holds, else the default
+
+		static object FieldValue (IntPtr jobject, IntPtr jfieldID)
+		{
+			var member = StandInJvm.Member (jfieldID).Member;
+			var name = member?.Substring (0, member.IndexOf ('.'));
+			return name == null ? null : (StandInJvm.Load (jobject) as JavaObject)? [name];
+		}
 
 		public static IntPtr GetStaticObjectField (IntPtr jclass, IntPtr jfieldID) => IntPtr.Zero;
-		public static IntPtr GetObjectField (IntPtr jobject, IntPtr jfieldID) => IntPtr.Zero;
-		public static bool GetBooleanField (IntPtr jobject, IntPtr jfieldID) => false;
+		public static IntPtr GetObjectField (IntPtr jobject, IntPtr jfieldID) => StandInJvm.Answer (FieldValue (jobject, jfieldID)).Handle;
+		public static bool GetBooleanField (IntPtr jobject, IntPtr jfieldID) => FieldValue (jobject, jfieldID) is bool b && b;
 
 		public static void SetField (IntPtr jobject, IntPtr jfieldID, IntPtr val) { }
 

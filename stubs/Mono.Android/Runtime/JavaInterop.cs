@@ -1,6 +1,7 @@
 // Stand-in for Java.Interop (the JNI layer of the Android host): object references, argument values,
 // peer members and the attributes the generated binding glue carries.
-// Calls into Java reach the stand-in runtime (StandInJvm) and return empty/default values.
+// Calls into Java reach the stand-in runtime (StandInJvm): a Java method it plays answers, any other
+// returns empty/default values.
 using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
@@ -58,6 +59,22 @@ namespace Java.Interop
 		public JniArgumentValue (double value) : this () { d = value; }
 		public JniArgumentValue (IntPtr value) : this () { l = value; }
 		public JniArgumentValue (IJavaPeerable value) : this () { l = value == null ? IntPtr.Zero : value.PeerReference.Handle; }
+
+		/// <summary>The value as a played Java method reads it, by the signature's type letter (L: the object behind the handle).</summary>
+		internal object ValueAs (char type)
+		{
+			switch (type) {
+			case 'Z': return z;
+			case 'B': return b;
+			case 'C': return c;
+			case 'S': return s;
+			case 'I': return i;
+			case 'J': return j;
+			case 'F': return f;
+			case 'D': return d;
+			default: return StandInJvm.ArgumentObject (l);
+			}
+		}
 	}
 
 	public partial interface IJavaPeerable : IDisposable
@@ -82,8 +99,8 @@ namespace Java.Interop
 
 	/// <summary>
 	/// The members of one bound Java class, looked up by "name.signature". Every call reaches the
-	/// stand-in runtime: object results are a default (null) reference, numbers 0, booleans false.
-	/// Constructors give the new peer a fresh handle.
+	/// stand-in runtime: a method it plays (StandInJvm.Behaviour) answers, any other gives a default
+	/// (null) reference, numbers 0, booleans false. Constructors give the new peer a fresh handle.
 	/// </summary>
 	public partial class JniPeerMembers
 	{
@@ -109,10 +126,20 @@ namespace Java.Interop
 		public JniInstanceFields InstanceFields { get; }
 		public JniStaticFields StaticFields { get; }
 
+		static T As<T> (object value) => value == null ? default : (T) Convert.ChangeType (value, typeof (T));
+
 		public sealed partial class JniInstanceMethods
 		{
 			readonly JniPeerMembers members;
 			internal JniInstanceMethods (JniPeerMembers members) { this.members = members; }
+
+			/// <summary>Runs the played Java method of this class, if the stand-in JVM has one; else the caller answers its default.</summary>
+			unsafe bool Played (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters, out object result)
+			{
+				var method = StandInJvm.Behaviour (members.JniPeerTypeName, encodedMember);
+				result = method == null ? null : StandInJvm.Invoke (method, self?.PeerReference.Handle ?? IntPtr.Zero, encodedMember, parameters);
+				return method != null;
+			}
 
 			public unsafe JniObjectReference StartCreateInstance (string constructorSignature, Type declaringType, JniArgumentValue* parameters)
 			{
@@ -123,25 +150,25 @@ namespace Java.Interop
 			{
 			}
 
-			public unsafe JniObjectReference InvokeVirtualObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => StandInJvm.EmptyObjectFor (encodedMember);
-			public unsafe void InvokeVirtualVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) { }
-			public unsafe bool InvokeVirtualBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => false;
-			public unsafe sbyte InvokeVirtualSByteMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => 0;
-			public unsafe short InvokeVirtualInt16Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => 0;
-			public unsafe int InvokeVirtualInt32Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => 0;
-			public unsafe long InvokeVirtualInt64Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => 0;
-			public unsafe float InvokeVirtualSingleMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => 0;
-			public unsafe double InvokeVirtualDoubleMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => 0;
+			public unsafe JniObjectReference InvokeVirtualObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Played (encodedMember, self, parameters, out var r) ? StandInJvm.Answer (r) : StandInJvm.EmptyObjectFor (encodedMember);
+			public unsafe void InvokeVirtualVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Played (encodedMember, self, parameters, out var r);
+			public unsafe bool InvokeVirtualBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Played (encodedMember, self, parameters, out var r) ? As<bool> (r) : default;
+			public unsafe sbyte InvokeVirtualSByteMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Played (encodedMember, self, parameters, out var r) ? As<sbyte> (r) : default;
+			public unsafe short InvokeVirtualInt16Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Played (encodedMember, self, parameters, out var r) ? As<short> (r) : default;
+			public unsafe int InvokeVirtualInt32Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Played (encodedMember, self, parameters, out var r) ? As<int> (r) : default;
+			public unsafe long InvokeVirtualInt64Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Played (encodedMember, self, parameters, out var r) ? As<long> (r) : default;
+			public unsafe float InvokeVirtualSingleMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Played (encodedMember, self, parameters, out var r) ? As<float> (r) : default;
+			public unsafe double InvokeVirtualDoubleMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Played (encodedMember, self, parameters, out var r) ? As<double> (r) : default;
 
-			public unsafe JniObjectReference InvokeAbstractObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => StandInJvm.EmptyObjectFor (encodedMember);
-			public unsafe void InvokeAbstractVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) { }
-			public unsafe bool InvokeAbstractBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => false;
-			public unsafe int InvokeAbstractInt32Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => 0;
-			public unsafe long InvokeAbstractInt64Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => 0;
+			public unsafe JniObjectReference InvokeAbstractObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Played (encodedMember, self, parameters, out var r) ? StandInJvm.Answer (r) : StandInJvm.EmptyObjectFor (encodedMember);
+			public unsafe void InvokeAbstractVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Played (encodedMember, self, parameters, out var r);
+			public unsafe bool InvokeAbstractBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Played (encodedMember, self, parameters, out var r) ? As<bool> (r) : default;
+			public unsafe int InvokeAbstractInt32Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Played (encodedMember, self, parameters, out var r) ? As<int> (r) : default;
+			public unsafe long InvokeAbstractInt64Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Played (encodedMember, self, parameters, out var r) ? As<long> (r) : default;
 
-			public unsafe JniObjectReference InvokeNonvirtualObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => StandInJvm.EmptyObjectFor (encodedMember);
-			public unsafe void InvokeNonvirtualVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) { }
-			public unsafe bool InvokeNonvirtualBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => false;
+			public unsafe JniObjectReference InvokeNonvirtualObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Played (encodedMember, self, parameters, out var r) ? StandInJvm.Answer (r) : StandInJvm.EmptyObjectFor (encodedMember);
+			public unsafe void InvokeNonvirtualVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Played (encodedMember, self, parameters, out var r);
+			public unsafe bool InvokeNonvirtualBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Played (encodedMember, self, parameters, out var r) ? As<bool> (r) : default;
 		}
 
 		public sealed partial class JniStaticMethods
@@ -149,14 +176,22 @@ namespace Java.Interop
 			readonly JniPeerMembers members;
 			internal JniStaticMethods (JniPeerMembers members) { this.members = members; }
 
-			public unsafe JniObjectReference InvokeObjectMethod (string encodedMember, JniArgumentValue* parameters) => StandInJvm.EmptyObjectFor (encodedMember);
-			public unsafe void InvokeVoidMethod (string encodedMember, JniArgumentValue* parameters) { }
-			public unsafe bool InvokeBooleanMethod (string encodedMember, JniArgumentValue* parameters) => false;
-			public unsafe sbyte InvokeSByteMethod (string encodedMember, JniArgumentValue* parameters) => 0;
-			public unsafe int InvokeInt32Method (string encodedMember, JniArgumentValue* parameters) => 0;
-			public unsafe long InvokeInt64Method (string encodedMember, JniArgumentValue* parameters) => 0;
-			public unsafe float InvokeSingleMethod (string encodedMember, JniArgumentValue* parameters) => 0;
-			public unsafe double InvokeDoubleMethod (string encodedMember, JniArgumentValue* parameters) => 0;
+			/// <summary>Runs the played Java method of this class, if the stand-in JVM has one; else the caller answers its default.</summary>
+			unsafe bool Played (string encodedMember, JniArgumentValue* parameters, out object result)
+			{
+				var method = StandInJvm.Behaviour (members.JniPeerTypeName, encodedMember);
+				result = method == null ? null : StandInJvm.Invoke (method, IntPtr.Zero, encodedMember, parameters);
+				return method != null;
+			}
+
+			public unsafe JniObjectReference InvokeObjectMethod (string encodedMember, JniArgumentValue* parameters) => Played (encodedMember, parameters, out var r) ? StandInJvm.Answer (r) : StandInJvm.EmptyObjectFor (encodedMember);
+			public unsafe void InvokeVoidMethod (string encodedMember, JniArgumentValue* parameters) => Played (encodedMember, parameters, out var r);
+			public unsafe bool InvokeBooleanMethod (string encodedMember, JniArgumentValue* parameters) => Played (encodedMember, parameters, out var r) ? As<bool> (r) : default;
+			public unsafe sbyte InvokeSByteMethod (string encodedMember, JniArgumentValue* parameters) => Played (encodedMember, parameters, out var r) ? As<sbyte> (r) : default;
+			public unsafe int InvokeInt32Method (string encodedMember, JniArgumentValue* parameters) => Played (encodedMember, parameters, out var r) ? As<int> (r) : default;
+			public unsafe long InvokeInt64Method (string encodedMember, JniArgumentValue* parameters) => Played (encodedMember, parameters, out var r) ? As<long> (r) : default;
+			public unsafe float InvokeSingleMethod (string encodedMember, JniArgumentValue* parameters) => Played (encodedMember, parameters, out var r) ? As<float> (r) : default;
+			public unsafe double InvokeDoubleMethod (string encodedMember, JniArgumentValue* parameters) => Played (encodedMember, parameters, out var r) ? As<double> (r) : default;
 		}
 
 		/// <summary>Instance fields: a value set from managed code is kept per peer and read back.</summary>

@@ -1,8 +1,12 @@
 // Stand-in for the JVM that Mono.Android talks to over JNI: a table of handles.
 // Managed peers, strings and arrays handed to "Java" get a handle; reading a handle gives the value back.
-// Anything the real Java libraries would compute is not here: calls into Java return empty/default values.
+// Anything the real Java libraries would compute is not here: calls into Java return empty/default values,
+// except where a library's Java half is played here: a table of Java behaviour keyed by JNI class and
+// encoded member ("name.signature") answers those calls, and Java objects it makes keep their fields.
 using System;
 using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
 using System.Threading;
 
 namespace Android.Runtime
@@ -145,6 +149,169 @@ namespace Android.Runtime
 		{
 			public readonly string Name;
 			public ClassRef (string name) { Name = name; }
+		}
+
+		// ------------------------------------------------------------------ Java behaviour
+
+		/// <summary>A Java method played here: gets the object's handle (zero for a static method) and the arguments.</summary>
+		internal delegate object JavaMethod (IntPtr self, object [] args);
+
+		static readonly Dictionary<(string, string), JavaMethod> behaviour = new Dictionary<(string, string), JavaMethod> ();
+		static readonly Dictionary<IntPtr, (string Class, string Member)> memberIds = new Dictionary<IntPtr, (string, string)> ();
+
+		static StandInJvm ()
+		{
+			LanribexJavaHalf.Define ();
+		}
+
+		/// <summary>Gives the Java method jniClass.encodedMember ("name.signature") a behaviour.</summary>
+		internal static void Define (string jniClass, string encodedMember, JavaMethod method)
+		{
+			lock (gate)
+				behaviour [(jniClass, encodedMember)] = method;
+		}
+
+		/// <summary>The behaviour of a Java method, or null when it keeps the default answer.</summary>
+		internal static JavaMethod Behaviour (string jniClass, string encodedMember)
+		{
+			if (jniClass == null || encodedMember == null)
+				return null;
+			lock (gate)
+				return behaviour.TryGetValue ((jniClass.Replace ('.', '/'), encodedMember), out var m) ? m : null;
+		}
+
+		/// <summary>A method or field id (JNIEnv.GetMethodID/GetFieldID) that remembers its class, name and signature.</summary>
+		internal static IntPtr MemberId (IntPtr kls, string name, string signature)
+		{
+			var id = NewHandle ();
+			lock (gate)
+				memberIds [id] = ((ClassName (kls) ?? "java/lang/Object").Replace ('.', '/'), name + "." + signature);
+			return id;
+		}
+
+		internal static (string Class, string Member) Member (IntPtr id)
+		{
+			lock (gate)
+				return memberIds.TryGetValue (id, out var m) ? m : (null, null);
+		}
+
+		/// <summary>Runs a played method: reads the arguments the signature names from the jvalue array.</summary>
+		internal static unsafe object Invoke (JavaMethod method, IntPtr self, string encodedMember, Java.Interop.JniArgumentValue* args)
+		{
+			var types = ParameterTypes (encodedMember);
+			var values = new object [types.Count];
+			for (int i = 0; i < values.Length; i++)
+				values [i] = args == null ? null : args [i].ValueAs (types [i]);
+			return method (self, values);
+		}
+
+		/// <summary>The type letters of a signature's parameters: one of ZBCSIJFD, or L for any object or array.</summary>
+		static List<char> ParameterTypes (string encodedMember)
+		{
+			var list = new List<char> ();
+			var open = encodedMember.IndexOf ('(');
+			for (int i = open + 1; open >= 0 && i < encodedMember.Length && encodedMember [i] != ')'; i++) {
+				var c = encodedMember [i];
+				if (c == '[' || c == 'L') {
+					while (encodedMember [i] == '[')
+						i++;
+					if (encodedMember [i] == 'L')
+						i = encodedMember.IndexOf (';', i);
+					c = 'L';
+				}
+				list.Add (c);
+			}
+			return list;
+		}
+
+		/// <summary>What an object argument is to Java: the managed peer, else the kept value (string, map, class, Java object).</summary>
+		internal static object ArgumentObject (IntPtr handle)
+		{
+			return PeerFor (handle) ?? Load (handle);
+		}
+
+		/// <summary>A played method's object answer as a handle: a string becomes a Java string, anything else is kept.</summary>
+		internal static Java.Interop.JniObjectReference Answer (object value)
+		{
+			if (value == null)
+				return default;
+			return new Java.Interop.JniObjectReference (value is string s ? JNIEnv.NewString (s) : Store (value), Java.Interop.JniObjectReferenceType.Local);
+		}
+
+		/// <summary>
+		/// Java calls a managed peer back: the peer's method registered under this Java name and signature is
+		/// reached through its [Register] connector, as the Android runtime does, on the main looper.
+		/// Strings and Java objects among the arguments get handles; peers pass their own.
+		/// </summary>
+		internal static void CallBack (Java.Lang.Object peer, string name, string signature, params object [] args)
+		{
+			Android.App.ActivityManagerStandIn.Post (() => {
+				var connector = Connector (peer.GetType (), name, signature)
+					?? throw new MissingMethodException (peer.GetType ().FullName + " has no Java method " + name + signature);
+				var handles = new object [args.Length + 2];
+				handles [0] = IntPtr.Zero;
+				handles [1] = peer.Handle;
+				for (int i = 0; i < args.Length; i++)
+					handles [i + 2] = args [i] is string s ? JNIEnv.NewString (s)
+						: args [i] is IJavaObject o ? o.Handle
+						: Store (args [i]);
+				connector.DynamicInvoke (handles);
+				GC.KeepAlive (peer);
+			});
+		}
+
+		static Delegate Connector (Type type, string name, string signature)
+		{
+			const BindingFlags all = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static | BindingFlags.DeclaredOnly;
+			for (var t = type; t != null; t = t.BaseType) {
+				var members = t.GetMethods (all).Cast<MemberInfo> ().Concat (t.GetProperties (all).SelectMany (p => p.GetAccessors (true)));
+				foreach (var m in members) {
+					var r = m.GetCustomAttribute<RegisterAttribute> (false);
+					if (r == null || r.Name != name || r.Signature != signature || string.IsNullOrEmpty (r.Connector))
+						continue;
+					var get = t.GetMethod (r.Connector, all);
+					if (get != null)
+						return (Delegate) get.Invoke (null, null);
+				}
+			}
+			return null;
+		}
+
+		/// <summary>The managed type registered for a Java class name (dots or slashes), or null.</summary>
+		internal static Type ManagedType (string jniClass)
+		{
+			var name = jniClass?.Replace ('.', '/');
+			foreach (var asm in AppDomain.CurrentDomain.GetAssemblies ()) {
+				Type [] types;
+				try {
+					types = asm.GetTypes ();
+				} catch (ReflectionTypeLoadException e) {
+					types = e.Types.Where (t => t != null).ToArray ();
+				}
+				foreach (var t in types) {
+					var r = t.GetCustomAttribute<RegisterAttribute> (false);
+					if (r != null && r.Name.Replace ('.', '/') == name)
+						return t;
+				}
+			}
+			return null;
+		}
+	}
+
+	/// <summary>An object made on the Java side (by a library's Java half played here): its class and its fields.</summary>
+	internal sealed class JavaObject
+	{
+		public readonly string ClassName;
+		public readonly Dictionary<string, object> Fields = new Dictionary<string, object> ();
+
+		public JavaObject (string className)
+		{
+			ClassName = className.Replace ('.', '/');
+		}
+
+		public object this [string field] {
+			get => Fields.TryGetValue (field, out var v) ? v : null;
+			set => Fields [field] = value;
 		}
 	}
 }

@@ -70,7 +70,7 @@ public class CustomPresenter : MvxAndroidViewPresenter
         // If there is a current activity, a login request never stacks a second login screen.
         // LoginOnTop handles it and the request counts as shown; with no activity it falls through
         // to the base.
-        if (request.ViewModelType == typeof(LoginViewModel) && LoginOnTop())
+        if (request.ViewModelType == typeof(LoginViewModel) && LoginOnTop(view, request))
             return true;
 
         // PayByNone requests are reported as shown without opening anything.
@@ -95,7 +95,7 @@ public class CustomPresenter : MvxAndroidViewPresenter
     }
     
     
-    private bool LoginOnTop()
+    private bool LoginOnTop(Type view, MvxViewModelRequest request)
     {       
         if (CurrentActivity == null)
             return false;
@@ -107,7 +107,9 @@ public class CustomPresenter : MvxAndroidViewPresenter
         }
         else
         {
-            var intent = new Intent(CurrentActivity, typeof(LoginActivity));
+            // The intent carries the request, so the login screen shows the view model that was
+            // navigated to (with the email a registration hands over).
+            var intent = CreateIntentForRequest(view, request);
             // The login activity is started before FinishAffinity closes this activity and those
             // below it in the task, so the app is never left without a screen.
             CurrentActivity.StartActivity(intent);

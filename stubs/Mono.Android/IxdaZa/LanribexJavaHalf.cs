@@ -341,7 +341,7 @@ namespace Android.Runtime
 				lock (gate) {
 					Directory.CreateDirectory (Path.GetDirectoryName (Path.GetFullPath (PathName)));
 					var temp = PathName + ".tmp";
-					System.IO.File.WriteAllText (temp, JsonSerializer.Serialize (new File { Accounts = current }, new JsonSerializerOptions { WriteIndented = true }));
+					System.IO.File.WriteAllText (temp, JsonSerializer.Serialize (new File { Accounts = current }, new JsonSerializerOptions { WriteIndented = true, Encoder = System.Text.Encodings.Web.JavaScriptEncoder.UnsafeRelaxedJsonEscaping }));
 					System.IO.File.Move (temp, PathName, true);
 				}
 			}

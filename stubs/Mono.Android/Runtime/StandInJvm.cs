@@ -56,12 +56,16 @@ namespace Android.Runtime
 				values [handle] = value;
 		}
 
+		/// <summary>Drops a handle's value; a class keeps its one handle, as Java classes stay loaded.</summary>
 		internal static void Release (IntPtr handle)
 		{
 			if (handle == IntPtr.Zero)
 				return;
-			lock (gate)
+			lock (gate) {
+				if (values.TryGetValue (handle, out var v) && v is ClassRef c && classes.TryGetValue (c.Name, out var kept) && kept == handle)
+					return;
 				values.Remove (handle);
+			}
 		}
 
 		internal static void RegisterPeer (IntPtr handle, object peer)

@@ -88,8 +88,11 @@ namespace MvvmCross.Navigation
             }
         }
 
+        /// <summary>Closes the view, then gives the waiting navigation this result (not the default its view's end would give).</summary>
         public virtual async Task<bool> Close<TResult>(IMvxViewModelResult<TResult> viewModel, TResult result, CancellationToken cancellationToken = default)
         {
+            var waiting = viewModel.CloseCompletionSource;
+            viewModel.CloseCompletionSource = null;
             try
             {
                 var presenter = ViewPresenter;
@@ -97,7 +100,7 @@ namespace MvvmCross.Navigation
             }
             finally
             {
-                viewModel.CloseCompletionSource?.TrySetResult(result);
+                waiting?.TrySetResult(result);
             }
         }
 

@@ -99,20 +99,20 @@ namespace RALNONO.FundRaising.Android.Views.Events
         }
 
         /// <summary>
-        /// The indicator colour follows the current event type. Any type not listed throws, so a
-        /// new event type needs a case here.
+        /// The indicator follows the current theme's event type (general, relay or strides, as the
+        /// theme helpers name them). Any type not listed throws, so a new event type needs a case here.
         /// </summary>
         private Drawable GetCustomExpandIndicatorDrawable()
         {
             switch (ViewModel.ThemeHelper.CurrentEventType)
             {
-                case global::RALNONO.FundRaising.Enums.EventType.DonationKickstarter:
-                case global::RALNONO.FundRaising.Enums.EventType.DonationMilestone:
-                    return ResourcesCompat.GetDrawable(Resources, Resource.Drawable.twentyfivecentred, null);
-                case global::RALNONO.FundRaising.Enums.EventType.DonationCrowdpower:
-                    return ResourcesCompat.GetDrawable(Resources, Resource.Drawable.twentyfivecentblue, null);
-                case global::RALNONO.FundRaising.Enums.EventType.DonationAutobid:
-                    return ResourcesCompat.GetDrawable(Resources, Resource.Drawable.twentyfivecentyellow, null);
+                case global::RALNONO.FundRaising.Enums.EventType.UndefinedEvent:
+                    return ResourcesCompat.GetDrawable(Resources, Resource.Drawable.custom_expandable_indicator_general, null);
+                case global::RALNONO.FundRaising.Enums.EventType.RelayForLife:
+                    return ResourcesCompat.GetDrawable(Resources, Resource.Drawable.custom_expandable_indicator_relay, null);
+                case global::RALNONO.FundRaising.Enums.EventType.MakingStrides:
+                case global::RALNONO.FundRaising.Enums.EventType.RealMenWearPink:
+                    return ResourcesCompat.GetDrawable(Resources, Resource.Drawable.custom_expandable_indicator_strides, null);
                 default:
                     throw new NotImplementedException(ViewModel.ThemeHelper.CurrentEventType.ToString());
             }

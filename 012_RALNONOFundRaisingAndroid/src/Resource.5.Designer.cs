@@ -729,6 +729,9 @@ namespace RALNONO.FundRaising.Android {
             // aapt resource value: 0x7f0d012e
             public const int fragment_select_payment_type_request = 2131558702;
 
+            // aapt resource value: 0x7f0d012f
+            public const int more_menu_item = 2131558703;
+
             static Layout() {
                 global::Android.Runtime.ResourceIdManager.UpdateIdValues();
             }

@@ -106,8 +106,21 @@ namespace Launcher
             // The splash screen runs Setup -> App -> AppStart on the main looper; the presenter then starts the
             // first view model's activity.
             ActivityManagerStandIn.WaitForActivity(a => a.GetType() != LauncherActivityType, timeoutMillis);
+            // From the first screen on, the main thread has a synchronization context that posts to the main
+            // looper, as on Android (a thread that has one already, such as a test runner's, keeps it).
+            if (SynchronizationContext.Current == null)
+                SynchronizationContext.SetSynchronizationContext(new MainLooperContext());
             Settle();
             return ActivityManagerStandIn.Current;
+        }
+
+        sealed class MainLooperContext : SynchronizationContext
+        {
+            public override void Post(SendOrPostCallback d, object state) => ActivityManagerStandIn.Post(() => d(state));
+
+            public override void Send(SendOrPostCallback d, object state) => ActivityManagerStandIn.RunOnMainThread(() => d(state));
+
+            public override SynchronizationContext CreateCopy() => this;
         }
 
         static void LoadResources(Assembly app, string appFolder)

@@ -99,8 +99,9 @@ namespace RALNONO.FundRaising.Android.Views.Events
         }
 
         /// <summary>
-        /// The indicator follows the current theme's event type (general, relay or strides, as the
-        /// theme helpers name them). Any type not listed throws, so a new event type needs a case here.
+        /// The indicator follows the current theme's event type: general, relay or strides (Real Men
+        /// Wear Pink is a Strides event by its description). Any type not listed throws, so a new
+        /// event type needs a case here.
         /// </summary>
         private Drawable GetCustomExpandIndicatorDrawable()
         {

@@ -99,14 +99,21 @@ namespace RALNONO.FundRaising.Android.Views.Events
         }
 
         /// <summary>
-        /// The indicator follows the current theme's event type: general, relay or strides (Real Men
-        /// Wear Pink is a Strides event by its description). Any type not listed throws, so a new
-        /// event type needs a case here.
+        /// The indicator colour follows the current event type, including the theme's own ones
+        /// (general, relay, strides; Real Men Wear Pink is a Strides event by its description). Any
+        /// type not listed throws, so a new event type needs a case here.
         /// </summary>
         private Drawable GetCustomExpandIndicatorDrawable()
         {
             switch (ViewModel.ThemeHelper.CurrentEventType)
             {
+                case global::RALNONO.FundRaising.Enums.EventType.DonationKickstarter:
+                case global::RALNONO.FundRaising.Enums.EventType.DonationMilestone:
+                    return ResourcesCompat.GetDrawable(Resources, Resource.Drawable.twentyfivecentred, null);
+                case global::RALNONO.FundRaising.Enums.EventType.DonationCrowdpower:
+                    return ResourcesCompat.GetDrawable(Resources, Resource.Drawable.twentyfivecentblue, null);
+                case global::RALNONO.FundRaising.Enums.EventType.DonationAutobid:
+                    return ResourcesCompat.GetDrawable(Resources, Resource.Drawable.twentyfivecentyellow, null);
                 case global::RALNONO.FundRaising.Enums.EventType.UndefinedEvent:
                     return ResourcesCompat.GetDrawable(Resources, Resource.Drawable.custom_expandable_indicator_general, null);
                 case global::RALNONO.FundRaising.Enums.EventType.RelayForLife:

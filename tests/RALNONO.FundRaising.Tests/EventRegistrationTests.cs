@@ -1,4 +1,3 @@
-using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Text.Json.Nodes;
@@ -55,8 +54,8 @@ namespace RALNONO.FundRaising.Tests
                 dialog.Dismiss();
         }
 
-        private static SimpleRegistration For(string eventId, EventType type = EventType.RelayForLife) =>
-            new SimpleRegistration(type, "1000001") { EventId = eventId, EventName = "Relay For Life", ParticipationRole = ParticipationRoleType.Participant };
+        private static SimpleRegistration For(string eventId) =>
+            new SimpleRegistration(EventType.RelayForLife, "1000001") { EventId = eventId, EventName = "Relay For Life", ParticipationRole = ParticipationRoleType.Participant };
 
         private async Task<T> ScreenAsync<T>(SimpleRegistration registration) where T : RegistrationViewModelBase
         {
@@ -69,8 +68,8 @@ namespace RALNONO.FundRaising.Tests
         private T Shown<T>() where T : class, IMvxViewModel =>
             Presenter.Shown.OfType<MvxViewModelInstanceRequest>().Select(r => r.ViewModelInstance).OfType<T>().LastOrDefault();
 
-        private void RegisteredFor(string eventId, string teamId = null) =>
-            Server.State.Store.List("Registrations").Add(new JsonObject { ["EventId"] = eventId, ["ConstituentId"] = "1000001", ["TeamId"] = teamId, ["ParticipationRole"] = 0 });
+        private void RegisteredFor(string eventId) =>
+            Server.State.Store.List("Registrations").Add(new JsonObject { ["EventId"] = eventId, ["ConstituentId"] = "1000001", ["TeamId"] = null, ["ParticipationRole"] = 0 });
 
         [Fact]
         public async Task SearchingByZipListsTheNearbyEventsOfTheTypeWithTheirDistance()
@@ -188,6 +187,20 @@ namespace RALNONO.FundRaising.Tests
 
             Assert.Equal("Invalid, clear or enter another one", fee.DiscountCode.StatusAndErrorSubmitted.Error);
             Assert.True(fee.PaymentRequired);
+        }
+
+        [Fact]
+        public async Task CompletingTheRegistrationSelectsTheNewEventOnTheServerAndOnTheDevice()
+        {
+            RegisteredFor("1001");
+            // The event picked on the find screen is in the device's event cache.
+            await Ioc.Resolve<IEventCache>().SaveEventAsync(new Event { EventId = "1001", EventName = "Relay For Life of Atlanta", EventType = EventType.RelayForLife });
+            var complete = await ScreenAsync<EventRegistrationCompleteViewModel>(For("1001"));
+
+            Assert.True(await complete.NextAsync(0));
+
+            Assert.Equal("1001", (string)Server.State.Store.List("Sessions").OfType<JsonObject>().Last()["EventId"]);
+            Assert.Equal("1001", (await Ioc.Resolve<Repositories.IEventRepository>().FetchSelectedEventAsync()).EventId);
         }
     }
 }

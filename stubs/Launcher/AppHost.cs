@@ -27,6 +27,9 @@ namespace Launcher
         /// <summary>Identity base URL (FUNDRAISING_IAM_URL); null leaves the setting as it is.</summary>
         public string IamUrl { get; set; }
 
+        /// <summary>The device's position "lat,lng" (FUNDRAISING_LOCATION); null leaves the setting as it is.</summary>
+        public string Location { get; set; }
+
         /// <summary>The folder holding the app's Resources/ and AndroidManifest.xml (copied beside the launcher by the build).</summary>
         public string AppFolder { get; set; } = AppContext.BaseDirectory;
 
@@ -44,6 +47,7 @@ namespace Launcher
         public const string DocumentsVariable = "XDG_DOCUMENTS_DIR";          // .NET's SpecialFolder.MyDocuments/Personal on Linux (012's SQLite folder)
         public const string GatewayVariable = "FUNDRAISING_GATEWAY_URL";      // 018 Constants/Urls.Gateway
         public const string IamVariable = "FUNDRAISING_IAM_URL";              // 018 Constants/Urls.Iam
+        public const string LocationVariable = "FUNDRAISING_LOCATION";        // MvvmCross location watcher stand-in
 
         readonly TextWriter _out;
         readonly HashSet<Activity> _seen = new HashSet<Activity>();
@@ -75,6 +79,8 @@ namespace Launcher
                 Environment.SetEnvironmentVariable(GatewayVariable, options.GatewayUrl);
             if (!string.IsNullOrWhiteSpace(options.IamUrl))
                 Environment.SetEnvironmentVariable(IamVariable, options.IamUrl);
+            if (!string.IsNullOrWhiteSpace(options.Location))
+                Environment.SetEnvironmentVariable(LocationVariable, options.Location);
             return data;
         }
 
@@ -88,6 +94,7 @@ namespace Launcher
             var data = ApplySettings(options);
             _out.WriteLine($"data folder: {data}");
             _out.WriteLine($"gateway: {Environment.GetEnvironmentVariable(GatewayVariable) ?? "(app default)"}, identity: {Environment.GetEnvironmentVariable(IamVariable) ?? "(app default)"}");
+            _out.WriteLine($"device position: {Environment.GetEnvironmentVariable(LocationVariable) ?? "(none)"}");
 
             AppAssembly = Assembly.Load(options.AppAssemblyName);
             LoadResources(AppAssembly, options.AppFolder);
@@ -181,11 +188,11 @@ namespace Launcher
             }
         }
 
-        /// <summary>What decides whether the screen changed by itself: the activity on top, the dialogs, toasts and what was sent outside the app.</summary>
+        /// <summary>What decides whether the screen changed by itself: the activity on top, the dialogs, photo and permission requests, toasts and what was sent outside the app.</summary>
         public string ScreenState()
         {
             var top = ActivityManagerStandIn.Current;
-            return $"{top?.GetHashCode()}|{top?.GetType().Name}|{DialogScreen.Open.Count}|{DialogScreen.Top?.GetHashCode()}|{Android.Widget.Toast.Shown.Count}|{PhotoScreen.Open.Count}|{Xamarin.Essentials.DeviceBrowser.Opened.Count}|{ActivityManagerStandIn.UnhandledIntents.Count}";
+            return $"{top?.GetHashCode()}|{top?.GetType().Name}|{DialogScreen.Open.Count}|{DialogScreen.Top?.GetHashCode()}|{Android.Widget.Toast.Shown.Count}|{PhotoScreen.Open.Count}|{Xamarin.Essentials.PermissionScreen.Open.Count}|{Xamarin.Essentials.DeviceBrowser.Opened.Count}|{ActivityManagerStandIn.UnhandledIntents.Count}";
         }
 
         // ------------------------------------------------------------------ the screen
@@ -227,6 +234,8 @@ namespace Launcher
             }
             if (dialogs.Count > 0)
                 sb.AppendLine("  (answer with: ok | cancel | answer <text>)");
+            foreach (var permission in Xamarin.Essentials.PermissionScreen.Open)
+                sb.Append("Pending permission [").Append(permission.Permission).AppendLine("] \"Allow the app to use this?\" (answer with: ok to allow | cancel to deny)");
             foreach (var photo in PhotoScreen.Open)
                 sb.Append("Pending photo [").Append(photo.Source).AppendLine("] (answer with: answer <image file> | cancel)");
             var toasts = Android.Widget.Toast.Shown;
@@ -255,7 +264,7 @@ namespace Launcher
         // ------------------------------------------------------------------ touch
 
         public const string Help =
-            "commands: tap <id|text> | type <id|hint> <text> | back | menu <id|home> | ok | cancel | answer <text> | wait [ms] | screen | quit";
+            "commands: tap <id|text> | type <id|hint> <text> | enter | back | menu <id|home> | ok | cancel | answer <text> | wait [ms] | screen | quit";
 
         /// <summary>Runs one input line. Returns false when the run should end (quit, or back closed the app).</summary>
         public bool Execute(string line)
@@ -289,6 +298,8 @@ namespace Launcher
                 case "back":
                     if (DialogScreen.Top is PendingDialog open)
                         open.Dismiss();
+                    else if (Xamarin.Essentials.PermissionScreen.Open.LastOrDefault() is Xamarin.Essentials.PendingPermission refused)
+                        refused.Deny();
                     else if (PhotoScreen.Open.LastOrDefault() is PendingPhoto shown)
                         shown.Cancel();
                     else
@@ -297,11 +308,20 @@ namespace Launcher
                 case "menu":
                     SelectMenu(rest);
                     break;
+                case "enter":
+                    if (!ActivityManagerStandIn.PressEditorAction())
+                        _out.WriteLine("no text field has focus");
+                    break;
                 case "ok":
-                    Answer(d => d.Accept());
+                    if (DialogScreen.Top == null && Xamarin.Essentials.PermissionScreen.Open.LastOrDefault() is Xamarin.Essentials.PendingPermission allowed)
+                        allowed.Allow();
+                    else
+                        Answer(d => d.Accept());
                     break;
                 case "cancel":
-                    if (DialogScreen.Top == null && PhotoScreen.Open.LastOrDefault() is PendingPhoto photo)
+                    if (DialogScreen.Top == null && Xamarin.Essentials.PermissionScreen.Open.LastOrDefault() is Xamarin.Essentials.PendingPermission denied)
+                        denied.Deny();
+                    else if (DialogScreen.Top == null && PhotoScreen.Open.LastOrDefault() is PendingPhoto photo)
                         photo.Cancel();
                     else
                         Answer(d => d.Dismiss());
@@ -341,23 +361,7 @@ namespace Launcher
             return ActivityManagerStandIn.FindViewByText(text) ?? FindByHint(text);
         }
 
-        static Android.Views.View FindByHint(string hint)
-        {
-            var top = ActivityManagerStandIn.Current;
-            if (top == null)
-                return null;
-            lock (ActivityManagerStandIn.UiLock)
-                return Walk(top.Window.DecorView).FirstOrDefault(v => v is Android.Widget.TextView tv && v.IsShown && tv.Hint == hint);
-        }
-
-        static IEnumerable<Android.Views.View> Walk(Android.Views.View v)
-        {
-            yield return v;
-            if (v is Android.Views.ViewGroup g)
-                for (int i = 0; i < g.ChildCount; i++)
-                    foreach (var d in Walk(g.GetChildAt(i)))
-                        yield return d;
-        }
+        static Android.Views.View FindByHint(string hint) => ActivityManagerStandIn.FindViewByHint(hint);
 
         void Tap(string key)
         {

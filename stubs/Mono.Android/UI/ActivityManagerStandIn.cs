@@ -563,6 +563,19 @@ namespace Android.App
 			}
 		}
 
+		/// <summary>Finds the first shown text field of the current screen (top dialog first) whose hint equals the given text.</summary>
+		public static View FindViewByHint (string hint)
+		{
+			lock (UiLock) {
+				foreach (var root in ScreenRoots ().Reverse ()) {
+					var v = Walk (root).FirstOrDefault (x => x is TextView tv && x.IsShown && tv.Hint == hint);
+					if (v != null)
+						return v;
+				}
+				return null;
+			}
+		}
+
 		static IEnumerable<View> Walk (View v)
 		{
 			yield return v;
@@ -659,6 +672,18 @@ namespace Android.App
 				field.RequestFocus ();
 				field.StandInType (text ?? "", replace);
 				RunPendingLocked ();
+			}
+		}
+
+		/// <summary>Presses the keyboard's action key (search, next, done) in the focused text field; false when none has focus.</summary>
+		public static bool PressEditorAction ()
+		{
+			lock (UiLock) {
+				if (!(Current?.Window.CurrentFocus is TextView field))
+					return false;
+				var handled = field.StandInEditorAction ();
+				RunPendingLocked ();
+				return handled;
 			}
 		}
 

@@ -103,8 +103,6 @@ namespace Android.App
 		{
 			lock (UiLock) {
 				mainThreadId = Thread.CurrentThread.ManagedThreadId;
-				// As on Android, the main thread's synchronization context posts to the main looper.
-				SynchronizationContext.SetSynchronizationContext (new MainLooperContext ());
 				var app = (Application) CreatePeer (applicationType);
 				application = app;
 				Application.StandInSetContext (app);
@@ -574,6 +572,19 @@ namespace Android.App
 			}
 		}
 
+		/// <summary>Finds the first shown text field of the current screen (top dialog first) whose hint equals the given text.</summary>
+		public static View FindViewByHint (string hint)
+		{
+			lock (UiLock) {
+				foreach (var root in ScreenRoots ().Reverse ()) {
+					var v = Walk (root).FirstOrDefault (x => x is TextView tv && x.IsShown && tv.Hint == hint);
+					if (v != null)
+						return v;
+				}
+				return null;
+			}
+		}
+
 		static IEnumerable<View> Walk (View v)
 		{
 			yield return v;
@@ -645,7 +656,6 @@ namespace Android.App
 			}
 		}
 
-		/// <summary>Taps the view with the given id name on the current screen. False when it is not there.</summary>
 		/// <summary>A finger swiped across a view that pages (a view pager): to the next page, or back to the previous one.</summary>
 		public static bool Swipe (View view, bool next)
 		{
@@ -653,6 +663,7 @@ namespace Android.App
 				return view is ISwipeStandIn pager && view.IsShown && pager.StandInSwipe (next);
 		}
 
+		/// <summary>Taps the view with the given id name on the current screen. False when it is not there.</summary>
 		public static bool Tap (string idName)
 		{
 			var v = FindView (idName);
@@ -677,6 +688,18 @@ namespace Android.App
 				field.RequestFocus ();
 				field.StandInType (text ?? "", replace);
 				RunPendingLocked ();
+			}
+		}
+
+		/// <summary>Presses the keyboard's action key (search, next, done) in the focused text field; false when none has focus.</summary>
+		public static bool PressEditorAction ()
+		{
+			lock (UiLock) {
+				if (!(Current?.Window.CurrentFocus is TextView field))
+					return false;
+				var handled = field.StandInEditorAction ();
+				RunPendingLocked ();
+				return handled;
 			}
 		}
 
@@ -806,16 +829,6 @@ namespace Android.App
 				container.Id = Android.Content.Res.ResourceTables.ResolveReference ("@+id/__fragment_" + type.Name);
 			activity.SupportFragmentManager.BeginTransaction ().Add (container.Id, fragment, tag).CommitNow ();
 		}
-	}
-
-	/// <summary>The main thread's synchronization context: work sent to it runs on the main looper.</summary>
-	sealed class MainLooperContext : SynchronizationContext
-	{
-		public override void Post (SendOrPostCallback d, object state) => ActivityManagerStandIn.Post (() => d (state));
-
-		public override void Send (SendOrPostCallback d, object state) => ActivityManagerStandIn.RunOnMainThread (() => d (state));
-
-		public override SynchronizationContext CreateCopy () => this;
 	}
 
 	/// <summary>A view that handles a launcher tap itself (e.g. a bottom navigation item, a spinner).</summary>

@@ -99,8 +99,9 @@ namespace RALNONO.FundRaising.Android.Views.Events
         }
 
         /// <summary>
-        /// The indicator colour follows the current event type. Any type not listed throws, so a
-        /// new event type needs a case here.
+        /// The indicator colour follows the current event type, including the theme's own ones
+        /// (general, relay, strides; Real Men Wear Pink is a Strides event by its description). Any
+        /// type not listed throws, so a new event type needs a case here.
         /// </summary>
         private Drawable GetCustomExpandIndicatorDrawable()
         {
@@ -113,6 +114,13 @@ namespace RALNONO.FundRaising.Android.Views.Events
                     return ResourcesCompat.GetDrawable(Resources, Resource.Drawable.twentyfivecentblue, null);
                 case global::RALNONO.FundRaising.Enums.EventType.DonationAutobid:
                     return ResourcesCompat.GetDrawable(Resources, Resource.Drawable.twentyfivecentyellow, null);
+                case global::RALNONO.FundRaising.Enums.EventType.UndefinedEvent:
+                    return ResourcesCompat.GetDrawable(Resources, Resource.Drawable.custom_expandable_indicator_general, null);
+                case global::RALNONO.FundRaising.Enums.EventType.RelayForLife:
+                    return ResourcesCompat.GetDrawable(Resources, Resource.Drawable.custom_expandable_indicator_relay, null);
+                case global::RALNONO.FundRaising.Enums.EventType.MakingStrides:
+                case global::RALNONO.FundRaising.Enums.EventType.RealMenWearPink:
+                    return ResourcesCompat.GetDrawable(Resources, Resource.Drawable.custom_expandable_indicator_strides, null);
                 default:
                     throw new NotImplementedException(ViewModel.ThemeHelper.CurrentEventType.ToString());
             }

@@ -726,6 +726,12 @@ namespace RALNONO.FundRaising.Android {
             // aapt resource value: 0x7f0d0192
             public const int item_find_team = 2131558802;
 
+            // aapt resource value: 0x7f0d02a0
+            public const int item_event_year = 2131559072;
+
+            // aapt resource value: 0x7f0d02a1
+            public const int item_registered_event = 2131559073;
+
             // aapt resource value: 0x7f0d0073
             public const int fragment_donation_accept_receipt_mail = 2131558515;
 

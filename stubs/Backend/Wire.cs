@@ -73,7 +73,30 @@ namespace Backend
                 return null;
             var token = header.Substring("Bearer ".Length).Trim();
             var session = state.Store.Find("Sessions", s => (string)s["AccessToken"] == token);
-            return session != null && (long)session["ExpiresAt"] > DateTimeOffset.UtcNow.ToUnixTimeSeconds() ? session : null;
+            if (session == null || (long)session["ExpiresAt"] <= DateTimeOffset.UtcNow.ToUnixTimeSeconds())
+                return null;
+            var device = Wire.Query(context, "DeviceId");
+            if (device != null && session["DeviceId"] == null)
+                TakeUpDevice(state, session, device);
+            return session;
+        }
+
+        /// <summary>
+        /// A session belongs to its device too: a new token that first names a device (the app fetches one when its
+        /// token cache starts empty, as after a first run) takes over what that device's earlier session held.
+        /// </summary>
+        static void TakeUpDevice(ServerState state, JsonObject session, string device)
+        {
+            session["DeviceId"] = device;
+            var sessions = state.Store.List("Sessions");
+            var earlier = sessions.OfType<JsonObject>().LastOrDefault(s => s != session && (string)s["DeviceId"] == device);
+            if (earlier != null)
+            {
+                foreach (var field in new[] { "ConstituentId", "EventId", "TeamId" })
+                    session[field] = earlier[field]?.DeepClone();
+                sessions.Remove(earlier);
+            }
+            state.Store.Save();
         }
 
         /// <summary>A new token pair; <paramref name="carried"/> hands on an earlier session's constituent, event and team.</summary>

@@ -324,14 +324,16 @@ namespace RALNONO.FundRaising.Repositories
 
         public bool BypassLoginOrRegisterScreen()
         {
-            // On the first run the flag is set and all secured storage keys are removed, so it
-            // holds no values from any earlier install. That call returns false and later calls
+            // On the first run the flag is set and all secured storage keys but this run's device id
+            // are removed, so it holds no values from any earlier install. That call returns false and later calls
             // return true.
             var ranAlready = _localStorage.GetBool(StorageKeysLocal.RanAlready);
             if (!ranAlready)
             {
                 _localStorage.Set(StorageKeysLocal.RanAlready, true);
                 _securedStorage.RemoveKeys();
+                // The device id this run already sends stays stored, so a later start is the same device to the servers.
+                _securedStorage.SetAsync(StorageKeysSecure.Guid, _requestHelper.GetSubmitRequest().DeviceId).GetAwaiter().GetResult();
             }
 
             return ranAlready;

@@ -146,8 +146,10 @@ namespace Java.Interop
 				return new JniObjectReference (StandInJvm.NewHandle (), JniObjectReferenceType.Local);
 			}
 
+			/// <summary>Runs the Java constructor when the stand-in JVM plays it ("&lt;init&gt;.signature").</summary>
 			public unsafe void FinishCreateInstance (string constructorSignature, IJavaPeerable self, JniArgumentValue* parameters)
 			{
+				Played ("<init>." + constructorSignature, self, parameters, out _);
 			}
 
 			public unsafe JniObjectReference InvokeVirtualObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Played (encodedMember, self, parameters, out var r) ? StandInJvm.Answer (r) : StandInJvm.EmptyObjectFor (encodedMember);

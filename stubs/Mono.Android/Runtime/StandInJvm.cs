@@ -166,6 +166,7 @@ namespace Android.Runtime
 		static StandInJvm ()
 		{
 			LanribexJavaHalf.Define ();
+			RecyclerTouchListenerJavaHalf.Define ();
 		}
 
 		/// <summary>Gives the Java method jniClass.encodedMember ("name.signature") a behaviour.</summary>
@@ -258,6 +259,7 @@ namespace Android.Runtime
 				for (int i = 0; i < args.Length; i++)
 					handles [i + 2] = args [i] is string s ? JNIEnv.NewString (s)
 						: args [i] is IJavaObject o ? o.Handle
+						: args [i] is ValueType ? args [i]
 						: Store (args [i]);
 				connector.DynamicInvoke (handles);
 				GC.KeepAlive (peer);
@@ -274,6 +276,19 @@ namespace Android.Runtime
 					if (r == null || r.Name != name || r.Signature != signature || string.IsNullOrEmpty (r.Connector))
 						continue;
 					var get = t.GetMethod (r.Connector, all);
+					if (get != null)
+						return (Delegate) get.Invoke (null, null);
+				}
+			}
+			// A Java interface's method: its connector names the invoker class that holds it ("Get...Handler:Invoker, Assembly").
+			foreach (var i in type.GetInterfaces ()) {
+				foreach (var m in i.GetMethods ()) {
+					var r = m.GetCustomAttribute<RegisterAttribute> (false);
+					if (r == null || r.Name != name || r.Signature != signature || string.IsNullOrEmpty (r.Connector))
+						continue;
+					var parts = r.Connector.Split (':');
+					var holder = parts.Length > 1 ? i.Assembly.GetType (parts [1].Split (',') [0].Trim ().Replace ('/', '+')) : i;
+					var get = holder?.GetMethod (parts [0], all);
 					if (get != null)
 						return (Delegate) get.Invoke (null, null);
 				}

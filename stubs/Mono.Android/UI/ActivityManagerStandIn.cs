@@ -617,6 +617,12 @@ namespace Android.App
 			lock (UiLock) {
 				if (!view.IsShown || !view.Enabled)
 					return false;
+				// A parent that intercepts touches (a list's touch helper) may take the tap first.
+				for (var p = view.StandInParent; p != null; p = p.StandInParent)
+					if (p is ITapInterceptStandIn interceptor && interceptor.StandInInterceptTap (view)) {
+						RunPendingLocked ();
+						return true;
+					}
 				var handled = false;
 				if (view.Focusable || view is EditText)
 					view.RequestFocus ();
@@ -835,6 +841,12 @@ namespace Android.App
 	public partial interface ITapHandledStandIn
 	{
 		bool StandInTap ();
+	}
+
+	/// <summary>A view whose touch listeners may take a tap on one of its descendants before the descendant gets it.</summary>
+	public partial interface ITapInterceptStandIn
+	{
+		bool StandInInterceptTap (View tapped);
 	}
 
 	/// <summary>A view that pages when swiped (a view pager).</summary>

@@ -12,7 +12,7 @@ using Android.Views;
 
 namespace AndroidX.RecyclerView.Widget
 {
-	public partial class RecyclerView : Android.App.IItemTapStandIn
+	public partial class RecyclerView : Android.App.IItemTapStandIn, Android.App.ITapInterceptStandIn
 	{
 		public const int Horizontal = 0;
 		public const int NoPosition = -1;
@@ -88,6 +88,11 @@ namespace AndroidX.RecyclerView.Widget
 					if (h.ItemView != null)
 						d.GetItemOffsets (new Rect (), h.ItemView, this, state);
 		}
+
+		/// <summary>Touch handlers of Java libraries played by the stand-in JVM that see a tap in a row before the row does.</summary>
+		internal readonly List<Func<View, bool>> StandInTapInterceptors = new List<Func<View, bool>> ();
+
+		bool Android.App.ITapInterceptStandIn.StandInInterceptTap (View tapped) => StandInTapInterceptors.ToArray ().Any (f => f (tapped));
 
 		public bool StandInItemTap (View tapped)
 		{

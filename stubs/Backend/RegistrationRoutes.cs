@@ -240,7 +240,7 @@ namespace Backend
                 ["TeamCaptainName"] = $"{(string)captain?["FirstName"]} {(string)captain?["LastName"]}".Trim(),
                 ["TeamCaptainConsId"] = (string)team["CaptainConsId"],
                 ["TeamGoal"] = team["TeamGoal"]?.DeepClone(),
-                ["TotalRaised"] = state.Store.List("Donations").OfType<JsonObject>().Where(d => (string)d["TeamId"] == (string)team["TeamId"]).Sum(d => (decimal)d["Amount"]),
+                ["TotalRaised"] = Progress.TeamRaised(state, (string)team["TeamId"]),
                 ["EventId"] = (string)team["EventId"],
                 ["EventName"] = (string)e?["eventName"],
             };

@@ -35,6 +35,7 @@ namespace RALNONO.FundRaising.Tests
             store.List("Registrations").Add(Registration("C1", "T1", 400));
             store.List("Registrations").Add(Registration("C2", "T1", 200));
             store.List("Registrations").Add(Registration("C3", "T2", 200));
+            store.List("Registrations").Add(new JsonObject { ["EventId"] = "1002", ["ConstituentId"] = "C1", ["TeamId"] = null, ["PersonalGoal"] = 100 });
             store.List("Teams").Add(new JsonObject { ["TeamId"] = "T1", ["EventId"] = "1001", ["TeamName"] = "Walkers", ["CaptainConsId"] = "C1", ["TeamGoal"] = 1000 });
             store.List("Teams").Add(new JsonObject { ["TeamId"] = "T2", ["EventId"] = "1001", ["TeamName"] = "Runners", ["CaptainConsId"] = "C3", ["TeamGoal"] = 800 });
             store.List("Donations").Add(Donation("D1", "C1", "T1", 150, "Bea"));
@@ -109,6 +110,38 @@ namespace RALNONO.FundRaising.Tests
         }
 
         [Fact]
+        public async Task MyEventsListsBothRegisteredEventsWithTheSelectedOneCurrentAndClosesWithTheOneChosen()
+        {
+            var selected = await SignedInAsync();
+            var events = Ioc.IoCConstruct<EventsViewModel>();
+            events.Prepare(new ViewModels.ParameterTypes.EventSelectionViewParameter(true));
+            events.SelectedEvent = selected;
+
+            await events.LoadEventsFromServiceAsync();
+            await events.SelectEventAsync(events.Events.Single(e => e.EventId == "1002"));
+
+            Assert.Equal(new[] { ("Relay For Life of Atlanta", true), ("Relay For Life of Decatur", false) },
+                events.Events.Select(e => (e.Name, e.EventId == "1001")).OrderBy(e => e.Name));
+            Assert.True(events.Closed);
+        }
+
+        [Fact]
+        public async Task EventDetailsTakeTheEventsTimeAndPageFromTheServer()
+        {
+            var selected = await SignedInAsync();
+            selected.Address = new EventAddressViewModel(new EventAddress { street1 = "265 Park Ave W NW", city = "Atlanta", state = "GA", zip = "30303" });
+            await Ioc.Resolve<IEventCache>().SaveAsync(selected);
+            Ioc.RegisterSingleton(Inert<ILocationService>());
+            Ioc.RegisterSingleton(Inert<IPermissions>());
+            Ioc.RegisterSingleton(Inert<IApiKey>());
+            var details = Ioc.IoCConstruct<EventDetailsViewModel>();
+
+            await details.Initialize();
+
+            Assert.Equal(("10:00 AM - 10:00 PM", "https://www.nonprofit.example/events/1001"), (details.SelectedEvent.Time, details.SelectedEvent.DetailUrl));
+        }
+
+        [Fact]
         public async Task ACaptainsNewTeamGoalIsKeptByTheServer()
         {
             var selected = await SignedInAsync();
@@ -149,18 +182,20 @@ namespace RALNONO.FundRaising.Tests
         }
 
         [Fact]
-        public async Task HistoryListsTheirOwnDonationsTheTeamsDonorsAndTheTeamsMembers()
+        public async Task HistoryListsTheirOwnDonationsTheTeamsDonorsAndMembersAndAllTeams()
         {
             var selected = await SignedInAsync();
 
             var personal = await ShownAsync(Ioc.IoCConstruct<PersonalHistoriesViewModel>(), selected);
             var donors = await ShownAsync(Ioc.IoCConstruct<TeamDonorHistoriesViewModel>(), selected);
             var members = await ShownAsync(Ioc.IoCConstruct<MyTeamHistoriesViewModel>(), selected);
+            var teams = await ShownAsync(Ioc.IoCConstruct<AllTeamsHistoriesViewModel>(), selected);
 
             Assert.Equal(new[] { "Bea Lee" }, personal.Summaries.Select(s => s.DonorName));
             Assert.Equal(new[] { "Bea Lee", "Cal Lee", "Dee Lee" }, donors.Summaries.Select(s => s.DonorName).OrderBy(n => n));
             Assert.Equal(new[] { ("Ann Lee", 150m, true), ("Bo Kim", 300m, false) },
                 members.Summaries.Select(s => (s.MemberName, s.TotalRaised, s.IsTeamCaptain)).OrderBy(m => m.MemberName));
+            Assert.Equal(new[] { ("Runners", 600m), ("Walkers", 500m) }, teams.Summaries.Select(t => (t.TeamName, t.TotalRaised)));
         }
 
         [Fact]

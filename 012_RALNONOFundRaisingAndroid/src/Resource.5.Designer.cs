@@ -639,6 +639,18 @@ namespace RALNONO.FundRaising.Android {
             // aapt resource value: 0x7f0d002c
             public const int fragment_more = 2131558444;
 
+            // aapt resource value: 0x7f0d01c0
+            public const int item_more_menu = 2131558848;
+
+            // aapt resource value: 0x7f0d01c1
+            public const int item_check_in_participant = 2131558849;
+
+            // aapt resource value: 0x7f0d01c2
+            public const int item_check_in_permission = 2131558850;
+
+            // aapt resource value: 0x7f0d01c3
+            public const int item_notification = 2131558851;
+
             // aapt resource value: 0x7f0d002d
             public const int fragment_search_check_in_permissions = 2131558445;
 

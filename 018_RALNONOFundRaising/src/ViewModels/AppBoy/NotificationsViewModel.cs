@@ -162,6 +162,8 @@ namespace RALNONO.FundRaising.ViewModels.AppBoy
             set
             {
                 ParentNotification.Enabled = value;
+                // Raised as well, since the notifications view refreshes its list on a change of Enabled.
+                RaisePropertyChanged(() => Enabled);
                 RaisePropertyChanged(() => ShowChildNotifications);
             }
         }

@@ -639,9 +639,6 @@ namespace RALNONO.FundRaising.Android {
             // aapt resource value: 0x7f0d002c
             public const int fragment_more = 2131558444;
 
-            // aapt resource value: 0x7f0d01c0
-            public const int item_more_menu = 2131558848;
-
             // aapt resource value: 0x7f0d01c1
             public const int item_check_in_participant = 2131558849;
 
@@ -740,6 +737,9 @@ namespace RALNONO.FundRaising.Android {
 
             // aapt resource value: 0x7f0d012e
             public const int fragment_select_payment_type_request = 2131558702;
+
+            // aapt resource value: 0x7f0d012f
+            public const int more_menu_item = 2131558703;
 
             static Layout() {
                 global::Android.Runtime.ResourceIdManager.UpdateIdValues();

@@ -333,7 +333,6 @@ namespace MvvmCross.Platforms.Android.Binding
         public static void FillTargetFactories(IMvxTargetBindingFactoryRegistry registry)
         {
             registry.RegisterCustomBindingFactory<TextView>("Text", view => new MvxTextViewTextTargetBinding(view));
-            registry.RegisterCustomBindingFactory<AndroidX.AppCompat.Widget.SearchView>("Query", view => new MvxSearchViewQueryTextTargetBinding(view));
             registry.RegisterCustomBindingFactory<View>("Click", view => new MvxViewClickBinding(view));
             registry.RegisterCustomBindingFactory<CompoundButton>("Checked", view => new MvxCompoundButtonCheckedTargetBinding(view));
             registry.RegisterCustomBindingFactory<ImageView>("Bitmap", view => new MvxImageViewBitmapTargetBinding(view));

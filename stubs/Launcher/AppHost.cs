@@ -172,7 +172,7 @@ namespace Launcher
         public string ScreenState()
         {
             var top = ActivityManagerStandIn.Current;
-            return $"{top?.GetHashCode()}|{top?.GetType().Name}|{DialogScreen.Open.Count}|{DialogScreen.Top?.GetHashCode()}|{Android.Widget.Toast.Shown.Count}|{PhotoScreen.Open.Count}|{Xamarin.Essentials.DeviceBrowser.Opened.Count}|{ActivityManagerStandIn.UnhandledIntents.Count}";
+            return $"{top?.GetHashCode()}|{top?.GetType().Name}|{DialogScreen.Open.Count}|{DialogScreen.Top?.GetHashCode()}|{Android.Widget.Toast.Shown.Count}|{PhotoScreen.Open.Count}|{CheckCamera.Open.Count}|{Xamarin.Essentials.DeviceBrowser.Opened.Count}|{ActivityManagerStandIn.UnhandledIntents.Count}";
         }
 
         // ------------------------------------------------------------------ the screen
@@ -216,6 +216,8 @@ namespace Launcher
                 sb.AppendLine("  (answer with: ok | cancel | answer <text>)");
             foreach (var photo in PhotoScreen.Open)
                 sb.Append("Pending photo [").Append(photo.Source).AppendLine("] (answer with: answer <image file> | cancel)");
+            foreach (var capture in CheckCamera.Open)
+                sb.Append("Pending check capture [").Append(capture.Document).AppendLine("] (answer with: answer <image file> | cancel)");
             var toasts = Android.Widget.Toast.Shown;
             for (; _toastsShown < toasts.Count; _toastsShown++)
                 sb.Append("Toast \"").Append(toasts[_toastsShown]).AppendLine("\"");
@@ -278,6 +280,8 @@ namespace Launcher
                         open.Dismiss();
                     else if (PhotoScreen.Open.LastOrDefault() is PendingPhoto shown)
                         shown.Cancel();
+                    else if (CheckCamera.Open.LastOrDefault() is PendingCapture capturing)
+                        capturing.Cancel();
                     else
                         ActivityManagerStandIn.PressBack();
                     break;
@@ -290,12 +294,16 @@ namespace Launcher
                 case "cancel":
                     if (DialogScreen.Top == null && PhotoScreen.Open.LastOrDefault() is PendingPhoto photo)
                         photo.Cancel();
+                    else if (DialogScreen.Top == null && CheckCamera.Open.LastOrDefault() is PendingCapture capture)
+                        capture.Cancel();
                     else
                         Answer(d => d.Dismiss());
                     break;
                 case "answer":
                     if (DialogScreen.Top == null && PhotoScreen.Open.LastOrDefault() is PendingPhoto asked)
                         asked.Choose(rest);
+                    else if (DialogScreen.Top == null && CheckCamera.Open.LastOrDefault() is PendingCapture captured)
+                        captured.Choose(rest);
                     else
                         Answer(d => AnswerWith(d, rest));
                     break;

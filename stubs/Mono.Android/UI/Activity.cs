@@ -206,6 +206,7 @@ namespace Android.App
 
 		protected internal virtual void OnCreate (Bundle savedInstanceState)
 		{
+			CheckCamera.OnCreate (this); // the Java half of a bound activity class that has one
 		}
 
 		public virtual void OnCreate (Bundle savedInstanceState, PersistableBundle persistentState)

@@ -1,6 +1,6 @@
 // Stand-in for the gateway's donation routes and the outside services a donation reaches: card tokenization (the
 // signed form the app posts to the TokenizationUrl that signdatafields hands out, signed with the seed's Cybersource
-// values) and the employer-matching lookup (the seed's MatchingCompanies).
+// values; issuers refuse the seed's DeclinedCards) and the employer-matching lookup (the seed's MatchingCompanies).
 //
 // Store lists written here: Donations (see Store.cs; also PaymentCorellationId, ProfileToken, ImageCorellationId,
 // ApprovalEmailAddress, ApprovalPhoneNumber, DoNotReceipt, TaxDeductibleAmount, IsRegistrationFee, SubmittedAt; a
@@ -56,7 +56,8 @@ namespace Backend
                 var form = await context.Request.ReadFormAsync();
                 if (Sign((string)cybersource["SecretKey"], form["signed_field_names"], name => form[name]) != form["signature"])
                     return Page("ERROR", "Access denied: the signature does not match the signed fields.");
-                var refused = CardRefusal(form["card_number"], form["card_expiry_date"], form["card_cvn"]);
+                var refused = CardRefusal(form["card_number"], form["card_expiry_date"], form["card_cvn"])
+                    ?? (string)state.Seed["DeclinedCards"].AsArray().FirstOrDefault(c => (string)c["Number"] == form["card_number"])?["Message"];
                 if (refused != null)
                     return Page("DECLINE", refused);
                 var token = new JsonObject

@@ -140,7 +140,7 @@ namespace Backend
                     ["CorellationId"] = Guid.NewGuid().ToString(),
                     ["PaymentCorellationId"] = (string)payment["CorellationId"],
                     ["EventId"] = (string)eventContext["eventId"],
-                    ["TeamId"] = (string)eventContext["teamId"],
+                    ["TeamId"] = (string)eventContext["teamId"] is { Length: > 0 } and not "-1" ? (string)eventContext["teamId"] : null,
                     ["ConstituentId"] = (string)eventContext["constituentId"],
                     ["Amount"] = amount,
                     ["TaxDeductibleAmount"] = donationSent["TaxDeductibleAmount"]?.DeepClone(),

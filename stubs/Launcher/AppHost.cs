@@ -370,9 +370,11 @@ namespace Launcher
 
         void TypeText(string rest)
         {
-            var space = rest.IndexOf(' ');
-            var key = space < 0 ? rest : rest.Substring(0, space);
-            var text = space < 0 ? "" : rest.Substring(space + 1);
+            // A hint holding spaces is given in quotes: type "Billing Zip" 30303.
+            var close = rest.StartsWith("\"") ? rest.IndexOf('"', 1) : -1;
+            var space = close > 0 ? close + 1 : rest.IndexOf(' ');
+            var key = close > 0 ? rest.Substring(1, close - 1) : space < 0 ? rest : rest.Substring(0, space);
+            var text = space < 0 || space >= rest.Length ? "" : rest.Substring(space + 1).TrimStart();
             if (text.Length > 1 && text.StartsWith("\"") && text.EndsWith("\""))
                 text = text.Substring(1, text.Length - 2);
             var view = key.Length == 0 ? null : FindTarget(key);

@@ -1,6 +1,6 @@
 // Stand-in for MvvmCross.Navigation.MvxNavigationService: builds view models through the IoC
 // container, runs Prepare/Initialize, hands the request to the registered IMvxViewPresenter and
-// completes result navigations with the value given to Close.
+// completes result navigations with the value given to Close; a close reaches the presenter as a close hint.
 using System;
 using System.Linq;
 using System.Reflection;
@@ -80,7 +80,8 @@ namespace MvvmCross.Navigation
             try
             {
                 var presenter = ViewPresenter;
-                return presenter == null || await presenter.Close(viewModel).ConfigureAwait(false);
+                // As MvvmCross does, a close goes to the presenter as a close hint, which a custom presenter may handle its own way.
+                return presenter == null || await presenter.ChangePresentation(new Presenters.Hints.MvxClosePresentationHint(viewModel)).ConfigureAwait(false);
             }
             finally
             {
@@ -93,7 +94,7 @@ namespace MvvmCross.Navigation
             try
             {
                 var presenter = ViewPresenter;
-                return presenter == null || await presenter.Close(viewModel).ConfigureAwait(false);
+                return presenter == null || await presenter.ChangePresentation(new Presenters.Hints.MvxClosePresentationHint(viewModel)).ConfigureAwait(false);
             }
             finally
             {

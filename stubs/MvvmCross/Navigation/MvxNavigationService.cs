@@ -91,15 +91,10 @@ namespace MvvmCross.Navigation
 
         public virtual async Task<bool> Close<TResult>(IMvxViewModelResult<TResult> viewModel, TResult result, CancellationToken cancellationToken = default)
         {
-            try
-            {
-                var presenter = ViewPresenter;
-                return presenter == null || await presenter.ChangePresentation(new Presenters.Hints.MvxClosePresentationHint(viewModel)).ConfigureAwait(false);
-            }
-            finally
-            {
-                viewModel.CloseCompletionSource?.TrySetResult(result);
-            }
+            // The result is given before the view goes, since a view that goes away ends the wait with the default result.
+            viewModel.CloseCompletionSource?.TrySetResult(result);
+            var presenter = ViewPresenter;
+            return presenter == null || await presenter.ChangePresentation(new Presenters.Hints.MvxClosePresentationHint(viewModel)).ConfigureAwait(false);
         }
 
         /// <summary>Builds the view model through the container, injecting its constructor parameters.</summary>

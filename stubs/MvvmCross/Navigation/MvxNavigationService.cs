@@ -89,12 +89,20 @@ namespace MvvmCross.Navigation
             }
         }
 
+        /// <summary>Closes the view, then gives the waiting navigation this result (not the default its view's end would give).</summary>
         public virtual async Task<bool> Close<TResult>(IMvxViewModelResult<TResult> viewModel, TResult result, CancellationToken cancellationToken = default)
         {
-            // The result is given before the view goes, since a view that goes away ends the wait with the default result.
-            viewModel.CloseCompletionSource?.TrySetResult(result);
-            var presenter = ViewPresenter;
-            return presenter == null || await presenter.ChangePresentation(new Presenters.Hints.MvxClosePresentationHint(viewModel)).ConfigureAwait(false);
+            var waiting = viewModel.CloseCompletionSource;
+            viewModel.CloseCompletionSource = null;
+            try
+            {
+                var presenter = ViewPresenter;
+                return presenter == null || await presenter.ChangePresentation(new Presenters.Hints.MvxClosePresentationHint(viewModel)).ConfigureAwait(false);
+            }
+            finally
+            {
+                waiting?.TrySetResult(result);
+            }
         }
 
         /// <summary>Builds the view model through the container, injecting its constructor parameters.</summary>

@@ -732,6 +732,15 @@ namespace RALNONO.FundRaising.Android {
             // aapt resource value: 0x7f0d012f
             public const int more_menu_item = 2131558703;
 
+            // aapt resource value: 0x7f0d01b0
+            public const int item_review_group = 2131558832;
+
+            // aapt resource value: 0x7f0d01b1
+            public const int item_review = 2131558833;
+
+            // aapt resource value: 0x7f0d01b2
+            public const int item_credit_to = 2131558834;
+
             static Layout() {
                 global::Android.Runtime.ResourceIdManager.UpdateIdValues();
             }

@@ -1,7 +1,7 @@
 // Stand-in for MvvmCross's Android target bindings and their registration
 // (MvvmCross.Platforms.Android.Binding.Target: MvxAndroidTargetBinding<TTarget, TValue>, the TextView Text,
 // View Click, CompoundButton Checked, ImageView Bitmap, spinner / list view SelectedItem and auto-complete
-// SelectedObject bindings; the default binding names; MvxAttributeHelpers): what a binding writes into a view,
+// SelectedObject and PartialText bindings; the default binding names; MvxAttributeHelpers): what a binding writes into a view,
 // and the view changes (typing, checking, selecting) it reports back. Other names are view properties written by
 // reflection.
 using System;
@@ -323,6 +323,45 @@ namespace MvvmCross.Platforms.Android.Binding.Target
             base.Dispose(isDisposing);
         }
     }
+
+    /// <summary>"PartialText" of an MvxAutoCompleteTextView: one way to the source; what the person types.</summary>
+    public class MvxAutoCompleteTextViewPartialTextBinding : MvxTargetBinding
+    {
+        private bool _subscribed;
+
+        public MvxAutoCompleteTextViewPartialTextBinding(MvxAutoCompleteTextView target) : base(target)
+        {
+        }
+
+        private MvxAutoCompleteTextView View => Target as MvxAutoCompleteTextView;
+
+        public override Type TargetValueType => typeof(string);
+
+        public override MvxBindingMode DefaultMode => MvxBindingMode.OneWayToSource;
+
+        public override void SetValue(object value)
+        {
+        }
+
+        public override void SubscribeToEvents()
+        {
+            var view = View;
+            if (view == null || _subscribed)
+                return;
+            view.PartialTextChanged += OnPartialTextChanged;
+            _subscribed = true;
+        }
+
+        private void OnPartialTextChanged(object sender, EventArgs e) => FireValueChanged(View?.PartialText);
+
+        protected override void Dispose(bool isDisposing)
+        {
+            if (_subscribed && View is MvxAutoCompleteTextView view)
+                view.PartialTextChanged -= OnPartialTextChanged;
+            _subscribed = false;
+            base.Dispose(isDisposing);
+        }
+    }
 }
 
 namespace MvvmCross.Platforms.Android.Binding
@@ -339,6 +378,7 @@ namespace MvvmCross.Platforms.Android.Binding
             registry.RegisterCustomBindingFactory<MvxSpinner>("SelectedItem", view => new MvxSpinnerSelectedItemBinding(view));
             registry.RegisterCustomBindingFactory<MvxListView>("SelectedItem", view => new MvxListViewSelectedItemBinding(view));
             registry.RegisterCustomBindingFactory<MvxAutoCompleteTextView>("SelectedObject", view => new MvxAutoCompleteTextViewSelectedObjectBinding(view));
+            registry.RegisterCustomBindingFactory<MvxAutoCompleteTextView>("PartialText", view => new MvxAutoCompleteTextViewPartialTextBinding(view));
         }
 
         public static void FillBindingNames(IMvxBindingNameRegistry registry)

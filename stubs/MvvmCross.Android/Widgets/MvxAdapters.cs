@@ -3,7 +3,7 @@
 // MvxExpandableListAdapter): a list keeps its ItemsSource, builds one row per item from its item template
 // (inflated with a binding context whose data context is the item), follows collection changes, and runs
 // ItemClick with the tapped item. The auto-complete field shows its suggestions as a drop-down of rows while it
-// has any; tapping one picks it (SelectedObject).
+// has any; tapping one picks it (SelectedObject); what the person types is its PartialText.
 using System;
 using System.Collections;
 using System.Collections.Specialized;
@@ -345,6 +345,11 @@ namespace MvvmCross.Platforms.Android.Binding.Views
                     adapter.ItemTemplateId = templateId;
             }
             Adapter = adapter;
+            TextChanged += (sender, e) =>
+            {
+                if (!_picking && Text != _selectedObject?.ToString())
+                    PartialTextChanged?.Invoke(this, EventArgs.Empty);
+            };
         }
 
         protected MvxAutoCompleteTextView(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
@@ -353,6 +358,12 @@ namespace MvvmCross.Platforms.Android.Binding.Views
 
         private global::Android.App.Dialog _dropDown;
         private object _selectedObject;
+        private bool _picking;
+
+        /// <summary>The text the person is typing, to look suggestions up by (not the text of a picked suggestion).</summary>
+        public string PartialText => Text;
+
+        public event EventHandler PartialTextChanged;
 
         public MvxAdapter Adapter { get; set; }
 
@@ -401,7 +412,9 @@ namespace MvvmCross.Platforms.Android.Binding.Views
         {
             _dropDown?.Dismiss();
             _dropDown = null;
+            _picking = true;
             SetText(item?.ToString() ?? string.Empty, false);
+            _picking = false;
             _selectedObject = item;
             SelectedObjectChanged?.Invoke(this, EventArgs.Empty);
         }

@@ -179,7 +179,8 @@ namespace RALNONO.FundRaising.ViewModels.Registration
 
                 if (continueToPay && !checkResult.Content.IsFeePaid)
                 {
-                    continueToPay = await ValidateAsync(what);
+                    // Local checks only: registering (the success step) waits until the fee is paid.
+                    continueToPay = await ValidateAsync(what, true);
                     if (continueToPay)
                     {
                         // A cancelled payment stops registration even if the call reported

@@ -173,6 +173,50 @@ namespace RALNONO.FundRaising.Tests
         }
     }
 
+    /// <summary>The registration fee paid by card on the event registration's fee screen.</summary>
+    public class RegistrationFeeTests : BackendHost
+    {
+        public RegistrationFeeTests()
+        {
+            Ioc.RegisterSingleton(Inert<ICreditCardScanFacade>());
+            Ioc.RegisterSingleton(Inert<IApiKey>());
+            Ioc.RegisterSingleton(Inert<IPermissions>());
+            Ioc.RegisterSingleton(Inert<ILocationService>());
+            Ioc.RegisterSingleton(Inert<MvvmCross.Plugin.PhoneCall.IMvxPhoneCallTask>());
+            Server.State.Store.List("Constituents").Add(new JsonObject
+            {
+                ["ConstituentId"] = "1000001", ["UID"] = "U1", ["FirstName"] = "Ann", ["LastName"] = "Lee", ["Email"] = "ann@example.org",
+            });
+        }
+
+        [Fact]
+        public async Task AFeePaidByCardRegistersOnceWithTheFeesCorrelationId()
+        {
+            var person = new LanribexSessionResponse
+            {
+                ConstituentId = "1000001",
+                Summary = new ConstituentSummaryRecord { FirstName = "Ann", LastName = "Lee", Email = "ann@example.org" },
+            };
+            var registration = new SimpleRegistration(EventType.RelayForLife, "1000001")
+                { EventId = "1002", EventName = "Relay For Life of Decatur", ParticipationRole = ParticipationRoleType.Participant, Fee = 25 };
+            var fee = Ioc.IoCConstruct<EventRegistrationFeeViewModel>();
+            fee.Prepare(new RegistrationParameter(person, registration, EventTypesBackTo.Events));
+            await fee.Initialize();
+            var card = Ioc.IoCConstruct<PayByCardViewModel>();
+            card.Prepare(new PaymentTypeParameter(true));
+            fee.DonationViewModel.PayBy = card;
+            card.DonationViewModel = fee.DonationViewModel;
+            (card.NumberEntry.Entry, card.ExpirationEntry.Entry, card.CvvEntry.Entry, card.ZipEntry.Entry) = ("4111111111111111", "07/39", "123", "30030");
+
+            Assert.True(await fee.NextAsync(0));
+
+            var paid = (JsonObject)Server.State.Store.List("Donations").Single();
+            var registered = (JsonObject)Server.State.Store.List("Registrations").Single();
+            Assert.Equal((true, 25m, "1002"), ((bool)paid["IsRegistrationFee"], (decimal)paid["Amount"], (string)registered["EventId"]));
+            Assert.Equal((string)paid["CorellationId"], (string)registered["Details"]["RegistrationFeeCorellationId"]);
+        }
+    }
+
     /// <summary>A person who answers Yes to every question.</summary>
     public class ConfirmingProxy : InertProxy
     {

@@ -192,7 +192,7 @@ namespace Launcher
         public string ScreenState()
         {
             var top = ActivityManagerStandIn.Current;
-            return $"{top?.GetHashCode()}|{top?.GetType().Name}|{DialogScreen.Open.Count}|{DialogScreen.Top?.GetHashCode()}|{Android.Widget.Toast.Shown.Count}|{PhotoScreen.Open.Count}|{Xamarin.Essentials.PermissionScreen.Open.Count}|{Xamarin.Essentials.DeviceBrowser.Opened.Count}|{ActivityManagerStandIn.UnhandledIntents.Count}";
+            return $"{top?.GetHashCode()}|{top?.GetType().Name}|{DialogScreen.Open.Count}|{DialogScreen.Top?.GetHashCode()}|{Android.Widget.Toast.Shown.Count}|{PhotoScreen.Open.Count}|{CheckCamera.Open.Count}|{Xamarin.Essentials.PermissionScreen.Open.Count}|{Xamarin.Essentials.DeviceBrowser.Opened.Count}|{ActivityManagerStandIn.UnhandledIntents.Count}";
         }
 
         // ------------------------------------------------------------------ the screen
@@ -238,6 +238,8 @@ namespace Launcher
                 sb.Append("Pending permission [").Append(permission.Permission).AppendLine("] \"Allow the app to use this?\" (answer with: ok to allow | cancel to deny)");
             foreach (var photo in PhotoScreen.Open)
                 sb.Append("Pending photo [").Append(photo.Source).AppendLine("] (answer with: answer <image file> | cancel)");
+            foreach (var capture in CheckCamera.Open)
+                sb.Append("Pending check capture [").Append(capture.Document).AppendLine("] (answer with: answer <image file> | cancel)");
             var toasts = Android.Widget.Toast.Shown;
             for (; _toastsShown < toasts.Count; _toastsShown++)
                 sb.Append("Toast \"").Append(toasts[_toastsShown]).AppendLine("\"");
@@ -302,6 +304,8 @@ namespace Launcher
                         refused.Deny();
                     else if (PhotoScreen.Open.LastOrDefault() is PendingPhoto shown)
                         shown.Cancel();
+                    else if (CheckCamera.Open.LastOrDefault() is PendingCapture capturing)
+                        capturing.Cancel();
                     else
                         ActivityManagerStandIn.PressBack();
                     break;
@@ -323,12 +327,16 @@ namespace Launcher
                         denied.Deny();
                     else if (DialogScreen.Top == null && PhotoScreen.Open.LastOrDefault() is PendingPhoto photo)
                         photo.Cancel();
+                    else if (DialogScreen.Top == null && CheckCamera.Open.LastOrDefault() is PendingCapture capture)
+                        capture.Cancel();
                     else
                         Answer(d => d.Dismiss());
                     break;
                 case "answer":
                     if (DialogScreen.Top == null && PhotoScreen.Open.LastOrDefault() is PendingPhoto asked)
                         asked.Choose(rest);
+                    else if (DialogScreen.Top == null && CheckCamera.Open.LastOrDefault() is PendingCapture captured)
+                        captured.Choose(rest);
                     else
                         Answer(d => AnswerWith(d, rest));
                     break;
@@ -379,9 +387,11 @@ namespace Launcher
 
         void TypeText(string rest)
         {
-            var space = rest.IndexOf(' ');
-            var key = space < 0 ? rest : rest.Substring(0, space);
-            var text = space < 0 ? "" : rest.Substring(space + 1);
+            // A hint holding spaces is given in quotes: type "Billing Zip" 30303.
+            var close = rest.StartsWith("\"") ? rest.IndexOf('"', 1) : -1;
+            var space = close > 0 ? close + 1 : rest.IndexOf(' ');
+            var key = close > 0 ? rest.Substring(1, close - 1) : space < 0 ? rest : rest.Substring(0, space);
+            var text = space < 0 || space >= rest.Length ? "" : rest.Substring(space + 1).TrimStart();
             if (text.Length > 1 && text.StartsWith("\"") && text.EndsWith("\""))
                 text = text.Substring(1, text.Length - 2);
             var view = key.Length == 0 ? null : FindTarget(key);

@@ -2,7 +2,7 @@
 // members, personal and team rank within the event, goal updates and the event's details. Every figure comes from
 // the store's Registrations, Teams and Donations and the seed's events (EventGoal, MinPersonalGoal, MinTeamGoal,
 // Details). A donation counts for the person credited unless it is a team or event gift, for its team unless it is
-// an event gift, and always for its event.
+// an event gift, and always for its event; a registration fee paid is no donation.
 using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
@@ -170,8 +170,9 @@ namespace Backend
         public static JsonObject Team(ServerState state, string teamId) =>
             string.IsNullOrEmpty(teamId) ? null : state.Store.Find("Teams", t => (string)t["TeamId"] == teamId);
 
+        /// <summary>The event's donations; a registration fee paid is not one.</summary>
         public static IEnumerable<JsonObject> Donations(ServerState state, string eventId) =>
-            state.Store.List("Donations").OfType<JsonObject>().Where(d => (string)d["EventId"] == eventId);
+            state.Store.List("Donations").OfType<JsonObject>().Where(d => (string)d["EventId"] == eventId && d["IsRegistrationFee"]?.GetValue<bool>() != true);
 
         /// <summary>The person's own donations in the event: credited to them, not to their team or the event.</summary>
         public static IEnumerable<JsonObject> PersonalDonations(ServerState state, string eventId, string constituentId) =>
@@ -179,7 +180,8 @@ namespace Backend
 
         /// <summary>The team's donations: its members' own and the gifts to the team.</summary>
         public static IEnumerable<JsonObject> TeamDonations(ServerState state, string teamId) =>
-            state.Store.List("Donations").OfType<JsonObject>().Where(d => (string)d["TeamId"] == teamId && d["EventGift"]?.GetValue<bool>() != true);
+            state.Store.List("Donations").OfType<JsonObject>().Where(d => (string)d["TeamId"] == teamId && d["EventGift"]?.GetValue<bool>() != true &&
+                                                                         d["IsRegistrationFee"]?.GetValue<bool>() != true);
 
         public static decimal Personal(ServerState state, string eventId, string constituentId) =>
             PersonalDonations(state, eventId, constituentId).Sum(d => Number(d["Amount"]));

@@ -266,7 +266,7 @@ namespace Launcher
         // ------------------------------------------------------------------ touch
 
         public const string Help =
-            "commands: tap <id|text> | type <id|hint> <text> | enter | swipe <id> [back] | back | menu <id|home> | ok | cancel | answer <text> | wait [ms] | screen | quit";
+            "commands: tap <id|text>[#n] | type <id|hint> <text> | enter | swipe <id> [back] | back | menu <id|home> | ok | cancel | answer <text> | wait [ms] | screen | quit";
 
         /// <summary>Runs one input line. Returns false when the run should end (quit, or back closed the app).</summary>
         public bool Execute(string line)
@@ -362,9 +362,22 @@ namespace Launcher
             return key;
         }
 
-        /// <summary>A view of the current screen by id name, else by its shown text, else by its hint.</summary>
+        /// <summary>
+        /// A view of the current screen by id name, else by its shown text, else by its hint. "name#2" is the second
+        /// shown view of that id name or text (e.g. the second row's button of a list).
+        /// </summary>
         static Android.Views.View FindTarget(string key)
         {
+            var nth = System.Text.RegularExpressions.Regex.Match(key, @"^(.+)#(\d+)$");
+            if (nth.Success && ActivityManagerStandIn.Current is { } top)
+            {
+                var name = nth.Groups[1].Value.Trim('"');
+                var id = ResourceTables.GetId("id", IdName(name));
+                lock (ActivityManagerStandIn.UiLock)
+                    return Walk(top.Window.DecorView)
+                        .Where(v => v.IsShown && (id != 0 && v.Id == id || v is Android.Widget.TextView tv && tv.Text == name))
+                        .ElementAtOrDefault(int.Parse(nth.Groups[2].Value) - 1);
+            }
             var byId = ActivityManagerStandIn.FindView(IdName(key));
             if (byId != null)
                 return byId;
@@ -373,6 +386,15 @@ namespace Launcher
         }
 
         static Android.Views.View FindByHint(string hint) => ActivityManagerStandIn.FindViewByHint(hint);
+
+        static IEnumerable<Android.Views.View> Walk(Android.Views.View v)
+        {
+            yield return v;
+            if (v is Android.Views.ViewGroup g)
+                for (int i = 0; i < g.ChildCount; i++)
+                    foreach (var d in Walk(g.GetChildAt(i)))
+                        yield return d;
+        }
 
         void Tap(string key)
         {

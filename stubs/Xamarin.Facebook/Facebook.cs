@@ -1,11 +1,18 @@
 // Stand-in for the Xamarin.Facebook core binding (AccessToken, Profile, FacebookSdk, FacebookException,
-// IFacebookCallback, ICallbackManager, CallbackManagerFactory). No Facebook app or service is reached from here:
-// there is never a current access token or profile unless the app sets one, and every login or share started
-// through the stand-in comes back through the callback manager as cancelled.
+// IFacebookCallback, ICallbackManager, CallbackManagerFactory). No Facebook app or service is reached from here: a
+// login or share opens the stand-in Facebook screen, where the person at the launcher logs in or posts, or cancels.
+// A login issues an access token for the permissions the app asked and keeps it in
+// $FUNDRAISING_DATA_DIR/facebook-tokens.json, where the gateway stand-in (stubs/Backend) looks tokens up.
 using System;
 using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Security.Cryptography;
+using System.Text.Json;
+using System.Text.Json.Nodes;
 using Android.Content;
 using Android.Runtime;
+using Android.Widget;
 
 namespace Xamarin.Facebook
 {
@@ -16,7 +23,16 @@ namespace Xamarin.Facebook
 
 		protected AccessToken (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
-		/// <summary>The token of the signed-in user; null until the app sets one (no sign-in succeeds here).</summary>
+		internal AccessToken (string token, string applicationId, string userId, ICollection<string> permissions, Java.Util.Date expires)
+		{
+			Token = token;
+			ApplicationId = applicationId;
+			UserId = userId;
+			Permissions = permissions;
+			Expires = expires;
+		}
+
+		/// <summary>The token of the signed-in user; set by a login on the stand-in screen, cleared by LogOut.</summary>
 		public static AccessToken CurrentAccessToken { get; set; }
 
 		public virtual string Token { get; protected set; }
@@ -87,7 +103,8 @@ namespace Xamarin.Facebook
 
 	/// <summary>
 	/// Keeps one callback per request code (login, share). A result for a registered code calls it: a cancelled
-	/// activity result gives OnCancel, any other result OnError, since the stand-in screens never sign anyone in.
+	/// activity result gives OnCancel; a login makes the issued token the current one and gives OnSuccess with it;
+	/// a post gives OnSuccess.
 	/// </summary>
 	sealed class StandInCallbackManager : Java.Lang.Object, ICallbackManager
 	{
@@ -113,39 +130,106 @@ namespace Xamarin.Facebook
 					return false;
 			if (resultCode == (int) global::Android.App.Result.Canceled)
 				callback?.OnCancel ();
-			else
-				callback?.OnError (new FacebookException ("Facebook is not available on this host."));
+			else if (requestCode == FacebookStandInActivity.LoginRequestCode) {
+				AccessToken.CurrentAccessToken = FacebookStandInActivity.TokenFrom (data);
+				callback?.OnSuccess (AccessToken.CurrentAccessToken);
+			} else
+				callback?.OnSuccess (null);
 			return true;
 		}
 	}
 
 	/// <summary>
-	/// The screen a Facebook login or share opens. Facebook is not reached from here, so as soon as it is shown it
-	/// closes with a cancelled result, which the caller's callback manager turns into OnCancel.
+	/// The screen a Facebook login or share opens, for the person at the launcher. Login: it names the permissions the
+	/// app asked; "Log in" (@id/facebook_login) issues a token for them, "Cancel" (@id/facebook_cancel) or Back
+	/// closes cancelled. Share: it shows the quote and link to be posted; "Post" (@id/facebook_post) or "Cancel".
 	/// </summary>
 	[global::Android.App.Activity (Label = "Facebook")]
 	public partial class FacebookStandInActivity : global::Android.App.Activity
 	{
 		internal const int LoginRequestCode = 0xFB01;
 		internal const int ShareRequestCode = 0xFB02;
+		internal const string ExtraPermissions = "facebook.permissions";
+		internal const string ExtraApplicationId = "facebook.applicationId";
+		internal const string ExtraQuote = "facebook.quote";
+		internal const string ExtraLink = "facebook.link";
+		const string ExtraToken = "facebook.token";
+		const string ExtraUserId = "facebook.userId";
+		const string ExtraExpires = "facebook.expires";
+
+		/// <summary>The file of issued tokens in the data folder, shared with the gateway stand-in.</summary>
+		public static string TokensFile => Path.Combine (Environment.GetEnvironmentVariable ("FUNDRAISING_DATA_DIR") ?? ".", "facebook-tokens.json");
+
+		static int Id (string name) => global::Android.Content.Res.ResourceTables.ResolveReference ("@+id/" + name);
 
 		protected override void OnCreate (global::Android.OS.Bundle savedInstanceState)
 		{
 			base.OnCreate (savedInstanceState);
 			SetResult (global::Android.App.Result.Canceled);
+
+			var root = new LinearLayout (this) { Orientation = Orientation.Vertical };
+			var permissions = Intent?.GetStringArrayExtra (ExtraPermissions);
+			if (permissions != null) {
+				root.AddView (new TextView (this) { Text = "Log in to Facebook. The app asks for: " + string.Join (", ", permissions) });
+				AddButton (root, "Log in", "facebook_login", () => LogIn (permissions));
+			} else {
+				root.AddView (new TextView (this) { Text = "Share on Facebook" });
+				root.AddView (new TextView (this) { Text = Intent?.GetStringExtra (ExtraQuote) ?? "" });
+				root.AddView (new TextView (this) { Text = Intent?.GetStringExtra (ExtraLink) ?? "" });
+				AddButton (root, "Post", "facebook_post", () => Close (new Intent ()));
+			}
+			AddButton (root, "Cancel", "facebook_cancel", Finish);
+			SetContentView (root);
 		}
 
-		protected override void OnResume ()
+		void AddButton (LinearLayout root, string text, string id, Action click)
 		{
-			base.OnResume ();
-			global::Android.App.ActivityManagerStandIn.Post (Finish);
+			var button = new Button (this) { Text = text, Id = Id (id) };
+			button.Click += (s, e) => click ();
+			root.AddView (button);
 		}
 
-		internal static void Start (global::Android.App.Activity from, int requestCode)
+		void Close (Intent data)
+		{
+			SetResult (global::Android.App.Result.Ok, data);
+			Finish ();
+		}
+
+		/// <summary>Issues a token for the asked permissions, valid 60 days, and adds it to the tokens file.</summary>
+		void LogIn (string [] permissions)
+		{
+			var token = Convert.ToHexString (RandomNumberGenerator.GetBytes (24)).ToLowerInvariant ();
+			var userId = RandomNumberGenerator.GetInt32 (100000000, int.MaxValue).ToString ();
+			var applicationId = Intent?.GetStringExtra (ExtraApplicationId);
+			var expires = DateTimeOffset.UtcNow.AddDays (60);
+			lock (typeof (FacebookStandInActivity)) {
+				var file = TokensFile;
+				var root = File.Exists (file) ? JsonNode.Parse (File.ReadAllText (file)).AsObject () : new JsonObject { ["Tokens"] = new JsonArray () };
+				root ["Tokens"].AsArray ().Add (new JsonObject {
+					["Token"] = token, ["UserId"] = userId, ["ApplicationId"] = applicationId,
+					["Permissions"] = new JsonArray (permissions.Select (p => (JsonNode) p).ToArray ()), ["Expires"] = expires,
+				});
+				File.WriteAllText (file + ".tmp", root.ToJsonString (new JsonSerializerOptions { WriteIndented = true }));
+				File.Move (file + ".tmp", file, true);
+			}
+			var data = new Intent ();
+			data.PutExtra (ExtraToken, token);
+			data.PutExtra (ExtraUserId, userId);
+			data.PutExtra (ExtraApplicationId, applicationId);
+			data.PutExtra (ExtraPermissions, permissions);
+			data.PutExtra (ExtraExpires, expires.ToUnixTimeMilliseconds ().ToString ());
+			Close (data);
+		}
+
+		internal static AccessToken TokenFrom (Intent data) =>
+			new AccessToken (data.GetStringExtra (ExtraToken), data.GetStringExtra (ExtraApplicationId), data.GetStringExtra (ExtraUserId),
+				data.GetStringArrayExtra (ExtraPermissions).ToList (), new Java.Util.Date (long.Parse (data.GetStringExtra (ExtraExpires))));
+
+		internal static void Start (global::Android.App.Activity from, int requestCode, Intent intent)
 		{
 			if (from == null)
 				throw new FacebookException ("No activity to start the Facebook screen from.");
-			from.StartActivityForResult (new Intent (from, typeof (FacebookStandInActivity)), requestCode);
+			from.StartActivityForResult (intent.SetClass (from, typeof (FacebookStandInActivity)), requestCode);
 		}
 
 		internal static StandInCallbackManager Manager (ICallbackManager callbackManager) =>

@@ -1,5 +1,5 @@
-// Stand-in for the Xamarin.Facebook.Login binding (LoginManager). A login opens the stand-in Facebook screen,
-// which closes cancelled; the registered callback then gets OnCancel through the callback manager.
+// Stand-in for the Xamarin.Facebook.Login binding (LoginManager). A login opens the stand-in Facebook screen, where
+// the person logs in (the callback gets OnSuccess with the current token) or cancels (OnCancel).
 using System;
 using System.Collections.Generic;
 using Android.Runtime;
@@ -24,7 +24,9 @@ namespace Xamarin.Facebook.Login
 			FacebookStandInActivity.Manager (callbackManager).Unregister (FacebookStandInActivity.LoginRequestCode);
 
 		public virtual void LogInWithPublishPermissions (global::Android.App.Activity activity, ICollection<string> permissions) =>
-			FacebookStandInActivity.Start (activity, FacebookStandInActivity.LoginRequestCode);
+			FacebookStandInActivity.Start (activity, FacebookStandInActivity.LoginRequestCode, new global::Android.Content.Intent ()
+				.PutExtra (FacebookStandInActivity.ExtraPermissions, new List<string> (permissions ?? new string [0]).ToArray ())
+				.PutExtra (FacebookStandInActivity.ExtraApplicationId, FacebookSdk.ApplicationId));
 
 		/// <summary>Signs out: the current token and profile are cleared.</summary>
 		public virtual void LogOut ()

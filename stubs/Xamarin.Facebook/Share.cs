@@ -1,6 +1,6 @@
 // Stand-in for the Xamarin.Facebook.Share bindings (Share.Model.ShareLinkContent, Share.Widget.ShareDialog).
-// Showing the dialog opens the stand-in Facebook screen, which closes cancelled; the registered callback then gets
-// OnCancel through the callback manager. Nothing is posted.
+// Showing the dialog opens the stand-in Facebook screen with the quote and link; the person posts (the registered
+// callback gets OnSuccess) or cancels (OnCancel). Nothing leaves this machine.
 using System;
 using Android.Runtime;
 
@@ -68,7 +68,12 @@ namespace Xamarin.Facebook.Share.Widget
 		public virtual void RegisterCallback (ICallbackManager callbackManager, IFacebookCallback callback) =>
 			FacebookStandInActivity.Manager (callbackManager).Register (FacebookStandInActivity.ShareRequestCode, callback);
 
-		public virtual void Show (Java.Lang.Object content) =>
-			FacebookStandInActivity.Start (activity, FacebookStandInActivity.ShareRequestCode);
+		public virtual void Show (Java.Lang.Object content)
+		{
+			var link = content as Model.ShareLinkContent;
+			FacebookStandInActivity.Start (activity, FacebookStandInActivity.ShareRequestCode, new global::Android.Content.Intent ()
+				.PutExtra (FacebookStandInActivity.ExtraQuote, link?.Quote)
+				.PutExtra (FacebookStandInActivity.ExtraLink, link?.ContentUrl?.ToString ()));
+		}
 	}
 }

@@ -103,6 +103,8 @@ namespace Android.App
 		{
 			lock (UiLock) {
 				mainThreadId = Thread.CurrentThread.ManagedThreadId;
+				// As on Android, the main thread's synchronization context posts to the main looper.
+				SynchronizationContext.SetSynchronizationContext (new MainLooperContext ());
 				var app = (Application) CreatePeer (applicationType);
 				application = app;
 				Application.StandInSetContext (app);
@@ -416,6 +418,16 @@ namespace Android.App
 				else
 					delayed.Add ((action, DateTime.UtcNow.AddMilliseconds (delayMillis)));
 			}
+		}
+
+		/// <summary>The main thread's synchronization context: Post queues on the main looper, Send runs on the main thread.</summary>
+		sealed class MainLooperContext : SynchronizationContext
+		{
+			public override void Post (SendOrPostCallback d, object state) => ActivityManagerStandIn.Post (() => d (state));
+
+			public override void Send (SendOrPostCallback d, object state) => RunOnMainThread (() => d (state));
+
+			public override SynchronizationContext CreateCopy () => this;
 		}
 
 		/// <summary>Runs an action on the main thread: now (under the UI lock) when called there, else queued.</summary>

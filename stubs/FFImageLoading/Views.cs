@@ -21,8 +21,10 @@ namespace FFImageLoading.Cross
 
 		public List<ITransformation> Transformations { get; set; } = new List<ITransformation> ();
 
-		/// <summary>The image to show (bound from layouts); it is kept, and nothing is loaded.</summary>
+		/// <summary>The image to show (bound from layouts); it is kept (the launcher shows it), and nothing is loaded.</summary>
 		public string ImageUrl { get; set; }
+
+		internal override string StandInDescribe () => string.IsNullOrEmpty (ImageUrl) ? base.StandInDescribe () : "url=" + ImageUrl;
 
 		/// <summary>Whether an image load is running: never, as nothing is loaded.</summary>
 		public bool IsLoading => false;

@@ -50,6 +50,7 @@ namespace Launcher
         int _toastsShown;
         int _urisShown;
         int _intentsShown;
+        string _copiedShown;
 
         public AppHost(TextWriter output)
         {
@@ -168,11 +169,11 @@ namespace Launcher
             }
         }
 
-        /// <summary>What decides whether the screen changed by itself: the activity on top, the dialogs, toasts and what was sent outside the app.</summary>
+        /// <summary>What decides whether the screen changed by itself: the activity on top, the dialogs, toasts, what was sent outside the app and copied.</summary>
         public string ScreenState()
         {
             var top = ActivityManagerStandIn.Current;
-            return $"{top?.GetHashCode()}|{top?.GetType().Name}|{DialogScreen.Open.Count}|{DialogScreen.Top?.GetHashCode()}|{Android.Widget.Toast.Shown.Count}|{PhotoScreen.Open.Count}|{Xamarin.Essentials.DeviceBrowser.Opened.Count}|{ActivityManagerStandIn.UnhandledIntents.Count}";
+            return $"{top?.GetHashCode()}|{top?.GetType().Name}|{DialogScreen.Open.Count}|{DialogScreen.Top?.GetHashCode()}|{Android.Widget.Toast.Shown.Count}|{PhotoScreen.Open.Count}|{Xamarin.Essentials.DeviceBrowser.Opened.Count}|{ActivityManagerStandIn.UnhandledIntents.Count}|{Android.Content.ClipboardManager.StandInCopiedText?.GetHashCode()}";
         }
 
         // ------------------------------------------------------------------ the screen
@@ -224,7 +225,10 @@ namespace Launcher
                 sb.Append("Opened outside the app: ").AppendLine(opened[_urisShown]);
             var intents = ActivityManagerStandIn.UnhandledIntents;
             for (; _intentsShown < intents.Count; _intentsShown++)
-                sb.Append("Sent outside the app: ").Append(intents[_intentsShown].Action).Append(' ').AppendLine(intents[_intentsShown].Data?.ToString());
+                sb.Append("Sent outside the app: ").AppendLine(intents[_intentsShown].StandInDescribe());
+            var copied = Android.Content.ClipboardManager.StandInCopiedText;
+            if (copied != _copiedShown)
+                sb.Append("Copied to the clipboard: ").AppendLine(_copiedShown = copied);
             return sb.ToString();
         }
 
@@ -242,7 +246,7 @@ namespace Launcher
         // ------------------------------------------------------------------ touch
 
         public const string Help =
-            "commands: tap <id|text> | type <id|hint> <text> | back | menu <id|home> | ok | cancel | answer <text> | wait [ms] | screen | quit";
+            "commands: tap <id|text> | type <id|hint> <text> | back | menu <id|#item|home> | ok | cancel | answer <text> | wait [ms] | screen | quit";
 
         /// <summary>Runs one input line. Returns false when the run should end (quit, or back closed the app).</summary>
         public bool Execute(string line)
@@ -377,7 +381,10 @@ namespace Launcher
         void SelectMenu(string key)
         {
             var name = IdName(key);
-            var id = name == "home" || name == "up" ? global::Android.Resource.Id.Home : ResourceTables.GetId("id", name);
+            // A menu item by id name, by the "#<hex>" the screen shows for an item without one, or "home".
+            var id = name == "home" || name == "up" ? global::Android.Resource.Id.Home
+                : name.StartsWith("#") && int.TryParse(name.Substring(1), System.Globalization.NumberStyles.HexNumber, null, out var shown) ? shown
+                : ResourceTables.GetId("id", name);
             if (id == 0)
                 _out.WriteLine($"no menu item \"{key}\"");
             else if (!ActivityManagerStandIn.SelectMenuItem(id))

@@ -73,6 +73,25 @@ namespace Android.Content
 				SetClass (packageContext, type);
 		}
 
+		/// <summary>What the intent asks, for the launcher's screen: action, type, data and extras (an intent extra described in turn).</summary>
+		public string StandInDescribe ()
+		{
+			var sb = new System.Text.StringBuilder (Action ?? "(no action)");
+			if (Type != null)
+				sb.Append (' ').Append (Type);
+			if (Data != null)
+				sb.Append (' ').Append (Data);
+			foreach (var kv in standInExtras?.StandInValues ?? Enumerable.Empty<KeyValuePair<string, object>> ()) {
+				var value = kv.Value switch {
+					Intent inner => "[" + inner.StandInDescribe () + "]",
+					string [] list => string.Join (", ", list),
+					_ => kv.Value?.ToString (),
+				};
+				sb.Append ("\n    ").Append (kv.Key).Append (" = ").Append (value?.Replace ("\n", "\n      "));
+			}
+			return sb.ToString ();
+		}
+
 		/// <summary>The activity (or other component) type this intent names, when it names one of the app's classes.</summary>
 		public Type StandInTargetType { get; private set; }
 
@@ -202,6 +221,9 @@ namespace Android.Content
 		}
 
 		public virtual ClipData PrimaryClip { get; set; }
+
+		/// <summary>The text on the device's clipboard, for the launcher's screen; null when nothing was copied.</summary>
+		public static string StandInCopiedText => Instance.PrimaryClip?.StandInText;
 
 		public virtual string Text {
 			get => PrimaryClip?.StandInText;
@@ -537,6 +559,8 @@ namespace Android.OS
 		}
 
 		internal void StandInPut (string key, object value) => standInValues [key] = value;
+
+		internal IEnumerable<KeyValuePair<string, object>> StandInValues => standInValues;
 
 		T Get<T> (string key, T defaultValue) => standInValues.TryGetValue (key, out var v) && v is T t ? t : defaultValue;
 

@@ -206,6 +206,16 @@ namespace MvvmCross.Platforms.Android.Views
             return null;
         }
 
+        /// <summary>
+        /// For a view of an abstract view model, the concrete one named after the view: its name without the
+        /// Fragment, Activity or View postfix, plus "ViewModel" (PersonalPhotoFragment shows PersonalPhotoViewModel).
+        /// </summary>
+        private static Type NamedViewModelOrNull(Type viewType, Type baseViewModel)
+        {
+            var name = System.Text.RegularExpressions.Regex.Replace(viewType.Name, "(Fragment|Activity|View)$", "") + "ViewModel";
+            return baseViewModel.Assembly.GetTypes().FirstOrDefault(t => t.Name == name && !t.IsAbstract && baseViewModel.IsAssignableFrom(t));
+        }
+
         /// <summary>Every concrete view class of the assembly with the concrete view model it shows.</summary>
         public static IEnumerable<(Type ViewModelType, Type ViewType)> FindViews(Assembly assembly)
         {
@@ -225,6 +235,8 @@ namespace MvvmCross.Platforms.Android.Views
                 var vm = FindAssociatedViewModelTypeOrNull(type);
                 if (vm != null && !vm.IsInterface && !vm.IsAbstract)
                     yield return (vm, type);
+                else if (vm != null && NamedViewModelOrNull(type, vm) is Type named)
+                    yield return (named, type);
             }
         }
     }

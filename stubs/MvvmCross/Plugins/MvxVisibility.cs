@@ -1,5 +1,5 @@
 // Stand-in for the core half of the MvvmCross Visibility plugin (MvvmCross.Plugin.Visibility): value
-// converter from a truthy value to a visibility, turned into the platform's visibility value by the
+// converters from a truthy value to a visibility (Visibility, InvertedVisibility), turned into the platform's visibility value by the
 // registered IMvxNativeVisibility (the platform half registers one; without it the MvxVisibility is the value).
 using System;
 using System.Globalization;
@@ -18,6 +18,16 @@ namespace MvvmCross.Plugin.Visibility
         object ToNative(MvxVisibility visibility);
     }
 
+    /// <summary>Visible for a true value, collapsed otherwise.</summary>
+    public class MvxVisibilityValueConverter : MvxValueConverter
+    {
+        public override object Convert(object value, Type targetType, object parameter, CultureInfo culture)
+        {
+            var visibility = MvxInvertedVisibilityValueConverter.IsTrue(value) ? MvxVisibility.Visible : MvxVisibility.Collapsed;
+            return Mvx.IoCProvider.TryResolve(out IMvxNativeVisibility native) ? native.ToNative(visibility) : visibility;
+        }
+    }
+
     /// <summary>Collapsed for a true value, visible otherwise.</summary>
     public class MvxInvertedVisibilityValueConverter : MvxValueConverter
     {
@@ -28,7 +38,7 @@ namespace MvvmCross.Plugin.Visibility
         }
 
         /// <summary>False for null, false, an empty string and zero; true otherwise.</summary>
-        private static bool IsTrue(object value)
+        internal static bool IsTrue(object value)
         {
             switch (value)
             {

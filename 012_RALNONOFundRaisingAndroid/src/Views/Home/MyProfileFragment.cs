@@ -59,7 +59,7 @@ namespace RALNONO.FundRaising.Android.Views.Home
 				}
 			});
 
-			var viewPager = view.FindViewById<ViewPager>(Resource.Id.viewpager);
+			var viewPager = view.FindViewById<ViewPager>(Resource.Id.viewPager);
 			// The adapter starts with an empty page list. LoadTabsAsync fills in the tabs later.
 			viewPager.Adapter = new MvxCachingFragmentStatePagerAdapterEx(Plugin.CurrentActivity.CrossCurrentActivity.Current.Activity,
 				FragmentManager, new System.Collections.Generic.List<MvvmCross.Platforms.Android.Views.ViewPager.MvxViewPagerFragmentInfo>());

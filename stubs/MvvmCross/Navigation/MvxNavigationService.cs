@@ -90,6 +90,9 @@ namespace MvvmCross.Navigation
 
         public virtual async Task<bool> Close<TResult>(IMvxViewModelResult<TResult> viewModel, TResult result, CancellationToken cancellationToken = default)
         {
+            // Taken first, so the view going away (which ends a wait with the default result) leaves this result to give.
+            var completion = viewModel.CloseCompletionSource;
+            viewModel.CloseCompletionSource = null;
             try
             {
                 var presenter = ViewPresenter;
@@ -97,7 +100,7 @@ namespace MvvmCross.Navigation
             }
             finally
             {
-                viewModel.CloseCompletionSource?.TrySetResult(result);
+                completion?.TrySetResult(result);
             }
         }
 

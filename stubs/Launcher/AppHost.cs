@@ -246,7 +246,7 @@ namespace Launcher
         // ------------------------------------------------------------------ touch
 
         public const string Help =
-            "commands: tap <id|text> | type <id|hint> <text> | back | menu <id|#item|home> | ok | cancel | answer <text> | wait [ms] | screen | quit";
+            "commands: tap <id|text> | type <id|hint> <text> | swipe <pager id> [back] | back | menu <id|#item|home> | ok | cancel | answer <text> | wait [ms] | screen | quit";
 
         /// <summary>Runs one input line. Returns false when the run should end (quit, or back closed the app).</summary>
         public bool Execute(string line)
@@ -276,6 +276,9 @@ namespace Launcher
                     break;
                 case "type":
                     TypeText(rest);
+                    break;
+                case "swipe":
+                    Swipe(rest);
                     break;
                 case "back":
                     if (DialogScreen.Top is PendingDialog open)
@@ -362,6 +365,19 @@ namespace Launcher
                 _out.WriteLine($"no view \"{key}\" on the screen");
             else if (!ActivityManagerStandIn.Tap(view))
                 _out.WriteLine($"the tap on \"{key}\" did nothing (hidden, disabled or not clickable)");
+        }
+
+        /// <summary>"swipe &lt;pager id&gt; [back]": the pager shows its next page (or, with back, the one before).</summary>
+        void Swipe(string rest)
+        {
+            var parts = rest.Split(' ', StringSplitOptions.RemoveEmptyEntries);
+            if (parts.Length == 0 || !(FindTarget(parts[0]) is AndroidX.ViewPager.Widget.ViewPager pager))
+            {
+                _out.WriteLine($"no pager \"{rest}\" on the screen");
+                return;
+            }
+            lock (ActivityManagerStandIn.UiLock)
+                pager.CurrentItem += parts.Length > 1 && parts[1] == "back" ? -1 : 1;
         }
 
         void TypeText(string rest)

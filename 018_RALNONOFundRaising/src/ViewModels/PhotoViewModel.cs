@@ -263,12 +263,13 @@ namespace RALNONO.FundRaising.ViewModels
             Update(actionType);
 
             // CallServerHandleErrorsAsync shows the title and error text, so failures are reported
-            // to the user here.
+            // to the user here. The title also shows while saving: only a loading text gives the
+            // call the token source it reads.
             ApiResponse<PhotosResponse> serverResult = await CallServerHandleErrorsAsync(
                 arg =>
                 {
                     return UploadPhotoAsync(mediaType, data, arg.Token);
-                }, errorDialogTitle: title, errorDialogText: errorText);
+                }, loadingText: title, errorDialogTitle: title, errorDialogText: errorText);
 
             if (serverResult.Success())
             {

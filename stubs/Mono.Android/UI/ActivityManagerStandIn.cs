@@ -746,6 +746,8 @@ namespace Android.App
 				sb.Append (' ').Append (v.Visibility == ViewStates.Gone ? "GONE" : "INVISIBLE");
 			if (!v.Enabled)
 				sb.Append (" disabled");
+			if (v.Alpha < 1)
+				sb.Append (" faded");
 			if (v.IsFocused)
 				sb.Append (" focused");
 			if (v is ICheckable c && c.Checked)

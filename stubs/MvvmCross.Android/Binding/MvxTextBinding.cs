@@ -304,6 +304,9 @@ namespace MvvmCross.Platforms.Android.Binding
         private static bool TryMember(object source, string name, out object value)
         {
             var property = FindProperty(source.GetType(), name);
+            // An override that declares only a setter is read through the getter an ancestor declares.
+            for (var t = source.GetType().BaseType; property != null && property.GetMethod == null && t != null; t = t.BaseType)
+                property = t.GetProperty(name, BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly) ?? property;
             if (property != null)
             {
                 value = property.GetValue(source);

@@ -1,7 +1,7 @@
 // Stand-in for the gateway's routes of the messages, sharing, page, photo, video, badge and Facebook-fundraiser jobs:
 // message templates from the seed with the person's details filled in; personal and team pages and their photos kept
 // on the registration and the team (pictures as files under photos/ in the data folder, served back at /photos/...);
-// the public pages the messages link to (/pages/...); badges worked out from what is stored; and the Facebook
+// badges worked out from what is stored; and the Facebook
 // fundraiser linked with a token the Facebook stand-in issued (facebook-tokens.json in the data folder).
 using System;
 using System.IO;
@@ -98,12 +98,6 @@ namespace Backend
                 state.Store.Save();
                 return Wire.Ok(context, new JsonObject { ["EventId"] = eventId, ["ConstituentId"] = consId, ["Page"] = team["Page"].DeepClone() });
             });
-
-            // The public pages the messages link to.
-            app.MapGet("/pages/personal/{eventId}/{consId}", (string eventId, string consId) =>
-                Registration(state, eventId, consId) is JsonObject r ? PublicPage(state, PersonalPage(state, r), r["Photos"]) : Results.NotFound());
-            app.MapGet("/pages/team/{eventId}/{teamId}", (string eventId, string teamId) =>
-                Team(state, eventId, teamId) is JsonObject t ? PublicPage(state, TeamPage(state, t), t["Photos"]) : Results.NotFound());
 
             // ---------------------------------------------------------------- photos
 
@@ -240,7 +234,7 @@ namespace Backend
         static bool IsSignedIn(ServerState state, HttpContext context, string consId) =>
             Sessions.Of(state, context)?["ConstituentId"] is not JsonNode signedIn || (string)signedIn == consId;
 
-        /// <summary>Fills a template text's {placeholders} with the signed-in person's details and page links.</summary>
+        /// <summary>Fills a template text's {placeholders} with the signed-in person's details (names, event, ids for the page links).</summary>
         static Func<string, string> Filler(ServerState state, HttpContext context)
         {
             var registration = SignedInRegistration(state, context);
@@ -253,8 +247,9 @@ namespace Backend
                 ["LastName"] = (string)person?["LastName"],
                 ["EventName"] = (string)state.FindEvent(eventId)?["eventName"],
                 ["TeamName"] = (string)team?["TeamName"],
-                ["PageUrl"] = $"{state.BaseUrl}/pages/personal/{eventId}/{consId}",
-                ["TeamPageUrl"] = team == null ? $"{state.BaseUrl}/pages/personal/{eventId}/{consId}" : $"{state.BaseUrl}/pages/team/{eventId}/{team["TeamId"]}",
+                ["EventId"] = eventId,
+                ["ConstituentId"] = consId,
+                ["TeamId"] = (string)team?["TeamId"],
             };
             return text => text == null ? null : Regex.Replace(text, @"\{(\w+)\}", m => values.TryGetValue(m.Groups[1].Value, out var v) ? v ?? "" : m.Value);
         }
@@ -299,11 +294,6 @@ namespace Backend
             Uri.TryCreate(url, UriKind.Absolute, out var uri) && (uri.Scheme == "http" || uri.Scheme == "https") &&
             (Regex.IsMatch(uri.Host, @"(^|\.)(youtube\.com|youtu\.be|vimeo\.com)$") && uri.AbsolutePath.Length > 1 ||
              Regex.IsMatch(uri.AbsolutePath, @"\.(mp4|m4v|mov|webm|ogv)$", RegexOptions.IgnoreCase));
-
-        static IResult PublicPage(ServerState state, JsonObject page, JsonNode photos) =>
-            Results.Content($"<html><body><h1>{WebUtility.HtmlEncode((string)page["PageTitle"])}</h1>{page["PageBody"]}" +
-                            string.Concat((photos as JsonArray ?? new JsonArray()).Where(p => p != null).Select(p => $"<img src=\"{state.BaseUrl}/photos/{p}\">")) +
-                            "</body></html>", "text/html");
 
         static JsonObject PhotosAnswer(ServerState state, JsonObject owner, int slots, string eventId, string teamId, string consId)
         {

@@ -129,7 +129,7 @@ namespace Android.Content.Res
 
 		/// <summary>
 		/// Resolves a reference such as "@+id/name", "@id/name", "@string/x", "@android:id/content" to its id.
-		/// "@+id" names not in the table get a new id. Returns 0 for anything else.
+		/// "@+id" names not in the table get a new id, as do layout files not in it. Returns 0 for anything else.
 		/// </summary>
 		public static int ResolveReference (string reference)
 		{
@@ -152,6 +152,16 @@ namespace Android.Content.Res
 			if (colon >= 0)
 				type = type.Substring (colon + 1);
 			var id = GetId (type, name);
+			// As aapt gives every file of res/layout an id, a layout file the app's Resource class lacks gets one too.
+			if (id == 0 && type == "layout" && ResourceFolder != null && File.Exists (Path.Combine (ResourceFolder, "layout", name + ".xml"))) {
+				lock (gate) {
+					if (!byName.TryGetValue (("layout", name), out id)) {
+						id = nextDynamicId++;
+						byId [id] = ("layout", name);
+						byName [("layout", name)] = id;
+					}
+				}
+			}
 			if (id == 0 && (create || type == "id")) {
 				lock (gate) {
 					if (!byName.TryGetValue (("id", name), out id)) {

@@ -47,11 +47,13 @@ namespace RALNONO.FundRaising.Repositories
             {
                 ApiResponse<EventHasFacebookFundraiserEnabledResponse> eventEnabled = await EventHasFacebookFundraiserEnabledAsync(selectedEvent.EventId);
                 // The fundraiser info call is made only when the event has the feature enabled and
-                // its date is already past; any failure, including a null event, yields false.
-                if (eventEnabled?.Content?.Enabled == true && selectedEvent.EventDate < DateTime.Now)
+                // its date is still ahead; any failure, including a null event, yields false.
+                if (eventEnabled?.Content?.Enabled == true && selectedEvent.EventDate > DateTime.Now)
                 {
                     ApiResponse<FacebookFundraiserInfoResponse> accountEnabled = await GetFacebookFundraiserInfo(selectedEvent.EventId, _currentUser.ConstituentId, new CancellationToken());
-                    return accountEnabled?.Content?.FacebookFundraiserInfo?.Active == true;
+                    // Shown whether or not a fundraiser is linked yet: the screen offers to create
+                    // one (Active false) or to open it (Active true).
+                    return accountEnabled?.Content?.FacebookFundraiserInfo != null;
                 }
             }
             catch (Exception)

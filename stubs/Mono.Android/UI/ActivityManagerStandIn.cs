@@ -103,8 +103,6 @@ namespace Android.App
 		{
 			lock (UiLock) {
 				mainThreadId = Thread.CurrentThread.ManagedThreadId;
-				// As on Android, the main thread's synchronization context posts to the main looper.
-				SynchronizationContext.SetSynchronizationContext (new MainLooperContext ());
 				var app = (Application) CreatePeer (applicationType);
 				application = app;
 				Application.StandInSetContext (app);
@@ -420,16 +418,6 @@ namespace Android.App
 			}
 		}
 
-		/// <summary>The main thread's synchronization context: Post queues on the main looper, Send runs on the main thread.</summary>
-		sealed class MainLooperContext : SynchronizationContext
-		{
-			public override void Post (SendOrPostCallback d, object state) => ActivityManagerStandIn.Post (() => d (state));
-
-			public override void Send (SendOrPostCallback d, object state) => RunOnMainThread (() => d (state));
-
-			public override SynchronizationContext CreateCopy () => this;
-		}
-
 		/// <summary>Runs an action on the main thread: now (under the UI lock) when called there, else queued.</summary>
 		public static void RunOnMainThread (Action action)
 		{
@@ -575,6 +563,19 @@ namespace Android.App
 			}
 		}
 
+		/// <summary>Finds the first shown text field of the current screen (top dialog first) whose hint equals the given text.</summary>
+		public static View FindViewByHint (string hint)
+		{
+			lock (UiLock) {
+				foreach (var root in ScreenRoots ().Reverse ()) {
+					var v = Walk (root).FirstOrDefault (x => x is TextView tv && x.IsShown && tv.Hint == hint);
+					if (v != null)
+						return v;
+				}
+				return null;
+			}
+		}
+
 		static IEnumerable<View> Walk (View v)
 		{
 			yield return v;
@@ -671,6 +672,18 @@ namespace Android.App
 				field.RequestFocus ();
 				field.StandInType (text ?? "", replace);
 				RunPendingLocked ();
+			}
+		}
+
+		/// <summary>Presses the keyboard's action key (search, next, done) in the focused text field; false when none has focus.</summary>
+		public static bool PressEditorAction ()
+		{
+			lock (UiLock) {
+				if (!(Current?.Window.CurrentFocus is TextView field))
+					return false;
+				var handled = field.StandInEditorAction ();
+				RunPendingLocked ();
+				return handled;
 			}
 		}
 

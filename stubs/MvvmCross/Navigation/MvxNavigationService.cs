@@ -1,6 +1,6 @@
 // Stand-in for MvvmCross.Navigation.MvxNavigationService: builds view models through the IoC
-// container, runs Prepare/Initialize, hands the request to the registered IMvxViewPresenter and
-// completes result navigations with the value given to Close.
+// container, runs Prepare/Initialize, hands the request to the registered IMvxViewPresenter, ends the
+// navigation (DidNavigate) once Initialize has run and completes result navigations with the value given to Close.
 using System;
 using System.Linq;
 using System.Reflection;
@@ -88,10 +88,10 @@ namespace MvvmCross.Navigation
             }
         }
 
+        /// <summary>Closes the view, then gives the waiting navigation this result (not the default its view's end would give).</summary>
         public virtual async Task<bool> Close<TResult>(IMvxViewModelResult<TResult> viewModel, TResult result, CancellationToken cancellationToken = default)
         {
-            // Taken first, so the view going away (which ends a wait with the default result) leaves this result to give.
-            var completion = viewModel.CloseCompletionSource;
+            var waiting = viewModel.CloseCompletionSource;
             viewModel.CloseCompletionSource = null;
             try
             {
@@ -100,7 +100,7 @@ namespace MvvmCross.Navigation
             }
             finally
             {
-                completion?.TrySetResult(result);
+                waiting?.TrySetResult(result);
             }
         }
 
@@ -137,6 +137,11 @@ namespace MvvmCross.Navigation
                 var request = new MvxViewModelInstanceRequest(viewModel) { PresentationValues = presentationBundle?.Data };
                 shown = await presenter.Show(request).ConfigureAwait(false);
             }
+
+            // Navigation ends once the view model's Initialize has run (callers read what it loaded when DidNavigate
+            // is raised); a failed Initialize was already handed to its exception callback.
+            if (viewModel.InitializeTask?.Task is Task initialize)
+                await initialize.ContinueWith(_ => { }, TaskScheduler.Default).ConfigureAwait(false);
 
             DidNavigate?.Invoke(this, args);
             return shown;

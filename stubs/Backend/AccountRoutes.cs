@@ -29,7 +29,10 @@ namespace Backend
 
             app.MapPost("/api/auth/logout", (HttpContext context) =>
             {
-                state.Store.List("Sessions").Remove(Sessions.Of(state, context));
+                var ended = Sessions.Of(state, context);
+                // Every session of the device ends, as a later token of the device takes up what its sessions held.
+                foreach (var session in state.Store.List("Sessions").OfType<JsonObject>().Where(s => s == ended || (string)s["DeviceId"] != null && (string)s["DeviceId"] == (string)ended?["DeviceId"]).ToList())
+                    state.Store.List("Sessions").Remove(session);
                 state.Store.Save();
                 return Wire.Ok(context);
             });

@@ -90,12 +90,11 @@ namespace Backend
             session["DeviceId"] = device;
             var sessions = state.Store.List("Sessions");
             var earlier = sessions.OfType<JsonObject>().LastOrDefault(s => s != session && (string)s["DeviceId"] == device);
+            // The earlier session stays: the app may fetch two tokens at once at a start, and the other one is still in use
+            // (logout ends every session of the device).
             if (earlier != null)
-            {
                 foreach (var field in new[] { "ConstituentId", "EventId", "TeamId" })
                     session[field] = earlier[field]?.DeepClone();
-                sessions.Remove(earlier);
-            }
             state.Store.Save();
         }
 

@@ -149,8 +149,7 @@ namespace Xamarin.Essentials
         {
             if (string.IsNullOrWhiteSpace(key))
                 throw new ArgumentNullException(nameof(key));
-            // Answered at once (a small file), so a caller blocking the main thread on it does not wait for the looper.
-            return Task.FromResult(Store.TryGet(key, out var value) ? value : null);
+            return Task.Run(() => Store.TryGet(key, out var value) ? value : null);
         }
 
         public static Task SetAsync(string key, string value)
@@ -159,8 +158,7 @@ namespace Xamarin.Essentials
                 throw new ArgumentNullException(nameof(key));
             if (value == null)
                 throw new ArgumentNullException(nameof(value));
-            Store.Set(key, value);
-            return Task.CompletedTask;
+            return Task.Run(() => Store.Set(key, value));
         }
 
         public static void RemoveAll() => Store.Clear();

@@ -1,3 +1,4 @@
+using System.Linq;
 using System.Threading.Tasks;
 using MvvmCross;
 using RALNONO.FundRaising.Constants;
@@ -26,7 +27,7 @@ namespace RALNONO.FundRaising.Android.Tests
             await Mvx.IoCProvider.Resolve<ITokenCache>().ClearAndSaveAsync();
             await gateway.GetMinSupportedVersionAsync(request);
 
-            Assert.Equal("1000001", (string)Assert.Single(Server.State.Store.List("Sessions"))["ConstituentId"]);
+            Assert.Equal(new[] { "1000001", "1000001" }, Server.State.Store.List("Sessions").Select(s => (string)s["ConstituentId"]));
         }
     }
 }

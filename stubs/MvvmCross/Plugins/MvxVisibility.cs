@@ -1,5 +1,5 @@
 // Stand-in for the core half of the MvvmCross Visibility plugin (MvvmCross.Plugin.Visibility): value
-// converters from a truthy value to a visibility (Visibility, InvertedVisibility), turned into the platform's visibility value by the
+// converters from a truthy value to a visibility, turned into the platform's visibility value by the
 // registered IMvxNativeVisibility (the platform half registers one; without it the MvxVisibility is the value).
 using System;
 using System.Globalization;
@@ -16,16 +16,6 @@ namespace MvvmCross.Plugin.Visibility
     public interface IMvxNativeVisibility
     {
         object ToNative(MvxVisibility visibility);
-    }
-
-    /// <summary>Visible for a true value, collapsed otherwise.</summary>
-    public class MvxVisibilityValueConverter : MvxValueConverter
-    {
-        public override object Convert(object value, Type targetType, object parameter, CultureInfo culture)
-        {
-            var visibility = MvxInvertedVisibilityValueConverter.IsTrue(value) ? MvxVisibility.Visible : MvxVisibility.Collapsed;
-            return Mvx.IoCProvider.TryResolve(out IMvxNativeVisibility native) ? native.ToNative(visibility) : visibility;
-        }
     }
 
     /// <summary>Collapsed for a true value, visible otherwise.</summary>
@@ -53,6 +43,16 @@ namespace MvvmCross.Plugin.Visibility
                 default:
                     return true;
             }
+        }
+    }
+
+    /// <summary>Visible for a true value, collapsed otherwise.</summary>
+    public class MvxVisibilityValueConverter : MvxValueConverter
+    {
+        public override object Convert(object value, Type targetType, object parameter, CultureInfo culture)
+        {
+            var visibility = MvxInvertedVisibilityValueConverter.IsTrue(value) ? MvxVisibility.Visible : MvxVisibility.Collapsed;
+            return Mvx.IoCProvider.TryResolve(out IMvxNativeVisibility native) ? native.ToNative(visibility) : visibility;
         }
     }
 }

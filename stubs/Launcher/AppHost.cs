@@ -54,6 +54,7 @@ namespace Launcher
         int _toastsShown;
         int _urisShown;
         int _intentsShown;
+        string _copiedShown;
 
         public AppHost(TextWriter output)
         {
@@ -188,11 +189,11 @@ namespace Launcher
             }
         }
 
-        /// <summary>What decides whether the screen changed by itself: the activity on top, the dialogs, photo and permission requests, toasts and what was sent outside the app.</summary>
+        /// <summary>What decides whether the screen changed by itself: the activity on top, the dialogs, photo and permission requests, toasts, what was sent outside the app and copied.</summary>
         public string ScreenState()
         {
             var top = ActivityManagerStandIn.Current;
-            return $"{top?.GetHashCode()}|{top?.GetType().Name}|{DialogScreen.Open.Count}|{DialogScreen.Top?.GetHashCode()}|{Android.Widget.Toast.Shown.Count}|{PhotoScreen.Open.Count}|{CheckCamera.Open.Count}|{Xamarin.Essentials.PermissionScreen.Open.Count}|{Xamarin.Essentials.DeviceBrowser.Opened.Count}|{ActivityManagerStandIn.UnhandledIntents.Count}";
+            return $"{top?.GetHashCode()}|{top?.GetType().Name}|{DialogScreen.Open.Count}|{DialogScreen.Top?.GetHashCode()}|{Android.Widget.Toast.Shown.Count}|{PhotoScreen.Open.Count}|{CheckCamera.Open.Count}|{Xamarin.Essentials.PermissionScreen.Open.Count}|{Xamarin.Essentials.DeviceBrowser.Opened.Count}|{ActivityManagerStandIn.UnhandledIntents.Count}|{Android.Content.ClipboardManager.StandInCopiedText?.GetHashCode()}";
         }
 
         // ------------------------------------------------------------------ the screen
@@ -248,7 +249,10 @@ namespace Launcher
                 sb.Append("Opened outside the app: ").AppendLine(opened[_urisShown]);
             var intents = ActivityManagerStandIn.UnhandledIntents;
             for (; _intentsShown < intents.Count; _intentsShown++)
-                sb.Append("Sent outside the app: ").Append(intents[_intentsShown].Action).Append(' ').AppendLine(intents[_intentsShown].Data?.ToString());
+                sb.Append("Sent outside the app: ").AppendLine(intents[_intentsShown].StandInDescribe());
+            var copied = Android.Content.ClipboardManager.StandInCopiedText;
+            if (copied != _copiedShown)
+                sb.Append("Copied to the clipboard: ").AppendLine(_copiedShown = copied);
             return sb.ToString();
         }
 
@@ -266,7 +270,7 @@ namespace Launcher
         // ------------------------------------------------------------------ touch
 
         public const string Help =
-            "commands: tap <id|text>[#n] | type <id|hint> <text> | enter | swipe <id> [back] | back | menu <id|home> | ok | cancel | answer <text> | wait [ms] | screen | quit";
+            "commands: tap <id|text>[#n] | type <id|hint> <text> | enter | swipe <pager id> [back] | back | menu <id|#item|home> | ok | cancel | answer <text> | wait [ms] | screen | quit";
 
         /// <summary>Runs one input line. Returns false when the run should end (quit, or back closed the app).</summary>
         public bool Execute(string line)
@@ -410,15 +414,17 @@ namespace Launcher
                 _out.WriteLine($"the tap on \"{key}\" did nothing (hidden, disabled or not clickable)");
         }
 
-        /// <summary>"swipe pager" shows the pager's next page, "swipe pager back" its previous one.</summary>
+        /// <summary>"swipe &lt;pager id&gt; [back]": the pager shows its next page (or, with back, the one before).</summary>
         void Swipe(string rest)
         {
             var parts = rest.Split(' ', StringSplitOptions.RemoveEmptyEntries);
-            var view = parts.Length == 0 ? null : FindTarget(parts[0]);
-            if (view == null)
-                _out.WriteLine($"no view \"{rest}\" on the screen");
-            else if (!ActivityManagerStandIn.Swipe(view, !(parts.Length > 1 && parts[1] == "back")))
-                _out.WriteLine($"the swipe on \"{parts[0]}\" did nothing (not a pager, or no page that way)");
+            if (parts.Length == 0 || !(FindTarget(parts[0]) is AndroidX.ViewPager.Widget.ViewPager pager))
+            {
+                _out.WriteLine($"no pager \"{rest}\" on the screen");
+                return;
+            }
+            lock (ActivityManagerStandIn.UiLock)
+                pager.CurrentItem += parts.Length > 1 && parts[1] == "back" ? -1 : 1;
         }
 
         void TypeText(string rest)
@@ -440,7 +446,10 @@ namespace Launcher
         void SelectMenu(string key)
         {
             var name = IdName(key);
-            var id = name == "home" || name == "up" ? global::Android.Resource.Id.Home : ResourceTables.GetId("id", name);
+            // A menu item by id name, by the "#<hex>" the screen shows for an item without one, or "home".
+            var id = name == "home" || name == "up" ? global::Android.Resource.Id.Home
+                : name.StartsWith("#") && int.TryParse(name.Substring(1), System.Globalization.NumberStyles.HexNumber, null, out var shown) ? shown
+                : ResourceTables.GetId("id", name);
             if (id == 0)
                 _out.WriteLine($"no menu item \"{key}\"");
             else if (!ActivityManagerStandIn.SelectMenuItem(id))

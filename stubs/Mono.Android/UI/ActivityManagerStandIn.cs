@@ -662,13 +662,6 @@ namespace Android.App
 			}
 		}
 
-		/// <summary>A finger swiped across a view that pages (a view pager): to the next page, or back to the previous one.</summary>
-		public static bool Swipe (View view, bool next)
-		{
-			lock (UiLock)
-				return view is ISwipeStandIn pager && view.IsShown && pager.StandInSwipe (next);
-		}
-
 		/// <summary>Taps the view with the given id name on the current screen. False when it is not there.</summary>
 		public static bool Tap (string idName)
 		{
@@ -781,6 +774,8 @@ namespace Android.App
 				sb.Append (' ').Append (v.Visibility == ViewStates.Gone ? "GONE" : "INVISIBLE");
 			if (!v.Enabled)
 				sb.Append (" disabled");
+			if (v.Alpha < 1)
+				sb.Append (" faded");
 			if (v.IsFocused)
 				sb.Append (" focused");
 			if (v is ICheckable c && c.Checked)
@@ -847,12 +842,6 @@ namespace Android.App
 	public partial interface ITapInterceptStandIn
 	{
 		bool StandInInterceptTap (View tapped);
-	}
-
-	/// <summary>A view that pages when swiped (a view pager).</summary>
-	public partial interface ISwipeStandIn
-	{
-		bool StandInSwipe (bool next);
 	}
 
 	/// <summary>A list-like view whose item clicks are raised when a child row is tapped.</summary>

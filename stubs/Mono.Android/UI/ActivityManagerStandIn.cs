@@ -443,7 +443,8 @@ namespace Android.App
 
 		/// <summary>
 		/// A layout pass over the current screen (activity and its dialogs): every view's ViewTreeObserver gets
-		/// OnGlobalLayout, as after a real layout. Nothing is measured.
+		/// OnGlobalLayout, as after a real layout. Nothing is measured. A view invalidated since is then laid out
+		/// again where it is and drawn, on a canvas that keeps the texts drawn.
 		/// </summary>
 		public static void RunLayoutPass ()
 		{
@@ -456,6 +457,14 @@ namespace Android.App
 					foreach (var root in ScreenRoots ().ToArray ())
 						foreach (var v in Walk (root).ToArray ())
 							v.StandInObserverOrNull?.DispatchOnGlobalLayout ();
+					foreach (var root in ScreenRoots ().ToArray ())
+						foreach (var v in Walk (root).Where (v => v.StandInDrawPending).ToArray ()) {
+							v.StandInDrawPending = false;
+							v.Layout (v.Left, v.Top, v.Right, v.Bottom);
+							var canvas = new Android.Graphics.Canvas ();
+							v.Draw (canvas);
+							v.StandInDrawnTexts = canvas.StandInTexts;
+						}
 				} finally {
 					inLayoutPass = false;
 				}
@@ -608,6 +617,12 @@ namespace Android.App
 			lock (UiLock) {
 				if (!view.IsShown || !view.Enabled)
 					return false;
+				// A parent that intercepts touches (a list's touch helper) may take the tap first.
+				for (var p = view.StandInParent; p != null; p = p.StandInParent)
+					if (p is ITapInterceptStandIn interceptor && interceptor.StandInInterceptTap (view)) {
+						RunPendingLocked ();
+						return true;
+					}
 				var handled = false;
 				if (view.Focusable || view is EditText)
 					view.RequestFocus ();
@@ -780,6 +795,8 @@ namespace Android.App
 			var extra = v.StandInDescribe ();
 			if (!string.IsNullOrEmpty (extra))
 				sb.Append (' ').Append (extra);
+			if (v.StandInDrawnTexts?.Count > 0)
+				sb.Append (" drawn=").Append (string.Join (" ", v.StandInDrawnTexts.Where (t => !string.IsNullOrEmpty (t)).Select (t => "\"" + Escape (t) + "\"")));
 			if (v.HasOnClickListeners)
 				sb.Append (" clickable");
 			sb.Append ('\n');
@@ -819,6 +836,12 @@ namespace Android.App
 	public partial interface ITapHandledStandIn
 	{
 		bool StandInTap ();
+	}
+
+	/// <summary>A view whose touch listeners may take a tap on one of its descendants before the descendant gets it.</summary>
+	public partial interface ITapInterceptStandIn
+	{
+		bool StandInInterceptTap (View tapped);
 	}
 
 	/// <summary>A list-like view whose item clicks are raised when a child row is tapped.</summary>

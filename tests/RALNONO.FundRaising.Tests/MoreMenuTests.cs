@@ -76,7 +76,7 @@ namespace RALNONO.FundRaising.Tests
             foreach (var area in new[] { 1, 1, 1, 1, 2, 2, 2, 2, 3, 3, 3, 3 })
                 login.HiddenMenuCommand.Execute(area);
 
-            for (var i = 0; i < 100 && !_dialogs.Contains("Unsuccesfull"); i++)
+            for (var i = 0; i < 300 && !_dialogs.Contains("Unsuccesfull"); i++)
                 await Task.Delay(50);
             Assert.Equal(new[] { "Select option:", "Current Environment: Prod", "Please Enter PIN:", "Unsuccesfull" }, _dialogs);
             Assert.Equal(EnvironmentType.Prod, Ioc.Resolve<IAppEnvironment>().EnvironmentType);

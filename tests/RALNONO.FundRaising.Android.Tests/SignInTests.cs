@@ -20,7 +20,8 @@ namespace RALNONO.FundRaising.Android.Tests
     public class SignInTests : AndroidTestHost
     {
         private readonly TaskCompletionSource<LoginResponse> _login = new TaskCompletionSource<LoginResponse>();
-        private readonly UpgradeVersionActivity _screen = new UpgradeVersionActivity();
+        // An app screen the system never created has no logger to dispose with: it lives for the whole run.
+        private static readonly UpgradeVersionActivity _screen = new UpgradeVersionActivity();
 
         public SignInTests()
         {

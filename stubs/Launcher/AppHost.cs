@@ -453,7 +453,7 @@ namespace Launcher
             if (id == 0)
                 _out.WriteLine($"no menu item \"{key}\"");
             else if (!ActivityManagerStandIn.SelectMenuItem(id))
-                _out.WriteLine($"the menu item \"{key}\" did nothing");
+                _out.WriteLine($"the menu item \"{key}\" was not handled by the screen");
         }
 
         void Answer(Action<PendingDialog> answer)

@@ -386,10 +386,8 @@ namespace Launcher
             if (byId != null)
                 return byId;
             var text = key.Trim('"');
-            return ActivityManagerStandIn.FindViewByText(text) ?? FindByHint(text);
+            return ActivityManagerStandIn.FindViewByText(text) ?? ActivityManagerStandIn.FindViewByHint(text);
         }
-
-        static Android.Views.View FindByHint(string hint) => ActivityManagerStandIn.FindViewByHint(hint);
 
         static IEnumerable<Android.Views.View> Walk(Android.Views.View v)
         {

@@ -560,24 +560,17 @@ namespace Android.App
 		}
 
 		/// <summary>Finds the first shown view of the current screen whose text equals the given text.</summary>
-		public static View FindViewByText (string text)
-		{
-			lock (UiLock) {
-				foreach (var root in ScreenRoots ().Reverse ()) {
-					var v = Walk (root).FirstOrDefault (x => x is TextView tv && x.IsShown && tv.Text == text);
-					if (v != null)
-						return v;
-				}
-				return null;
-			}
-		}
+		public static View FindViewByText (string text) => FindShownTextView (tv => tv.Text == text);
 
 		/// <summary>Finds the first shown text field of the current screen (top dialog first) whose hint equals the given text.</summary>
-		public static View FindViewByHint (string hint)
+		public static View FindViewByHint (string hint) => FindShownTextView (tv => tv.Hint == hint);
+
+		/// <summary>The first shown text view of the current screen (top dialog first) that matches.</summary>
+		static View FindShownTextView (Func<TextView, bool> matches)
 		{
 			lock (UiLock) {
 				foreach (var root in ScreenRoots ().Reverse ()) {
-					var v = Walk (root).FirstOrDefault (x => x is TextView tv && x.IsShown && tv.Hint == hint);
+					var v = Walk (root).FirstOrDefault (x => x is TextView tv && x.IsShown && matches (tv));
 					if (v != null)
 						return v;
 				}

@@ -79,7 +79,7 @@ namespace Backend
                 if (!(bool)seed["Open"])
                     return Results.Text("This event is not open", statusCode: StatusCodes.Status403Forbidden);
                 var teamId = Wire.Query(context, "teamId");
-                var team = Team(state, teamId);
+                var team = state.FindTeam(teamId);
                 session["EventId"] = (string)seed["eventId"];
                 session["TeamId"] = team == null ? null : teamId;
                 state.Store.Save();
@@ -106,7 +106,7 @@ namespace Backend
 
         static JsonObject ContextOf(ServerState state, JsonObject session)
         {
-            var team = Team(state, (string)session["TeamId"]);
+            var team = state.FindTeam((string)session["TeamId"]);
             return new JsonObject
             {
                 ["constituentId"] = (string)session["ConstituentId"],
@@ -116,9 +116,6 @@ namespace Backend
             };
         }
 
-        static JsonObject Team(ServerState state, string teamId) =>
-            string.IsNullOrEmpty(teamId) ? null : state.Store.Find("Teams", t => (string)t["TeamId"] == teamId);
-
         /// <summary>A seed event as the app reads an Event: its wire fields, the person's team ("-1" when none) and its name.</summary>
         static JsonObject EventOf(ServerState state, JsonObject seed, string teamId)
         {
@@ -126,7 +123,7 @@ namespace Backend
             foreach (var field in new[] { "eventId", "eventName", "eventType", "eventTypeCategory", "eventDate", "eventLocation", "eventAddress", "acceptsDonations", "fundraisingPlatform" })
                 answer[field] = seed[field]?.DeepClone();
             answer["requesterTeamId"] = string.IsNullOrEmpty(teamId) ? "-1" : teamId;
-            answer["teamName"] = (string)Team(state, teamId)?["TeamName"];
+            answer["teamName"] = (string)state.FindTeam(teamId)?["TeamName"];
             return answer;
         }
 

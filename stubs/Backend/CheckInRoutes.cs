@@ -30,7 +30,7 @@ namespace Backend
                 var eventId = (string)body["EventId"];
                 if (!IsManager(state, eventId, Caller(state, context)))
                     return Wire.Fail(context, "Only a manager of this event may change who checks in");
-                var registration = FindRegistration(state, eventId, (string)body["ConstituentId"]);
+                var registration = state.FindRegistration(eventId, (string)body["ConstituentId"]);
                 if (registration == null)
                     return Wire.Fail(context, "Not registered for this event");
                 registration["CanCheckIn"] = (bool?)body["CanCheckIn"] ?? false;
@@ -74,7 +74,7 @@ namespace Backend
                 var eventId = Wire.Query(context, "EventId");
                 if (!CanCheckIn(state, eventId, Caller(state, context)))
                     return Wire.Fail(context, "May not check in participants of this event");
-                var registration = FindRegistration(state, eventId, Wire.Query(context, "ConsId"));
+                var registration = state.FindRegistration(eventId, Wire.Query(context, "ConsId"));
                 return registration == null
                     ? Wire.Fail(context, "Not registered for this event")
                     : Wire.Ok(context, new { IsCheckedIn = (bool?)registration["CheckedIn"] ?? false });
@@ -88,7 +88,7 @@ namespace Backend
             var eventId = (string)body["EventId"];
             if (!CanCheckIn(state, eventId, Caller(state, context)))
                 return Wire.Fail(context, "May not check in participants of this event");
-            var registration = FindRegistration(state, eventId, (string)body["ConsId"]);
+            var registration = state.FindRegistration(eventId, (string)body["ConsId"]);
             if (registration == null)
                 return Wire.Fail(context, "Not registered for this event");
             registration["CheckedIn"] = checkedIn;
@@ -100,9 +100,6 @@ namespace Backend
         /// <summary>The constituent signed in with the request's token.</summary>
         static string Caller(ServerState state, HttpContext context) => (string)Sessions.Of(state, context)?["ConstituentId"];
 
-        static JsonObject FindRegistration(ServerState state, string eventId, string constituentId) =>
-            state.Store.Find("Registrations", r => (string)r["EventId"] == eventId && (string)r["ConstituentId"] == constituentId);
-
         /// <summary>The constituent's email is among the event's managers in the seed.</summary>
         static bool IsManager(ServerState state, string eventId, string constituentId)
         {
@@ -113,6 +110,6 @@ namespace Backend
 
         /// <summary>A manager of the event, or a participant a manager granted it to.</summary>
         static bool CanCheckIn(ServerState state, string eventId, string constituentId) =>
-            IsManager(state, eventId, constituentId) || ((bool?)FindRegistration(state, eventId, constituentId)?["CanCheckIn"] ?? false);
+            IsManager(state, eventId, constituentId) || ((bool?)state.FindRegistration(eventId, constituentId)?["CanCheckIn"] ?? false);
     }
 }

@@ -23,7 +23,7 @@ namespace Backend
             app.MapGet("/api/event/getcurrentpersonalprogress", (HttpContext context) =>
             {
                 var session = Sessions.Of(state, context);
-                var registration = Progress.Registration(state, (string)session["EventId"], (string)session["ConstituentId"]);
+                var registration = state.FindRegistration((string)session["EventId"], (string)session["ConstituentId"]);
                 if (registration == null)
                     return Wire.Fail(context, "You are not registered for this event.");
                 return Wire.Ok(context, new
@@ -39,7 +39,7 @@ namespace Backend
 
             app.MapGet("/api/event/getteamprogress", (HttpContext context) =>
             {
-                var team = Progress.Team(state, Wire.Query(context, "TeamId"));
+                var team = state.FindTeam(Wire.Query(context, "TeamId"));
                 if (team == null)
                     return Wire.Fail(context, "There is no such team.");
                 return Wire.Ok(context, new
@@ -68,7 +68,7 @@ namespace Backend
             app.MapGet("/api/event/getcurrentteamprogress", (HttpContext context) =>
             {
                 var session = Sessions.Of(state, context);
-                var team = Progress.Team(state, (string)session["TeamId"]);
+                var team = state.FindTeam((string)session["TeamId"]);
                 if (team == null)
                     return Wire.Fail(context, "You are not on a team.");
                 var eventId = (string)team["EventId"];
@@ -110,20 +110,20 @@ namespace Backend
             {
                 var eventId = Wire.Query(context, "EventId");
                 var constituentId = Wire.Query(context, "ConstituentId");
-                return Progress.Registration(state, eventId, constituentId) == null
+                return state.FindRegistration(eventId, constituentId) == null
                     ? Wire.Fail(context, "You are not registered for this event.")
                     : Wire.Ok(context, new { Rank = Progress.PersonalRank(state, eventId, constituentId) });
             });
 
             app.MapGet("/api/event/getteamrank", (HttpContext context) =>
-                Progress.Team(state, Wire.Query(context, "TeamId")) == null
+                state.FindTeam(Wire.Query(context, "TeamId")) == null
                     ? Wire.Fail(context, "There is no such team.")
                     : Wire.Ok(context, new { Rank = Progress.TeamRank(state, Wire.Query(context, "TeamId")) }));
 
             app.MapPost("/api/event/updatepersonalgoal", async (HttpContext context) =>
             {
                 var body = await Wire.BodyAsync(context);
-                var registration = Progress.Registration(state, (string)body["EventId"], (string)Sessions.Of(state, context)["ConstituentId"]);
+                var registration = state.FindRegistration((string)body["EventId"], (string)Sessions.Of(state, context)["ConstituentId"]);
                 if (registration == null)
                     return Wire.Fail(context, "You are not registered for this event.");
                 registration["PersonalGoal"] = Progress.Number(body["Goal"]);
@@ -134,7 +134,7 @@ namespace Backend
             app.MapPost("/api/event/updateteamgoal", async (HttpContext context) =>
             {
                 var body = await Wire.BodyAsync(context);
-                var team = Progress.Team(state, (string)body["TeamId"]);
+                var team = state.FindTeam((string)body["TeamId"]);
                 if (team == null || (string)team["CaptainConsId"] != (string)Sessions.Of(state, context)["ConstituentId"])
                     return Wire.Fail(context, "Only the team's captain can change the team goal.");
                 team["TeamGoal"] = Progress.Number(body["Goal"]);
@@ -163,12 +163,6 @@ namespace Backend
     {
         /// <summary>A stored number, whatever numeric type it was put in the store as.</summary>
         public static decimal Number(JsonNode node) => node == null ? 0m : decimal.Parse(node.ToJsonString(), CultureInfo.InvariantCulture);
-
-        public static JsonObject Registration(ServerState state, string eventId, string constituentId) =>
-            state.Store.Find("Registrations", r => (string)r["EventId"] == eventId && (string)r["ConstituentId"] == constituentId);
-
-        public static JsonObject Team(ServerState state, string teamId) =>
-            string.IsNullOrEmpty(teamId) ? null : state.Store.Find("Teams", t => (string)t["TeamId"] == teamId);
 
         /// <summary>The event's donations; a registration fee paid is not one.</summary>
         public static IEnumerable<JsonObject> Donations(ServerState state, string eventId) =>
@@ -201,7 +195,7 @@ namespace Backend
         /// <summary>1 plus the number of the event's teams that raised more.</summary>
         public static int TeamRank(ServerState state, string teamId)
         {
-            var team = Team(state, teamId);
+            var team = state.FindTeam(teamId);
             var ours = TeamRaised(state, teamId);
             return 1 + state.Store.List("Teams").OfType<JsonObject>()
                 .Count(t => (string)t["EventId"] == (string)team["EventId"] && TeamRaised(state, (string)t["TeamId"]) > ours);

@@ -57,7 +57,7 @@ namespace Backend
             });
 
             app.MapGet("/api/event/isregistered", (HttpContext context) =>
-                Wire.Ok(context, new { RegistrationExists = Registration(state, Wire.Query(context, "eventId"), Wire.Query(context, "consId")) != null }));
+                Wire.Ok(context, new { RegistrationExists = state.FindRegistration(Wire.Query(context, "eventId"), Wire.Query(context, "consId")) != null }));
 
             app.MapGet("/api/event/getpastregistered", (HttpContext context) =>
             {
@@ -66,7 +66,7 @@ namespace Backend
                 var email = (string)state.FindConstituent(constituentId)?["Email"];
                 // Registrations this server took, and those from before it (the seed's, by the person's email).
                 var past = state.Store.List("Registrations").OfType<JsonObject>().Where(r => (string)r["ConstituentId"] == constituentId)
-                    .Select(r => (eventId: (string)r["EventId"], role: (int)r["ParticipationRole"], team: (string)Team(state, (string)r["TeamId"])?["TeamName"]))
+                    .Select(r => (eventId: (string)r["EventId"], role: (int)r["ParticipationRole"], team: (string)state.FindTeam((string)r["TeamId"])?["TeamName"]))
                     .Concat(state.Seed["PastRegistrations"]?.AsArray().OfType<JsonObject>()
                                 .Where(r => email != null && string.Equals((string)r["Email"], email, StringComparison.OrdinalIgnoreCase))
                                 .Select(r => (eventId: (string)r["EventId"], role: (int)r["ParticipationRole"], team: (string)r["TeamName"]))
@@ -140,7 +140,7 @@ namespace Backend
             {
                 var eventId = Wire.Query(context, "eventId");
                 var constituentId = Wire.Query(context, "constituentId");
-                var paid = (bool?)Registration(state, eventId, constituentId)?["FeePaid"] == true ||
+                var paid = (bool?)state.FindRegistration(eventId, constituentId)?["FeePaid"] == true ||
                            state.Store.Find("Donations", d => (string)d["EventId"] == eventId && (string)d["ConstituentId"] == constituentId &&
                                                               (bool?)d["IsRegistrationFee"] == true) != null;
                 return Wire.Ok(context, new { IsFeePaid = paid });
@@ -156,7 +156,7 @@ namespace Backend
                     return Wire.Fail(context, "This event is not open for registration.");
                 if (state.FindConstituent(constituentId) == null)
                     return Wire.Fail(context, "There is no such participant.");
-                if (Registration(state, eventId, constituentId) != null)
+                if (state.FindRegistration(eventId, constituentId) != null)
                     return Wire.Fail(context, $"You are already registered for {(string)e["eventName"]}.");
 
                 var role = (int)details["ParticipationRole"];
@@ -181,7 +181,7 @@ namespace Backend
                         state.Store.List("Teams").Add(team);
                         break;
                     case 1: // member: the chosen team, or for a returning member last year's team by name
-                        team = string.IsNullOrEmpty((string)details["TeamId"]) ? TeamNamed(state, eventId, teamName) : Team(state, (string)details["TeamId"]);
+                        team = string.IsNullOrEmpty((string)details["TeamId"]) ? TeamNamed(state, eventId, teamName) : state.FindTeam((string)details["TeamId"]);
                         if (team == null || (string)team["EventId"] != eventId)
                             return Wire.Fail(context, $"The team {teamName} is not part of this event.");
                         break;
@@ -217,12 +217,6 @@ namespace Backend
         }
 
         static DateTime Date(JsonObject seedEvent) => DateTime.Parse((string)seedEvent["eventDate"], CultureInfo.InvariantCulture);
-
-        public static JsonObject Registration(ServerState state, string eventId, string constituentId) =>
-            state.Store.Find("Registrations", r => (string)r["EventId"] == eventId && (string)r["ConstituentId"] == constituentId);
-
-        static JsonObject Team(ServerState state, string teamId) =>
-            teamId == null ? null : state.Store.Find("Teams", t => (string)t["TeamId"] == teamId);
 
         static JsonObject TeamNamed(ServerState state, string eventId, string teamName) =>
             state.Store.Find("Teams", t => (string)t["EventId"] == eventId &&

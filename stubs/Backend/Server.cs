@@ -47,6 +47,12 @@ namespace Backend
         public JsonObject FindConstituent(string constituentId) =>
             constituentId == null ? null : Store.Find("Constituents", c => (string)c["ConstituentId"] == constituentId);
 
+        public JsonObject FindRegistration(string eventId, string constituentId) =>
+            Store.Find("Registrations", r => (string)r["EventId"] == eventId && (string)r["ConstituentId"] == constituentId);
+
+        public JsonObject FindTeam(string teamId) =>
+            string.IsNullOrEmpty(teamId) ? null : Store.Find("Teams", t => (string)t["TeamId"] == teamId);
+
         /// <summary>
         /// The constituent of a sign-in UID; one that has none gets one from the sign-in account's profile when that
         /// account exists (as the real servers ask the sign-in service), else null.

@@ -177,7 +177,7 @@ namespace RALNONO.FundRaising.Tests
 
             Assert.False(fee.PaymentRequired);
             Assert.True(await fee.NextAsync(0));
-            Assert.NotNull(Backend.RegistrationRoutes.Registration(Server.State, "1002", "1000001"));
+            Assert.NotNull(Server.State.FindRegistration("1002", "1000001"));
         }
 
         [Fact]

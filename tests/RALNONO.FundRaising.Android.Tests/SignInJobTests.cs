@@ -160,6 +160,20 @@ namespace RALNONO.FundRaising.Android.Tests
         }
 
         [Fact]
+        public async Task AnUnknownEmailShowsTheServersAnswerInTheAlert()
+        {
+            var forgot = Construct<ForgotPasswordViewModel>();
+            forgot.Email.Text = "nobody.here@mail.test";
+
+            var sending = forgot.SendEmailAsync();
+            var alert = await DialogAsync();
+            alert.Accept();
+            await Done(sending);
+
+            Assert.Equal(("Password couldn't be reset", "No account was found for nobody.here@mail.test."), (alert.Title, alert.Message));
+        }
+
+        [Fact]
         public async Task SigningOutFromTheMoreMenuEndsTheSessionAndShowsLogin()
         {
             await RegisterAsync("ann@example.org", "Secret123!");

@@ -144,9 +144,9 @@ namespace RALNONO.FundRaising.ViewModels.LinkProfile
         public async Task<PasswordResetResponse> ResetPasswordAsync(string email)
         {
             var response = await _loginRepository.SendPasswordResetEmailAsync(email);
-            // A failed call turns into an unsuccessful response, so callers only ever check
-            // Successful.
-            return response.Success() ? response.Content : new PasswordResetResponse { Successful = false };
+            // The server's answer is kept, with its messages; a call with no answer turns into an
+            // unsuccessful response, so callers only ever check Successful.
+            return response.Content ?? new PasswordResetResponse { Successful = false };
         }
 
         public string TrackingCategory

@@ -196,7 +196,7 @@ namespace Java.Interop
 			public unsafe double InvokeDoubleMethod (string encodedMember, JniArgumentValue* parameters) => Played (encodedMember, parameters, out var r) ? As<double> (r) : default;
 		}
 
-		/// <summary>Instance fields: a value set from managed code is kept per peer and read back.</summary>
+		/// <summary>Instance fields: a value set from managed code is kept per peer and read back; an object made on the Java side answers its own fields.</summary>
 		public sealed partial class JniInstanceFields
 		{
 			readonly JniPeerMembers members;
@@ -227,6 +227,8 @@ namespace Java.Interop
 			public JniObjectReference GetObjectValue (string encodedMember, IJavaPeerable self)
 			{
 				var h = Get<IntPtr> (encodedMember, self);
+				if (h == IntPtr.Zero && self != null && StandInJvm.Load (self.PeerReference.Handle) is JavaObject made)
+					return StandInJvm.Answer (made [encodedMember.Substring (0, encodedMember.IndexOf ('.'))]);
 				return h == IntPtr.Zero ? default : new JniObjectReference (JNIEnv.NewLocalRef (h), JniObjectReferenceType.Local);
 			}
 			public bool GetBooleanValue (string encodedMember, IJavaPeerable self) => Get<bool> (encodedMember, self);

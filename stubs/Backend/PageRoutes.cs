@@ -16,7 +16,7 @@ namespace Backend
 {
     public sealed class PageRoutes : IRoutes
     {
-        const int PersonalPhotoSlots = 2, TeamPhotoSlots = 1;
+        internal const int PersonalPhotoSlots = 2, TeamPhotoSlots = 1;
 
         public void Map(WebApplication app, ServerState state)
         {
@@ -295,7 +295,7 @@ namespace Backend
             (Regex.IsMatch(uri.Host, @"(^|\.)(youtube\.com|youtu\.be|vimeo\.com)$") && uri.AbsolutePath.Length > 1 ||
              Regex.IsMatch(uri.AbsolutePath, @"\.(mp4|m4v|mov|webm|ogv)$", RegexOptions.IgnoreCase));
 
-        static JsonObject PhotosAnswer(ServerState state, JsonObject owner, int slots, string eventId, string teamId, string consId)
+        internal static JsonObject PhotosAnswer(ServerState state, JsonObject owner, int slots, string eventId, string teamId, string consId)
         {
             var stored = owner["Photos"] as JsonArray;
             var photos = new JsonArray();

@@ -239,7 +239,7 @@ namespace Backend
                 ["EventName"] = (string)e?["eventName"],
             };
             if (photos)
-                wire["Photos"] = team["Photos"]?.DeepClone() ?? new JsonArray();
+                wire["Photos"] = PageRoutes.PhotosAnswer(state, team, PageRoutes.TeamPhotoSlots, (string)team["EventId"], (string)team["TeamId"], null)["Photos"].DeepClone();
             return wire;
         }
 

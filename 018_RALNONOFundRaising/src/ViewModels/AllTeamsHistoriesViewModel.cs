@@ -54,7 +54,7 @@ namespace RALNONO.FundRaising.ViewModels
             SubmitRequest submitRequest = RequestHelper.GetSubmitRequest();
             EventSubmitRequest eventSubmitRequest = RequestHelper.GetEventSubmitRequest();
             ApiResponse<AllTeamsHistoriesResponse> eventsResult =
-                await GatewayApi.FindTeamsAsync(submitRequest, eventSubmitRequest.EventId, eventSubmitRequest.EventType, CurrentPage, ResultsPerPage, CurrentSort.Option, null, CurrentSort.Ascending);
+                await GatewayApi.FindTeamsAsync(submitRequest, eventSubmitRequest.EventId, eventSubmitRequest.EventType, CurrentPage, ResultsPerPage, CurrentSort.Option, null, CurrentSort.Ascending, fetchPhotos: true);
 
             return eventsResult;
         }

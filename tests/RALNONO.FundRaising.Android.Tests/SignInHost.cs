@@ -11,6 +11,7 @@ using MvvmCross.Presenters;
 using MvvmCross.ViewModels;
 using Plugin.CurrentActivity;
 using RALNONO.FundRaising.Android.Views;
+using RALNONO.FundRaising.ViewModels.Registration;
 
 namespace RALNONO.FundRaising.Android.Tests
 {
@@ -64,6 +65,18 @@ namespace RALNONO.FundRaising.Android.Tests
             var vm = Mvx.IoCProvider.IoCConstruct<T>();
             vm.Prepare();
             return vm;
+        }
+
+        /// <summary>Creates an account on the Register screen.</summary>
+        protected static async Task<AccountRegistrationViewModel> RegisterAsync(string email, string password)
+        {
+            var register = Construct<AccountRegistrationViewModel>();
+            register.FirstName.Text = "Ann";
+            register.LastName.Text = "Lee";
+            register.Email.Text = email;
+            register.Password.Text = password;
+            await Done(register.NextAsync(0));
+            return register;
         }
 
         /// <summary>Runs the main looper (where the sign-in SDK answers) until the task is done.</summary>

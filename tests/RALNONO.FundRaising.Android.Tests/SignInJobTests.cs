@@ -20,17 +20,6 @@ namespace RALNONO.FundRaising.Android.Tests
     {
         private static ICurrentUser User => Mvx.IoCProvider.Resolve<ICurrentUser>();
 
-        private async Task<AccountRegistrationViewModel> RegisterAsync(string email, string password)
-        {
-            var register = Construct<AccountRegistrationViewModel>();
-            register.FirstName.Text = "Ann";
-            register.LastName.Text = "Lee";
-            register.Email.Text = email;
-            register.Password.Text = password;
-            await Done(register.NextAsync(0));
-            return register;
-        }
-
         private JsonObject Constituent(string email) => Server.State.Store.Find("Constituents", c => (string)c["Email"] == email);
 
         private JsonObject Session => Server.State.Store.List("Sessions").OfType<JsonObject>().Single(s => s["ConstituentId"] != null);

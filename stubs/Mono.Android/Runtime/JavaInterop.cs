@@ -243,7 +243,7 @@ namespace Java.Interop
 			public void SetValue (string encodedMember, IJavaPeerable self, double value) => Set (encodedMember, self, value);
 		}
 
-		/// <summary>Static fields: a value set from managed code is kept and read back.</summary>
+		/// <summary>Static fields: a value set from managed code is kept and read back; a field the stand-in JVM plays (an enum constant) answers its value.</summary>
 		public sealed partial class JniStaticFields
 		{
 			readonly JniPeerMembers members;
@@ -268,6 +268,8 @@ namespace Java.Interop
 			public JniObjectReference GetObjectValue (string encodedMember)
 			{
 				var h = Get<IntPtr> (encodedMember);
+				if (h == IntPtr.Zero && StandInJvm.Behaviour (members.JniPeerTypeName, encodedMember) is StandInJvm.JavaMethod played)
+					return StandInJvm.Answer (played (IntPtr.Zero, Array.Empty<object> ()));
 				return h == IntPtr.Zero ? default : new JniObjectReference (JNIEnv.NewLocalRef (h), JniObjectReferenceType.Local);
 			}
 			public bool GetBooleanValue (string encodedMember) => Get<bool> (encodedMember);

@@ -167,6 +167,7 @@ namespace Android.Runtime
 		{
 			LanribexJavaHalf.Define ();
 			RecyclerTouchListenerJavaHalf.Define ();
+			RideButtonJavaHalf.Define ();
 		}
 
 		/// <summary>Gives the Java method jniClass.encodedMember ("name.signature") a behaviour.</summary>

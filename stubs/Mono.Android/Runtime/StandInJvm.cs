@@ -168,6 +168,7 @@ namespace Android.Runtime
 			LanribexJavaHalf.Define ();
 			RecyclerTouchListenerJavaHalf.Define ();
 			ScanActivityJavaHalf.Define ();
+			RideButtonJavaHalf.Define ();
 		}
 
 		/// <summary>Gives the Java method jniClass.encodedMember ("name.signature") a behaviour.</summary>

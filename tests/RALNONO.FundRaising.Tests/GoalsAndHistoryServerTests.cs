@@ -154,6 +154,28 @@ namespace RALNONO.FundRaising.Tests
             Assert.Equal("1,500", selected.TeamGoal.GoalFormatted);
         }
 
+        /// <summary>
+        /// A goal loaded and edited in one run is kept on the device with its total; at the next start its page loads it
+        /// again, so it shows what the donations made since raised.
+        /// </summary>
+        [Fact]
+        public async Task AGoalKeptFromAnEarlierRunLoadsTheTotalRaisedSince()
+        {
+            var selected = await SignedInAsync();
+            await selected.PersonalGoal.LoadAsync();
+            _ = Answer(d => d.Submit("250"));
+            await selected.PersonalGoal.UpdateGoalIfAllowedAsync();
+            var gift = Server.State.Store.Find("Donations", d => (string)d["DonationId"] == "D1").DeepClone();
+            gift["DonationId"] = "D6";
+            Server.State.Store.List("Donations").Add(gift);
+
+            // The next start reads the event and its goals back from the device.
+            var kept = (await Ioc.IoCConstruct<Services.EventMemoryCache>().FetchWithChildrenAsync()).PersonalGoal;
+            await kept.LoadAsync();
+
+            Assert.Equal(("250", "300"), (kept.GoalFormatted, kept.Total));
+        }
+
         [Theory]
         [InlineData("50", "$50 is less than minimum goal amount of $100")]
         [InlineData("60000000", "$60,000,000 is greater than maximum goal amount of $50,000,000")]

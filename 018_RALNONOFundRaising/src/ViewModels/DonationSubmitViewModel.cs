@@ -57,6 +57,7 @@ namespace RALNONO.FundRaising.ViewModels
             // shown their own dialogs.
             if (response.Success())
             {
+                SelectedEvent?.ResetGoals();
                 await HandleSubmitSuccessAsync();
             }
             return response;

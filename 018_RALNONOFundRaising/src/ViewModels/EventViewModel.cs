@@ -331,12 +331,15 @@ namespace RALNONO.FundRaising.ViewModels
         public GoalsViewModel Goals
         {
             // Built once and cached; call ResetGoals after team or goal data changes so the list
-            // is rebuilt.
+            // is rebuilt and its goals load again from the server when their pages are next shown.
             get => _goals ??= CreateGoalsViewModel();
         }
 
         public void ResetGoals()
         {
+            PersonalGoal.Loaded = EventGoal.Loaded = false;
+            if (TeamGoal != null)
+                TeamGoal.Loaded = false;
             _goals = null;
         }
 

@@ -324,6 +324,8 @@ namespace RALNONO.FundRaising.ViewModels
         [Ignore]
         public string WhoseGoal => GoalType.GetEnumDescription() ?? "";
 
+        // Not kept with the goal, so each run loads every shown page from the server once.
+        [Ignore]
         public bool Loaded
         {
             get => _loaded;

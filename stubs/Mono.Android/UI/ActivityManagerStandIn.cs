@@ -172,8 +172,10 @@ namespace Android.App
 						foreach (var above in stack.Skip (stack.IndexOf (existing) + 1).Reverse ().ToArray ())
 							FinishLocked (above, false);
 						if (singleTop || mode != LaunchMode.Multiple) {
-							// The existing instance gets the intent.
+							// The existing instance gets the intent; as on Android, one that is resumed is
+							// paused for it and resumed after.
 							existing.StandInIntent = intent;
+							Pause (existing);
 							existing.OnNewIntent (intent);
 							if (existing.StandInStage != LifecycleStage.Resumed)
 								BringToResumed (existing);
@@ -260,8 +262,9 @@ namespace Android.App
 		{
 			if (a.StandInStage != LifecycleStage.Resumed)
 				return;
-			a.StandInFragments.DispatchState (LifecycleStage.Paused);
+			// Set first: the fragments follow the stage their activity is at.
 			a.StandInStage = LifecycleStage.Paused;
+			a.StandInFragments.DispatchState (LifecycleStage.Paused);
 			a.OnPause ();
 			foreach (var cb in LifecycleCallbacks)
 				cb.OnActivityPaused (a);

@@ -297,7 +297,9 @@ namespace Android.App
 		internal void StandInBuildMenu ()
 		{
 			var menu = new StandInMenu (this);
-			if (OnCreateOptionsMenu (menu)) {
+			// As on Android: the activity's items, then those of its shown fragments that have an options menu.
+			var show = OnCreateOptionsMenu (menu);
+			if (StandInFragments.StandInCreateOptionsMenu (menu, new MenuInflater (this)) | show) {
 				OnPrepareOptionsMenu (menu);
 				standInMenu = menu;
 			} else

@@ -695,7 +695,7 @@ namespace Android.App
 			}
 		}
 
-		/// <summary>Selects a menu item (toolbar action, home/up) of the current activity by item id.</summary>
+		/// <summary>Selects a menu item (toolbar action, home/up) of the current activity or its fragments by item id.</summary>
 		public static bool SelectMenuItem (int itemId)
 		{
 			lock (UiLock) {
@@ -703,7 +703,8 @@ namespace Android.App
 				if (top == null)
 					return false;
 				var item = top.StandInMenu?.FindItem (itemId) ?? new Android.Views.StandInMenuItem (itemId, null);
-				var handled = top.OnOptionsItemSelected (item);
+				// As on Android: the activity first, then the shown fragments that have an options menu.
+				var handled = top.OnOptionsItemSelected (item) || top.StandInFragments.StandInOptionsItemSelected (item);
 				RunPendingLocked ();
 				return handled;
 			}

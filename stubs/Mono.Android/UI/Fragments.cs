@@ -1,7 +1,8 @@
 // Stand-in for AndroidX Fragment (androidx.fragment.app: Fragment, FragmentManager, FragmentTransaction,
 // DialogFragment, FragmentActivity): fragments are attached to their host, their views are created with
 // OnCreateView and put into the container view found by id, and their lifecycle follows the host's.
-// Transactions run when committed; the back stack undoes them.
+// Transactions run when committed; the back stack undoes them. Shown fragments with an options menu add their
+// items to the activity's menu and get the selected items the activity leaves unhandled.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -140,6 +141,19 @@ namespace AndroidX.Fragment.App
 		}
 
 		public virtual bool OnOptionsItemSelected (IMenuItem item) => false;
+
+		/// <summary>A shown fragment adds its items when it has an options menu, then its children add theirs.</summary>
+		internal bool StandInCreateOptionsMenu (IMenu menu, MenuInflater inflater)
+		{
+			if (StandInHidden)
+				return false;
+			if (StandInHasOptionsMenu)
+				OnCreateOptionsMenu (menu, inflater);
+			return (childManager?.StandInCreateOptionsMenu (menu, inflater) ?? false) | StandInHasOptionsMenu;
+		}
+
+		internal bool StandInOptionsItemSelected (IMenuItem item) =>
+			!StandInHidden && (StandInHasOptionsMenu && OnOptionsItemSelected (item) || (childManager?.StandInOptionsItemSelected (item) ?? false));
 
 		/// <summary>Moves the fragment toward the given level (see StandInLevel), running its lifecycle methods in order.</summary>
 		internal void StandInMoveTo (int target)
@@ -452,6 +466,23 @@ namespace AndroidX.Fragment.App
 			f.StandInMoveTo (StandInHostLevel);
 		}
 
+		internal bool StandInCreateOptionsMenu (IMenu menu, MenuInflater inflater)
+		{
+			var show = false;
+			foreach (var f in added.ToArray ())
+				show |= f.StandInCreateOptionsMenu (menu, inflater);
+			return show;
+		}
+
+		internal bool StandInOptionsItemSelected (IMenuItem item) => added.ToArray ().Any (f => f.StandInOptionsItemSelected (item));
+
+		/// <summary>As on Android, the host activity's menu is built again on the main thread's next turn.</summary>
+		internal void StandInInvalidateOptionsMenu ()
+		{
+			var activity = StandInHost as Android.App.Activity;
+			ActivityManagerStandIn.Post (() => activity?.InvalidateOptionsMenu ());
+		}
+
 		internal IEnumerable<Fragment> StandInAddedIn (int containerId) => added.Where (x => x.StandInContainerId == containerId).ToArray ();
 
 		/// <summary>Moves every added fragment to the level of the host.</summary>
@@ -599,6 +630,8 @@ namespace AndroidX.Fragment.App
 			}
 			foreach (var r in onCommit)
 				r.Run ();
+			if (ops.Any (o => o.Fragment.StandInHasOptionsMenu))
+				fm.StandInInvalidateOptionsMenu ();
 		}
 
 		/// <summary>Reverses the transaction (back stack pop).</summary>
@@ -615,6 +648,8 @@ namespace AndroidX.Fragment.App
 				case Op.Detach: manager.StandInDetach (f); break;
 				}
 			}
+			if (undo.Any (o => o.Fragment.StandInHasOptionsMenu))
+				manager.StandInInvalidateOptionsMenu ();
 			undo.Clear ();
 		}
 	}

@@ -574,7 +574,13 @@ namespace AndroidX.Fragment.App
 	{
 		public virtual bool HasOptionsMenu {
 			get => StandInHasOptionsMenu;
-			set => StandInHasOptionsMenu = value;
+			set {
+				if (StandInHasOptionsMenu == value)
+					return;
+				StandInHasOptionsMenu = value;
+				if (IsAdded && !IsHidden)
+					StandInManager.StandInInvalidateOptionsMenu ();
+			}
 		}
 	}
 }

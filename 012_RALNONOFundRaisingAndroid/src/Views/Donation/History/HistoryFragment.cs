@@ -34,6 +34,7 @@ public abstract class HistoryFragment<TViewModel, TResponse, TRecord, TCollectio
 	/// </summary>
 	public override View OnCreateView(LayoutInflater inflater, ViewGroup container, global::Android.OS.Bundle savedInstanceState) {
 		var view = base.OnCreateView(inflater, container, savedInstanceState);
+		HasOptionsMenu = true;
 		_listView = view.FindViewById<HistorySwipeListView>(Resource.Id.list);
 		ListViewLayoutManager = new LinearLayoutManager(Context);
 		_listView.SetLayoutManager(ListViewLayoutManager);

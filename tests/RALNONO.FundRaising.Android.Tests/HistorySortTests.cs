@@ -1,0 +1,82 @@
+using System;
+using System.Linq;
+using System.Text.Json.Nodes;
+using System.Threading.Tasks;
+using Android.App;
+using Android.Content;
+using Android.OS;
+using Android.Widget;
+using AndroidX.AppCompat.App;
+using MvvmCross;
+using MvvmCross.Platforms.Android.Presenters;
+using MvvmCross.Presenters;
+using RALNONO.FundRaising.Android.Views.Donation;
+using RALNONO.FundRaising.Android.Views.Donation.History;
+using RALNONO.FundRaising.Interfaces;
+using RALNONO.FundRaising.ViewModels;
+using Xunit;
+
+namespace RALNONO.FundRaising.Android.Tests
+{
+    /// <summary>The donation history's sort menu on the Donations screen, as the app joins it, against the servers' stand-in.</summary>
+    public class HistorySortTests : SignInHost
+    {
+        /// <summary>The home screen's part the Donations tab is shown in (a plain screen: the home activity would run the app's start).</summary>
+        public class Screen : AppCompatActivity
+        {
+            protected override void OnCreate(Bundle savedInstanceState)
+            {
+                base.OnCreate(savedInstanceState);
+                SetContentView(new FrameLayout(this) { Id = Resource.Id.home_container });
+            }
+        }
+
+        [Fact]
+        public async Task TheHistoryMenuSortsThePersonalDonationsByAmountAndByDonor()
+        {
+            // C1 signed in with event 1001 selected, and three donations to C1.
+            var store = Server.State.Store;
+            store.List("Registrations").Add(new JsonObject { ["EventId"] = "1001", ["ConstituentId"] = "C1", ["TeamId"] = null, ["PersonalGoal"] = 100 });
+            foreach (var (id, amount, donor) in new[] { ("D1", 75, "Ben"), ("D2", 40, "Cara"), ("D3", 60, "Abe") })
+                store.List("Donations").Add(new JsonObject
+                {
+                    ["DonationId"] = id, ["CorellationId"] = "corr-" + id, ["EventId"] = "1001", ["ConstituentId"] = "C1", ["Amount"] = amount,
+                    ["GiftDate"] = DateTime.Today.ToString("yyyy-MM-ddT00:00:00"), ["Anonymous"] = false, ["TeamGift"] = false, ["EventGift"] = false,
+                    ["PaymentType"] = 1, ["Donor"] = new JsonObject { ["FirstName"] = donor, ["LastNameBusiness"] = "Lee" },
+                });
+            store.List("Sessions").Add(new JsonObject
+            {
+                ["AccessToken"] = "A1", ["RefreshToken"] = "R1", ["ExpiresAt"] = DateTimeOffset.UtcNow.ToUnixTimeSeconds() + 3600,
+                ["ClientId"] = "YOUR_ANDROID_CLIENT_ID", ["ConstituentId"] = "C1", ["EventId"] = "1001",
+            });
+            var tokens = Mvx.IoCProvider.Resolve<ITokenCache>();
+            (tokens.Environment, tokens.Token, tokens.RefreshToken, tokens.Expiration) = (Server.Url, "A1", "R1", DateTime.Now.AddHours(1));
+            Mvx.IoCProvider.Resolve<ICurrentUser>().ConstituentId = "C1";
+            var selected = Mvx.IoCProvider.IoCConstruct<EventViewModel>();
+            selected.EventId = "1001";
+            await Done(Mvx.IoCProvider.Resolve<IEventCache>().SaveAsync(selected));
+
+            // The Donations tab with the app's presenter, as home shows it.
+            Mvx.IoCProvider.RegisterSingleton<IMvxViewPresenter>(Mvx.IoCProvider.Resolve<IMvxAndroidViewPresenter>());
+            var donations = Construct<DonationsViewModel>();
+            await Done(donations.Initialize());
+            var screen = (Screen)ActivityManagerStandIn.StartActivity(new Intent(ActivityManagerStandIn.Application, typeof(Screen)));
+            var fragment = new DonationsFragment { ViewModel = donations };
+            screen.SupportFragmentManager.BeginTransaction().Add(Resource.Id.home_container, fragment).Commit();
+            PersonalHistoriesViewModel Page() => fragment.ChildFragmentManager.Fragments.OfType<PersonalHistoryFragment>().SingleOrDefault()?.ViewModel;
+            string[] Donors() => Page().Summaries.Select(s => s.DonorName).ToArray();
+            await Until(() => Page()?.Summaries?.Count == 3);
+
+            var menu = ActivityManagerStandIn.DumpViewTree();
+            ActivityManagerStandIn.SelectMenuItem(Resource.Id.sort_by_amount);
+            var byAmount = Donors();
+            ActivityManagerStandIn.SelectMenuItem(Resource.Id.sort_by_name);
+            var byName = Donors();
+            screen.Finish();
+
+            Assert.Contains("item @id/sort_by_amount \"Sort by amount\"", menu);
+            Assert.Equal(new[] { "Abe Lee", "Ben Lee", "Cara Lee" }, byName);
+            Assert.Equal(new[] { "Cara Lee", "Abe Lee", "Ben Lee" }, byAmount);
+        }
+    }
+}

@@ -49,6 +49,8 @@ namespace RALNONO.FundRaising.Android.Tests
             var later = ActivityManagerStandIn.WaitForActivity(a => a.GetType() != host.LauncherActivityType);
 
             Assert.IsType<TabbedHomeActivity>(later);
+            // Home finds no event cached for C1, so it logs out and shows Login: waited for, so none of it runs into a later test.
+            Assert.IsType<LoginActivity>(ActivityManagerStandIn.WaitForActivity(a => a is LoginActivity));
         }
 
         public void Dispose()

@@ -45,22 +45,23 @@ namespace Xamarin.Essentials
         public bool TryGet(string key, out string value)
         {
             lock (_gate)
-                return Load().TryGetValue(key, out value);
+                return Load(FilePath).TryGetValue(key, out value);
         }
 
         public bool Contains(string key)
         {
             lock (_gate)
-                return Load().ContainsKey(key);
+                return Load(FilePath).ContainsKey(key);
         }
 
         public void Set(string key, string value)
         {
             lock (_gate)
             {
-                var values = Load();
+                var path = FilePath;
+                var values = Load(path);
                 values[key] = value;
-                Save(values);
+                Save(path, values);
             }
         }
 
@@ -68,10 +69,11 @@ namespace Xamarin.Essentials
         {
             lock (_gate)
             {
-                var values = Load();
+                var path = FilePath;
+                var values = Load(path);
                 var removed = values.Remove(key);
                 if (removed)
-                    Save(values);
+                    Save(path, values);
                 return removed;
             }
         }
@@ -79,20 +81,18 @@ namespace Xamarin.Essentials
         public void Clear()
         {
             lock (_gate)
-                Save(new Dictionary<string, string>());
+                Save(FilePath, new Dictionary<string, string>());
         }
 
-        Dictionary<string, string> Load()
+        Dictionary<string, string> Load(string path)
         {
-            var path = FilePath;
             if (!File.Exists(path))
                 return new Dictionary<string, string>();
             return JsonSerializer.Deserialize<Dictionary<string, string>>(File.ReadAllText(path)) ?? new Dictionary<string, string>();
         }
 
-        void Save(Dictionary<string, string> values)
+        void Save(string path, Dictionary<string, string> values)
         {
-            var path = FilePath;
             var temp = path + ".tmp";
             File.WriteAllText(temp, JsonSerializer.Serialize(values));
             if (_private && !OperatingSystem.IsWindows())

@@ -98,7 +98,11 @@ namespace Backend
 
         public ServerState State { get; }
 
-        public void Dispose() => _app.StopAsync().GetAwaiter().GetResult();
+        public void Dispose()
+        {
+            _app.StopAsync().GetAwaiter().GetResult();
+            ((IDisposable)_app).Dispose();
+        }
     }
 
     public static class Server

@@ -121,7 +121,7 @@ namespace RALNONO.FundRaising.Android.Tests
             BackToTheApp();
         }
 
-        public void Dispose()
+        public virtual void Dispose()
         {
             foreach (var dialog in DialogScreen.Open.ToList())
                 dialog.Dismiss();

@@ -1,5 +1,7 @@
 using System;
+using System.Diagnostics;
 using System.IO;
+using System.Threading;
 using Android.App;
 using Launcher;
 using MvvmCross;
@@ -26,6 +28,15 @@ namespace RALNONO.FundRaising.Android.Tests
         [Fact]
         public void FirstRunShowsLoginOrRegistrationWhoseLoginOpensLoginAndACachedLoginOpensHome()
         {
+            // The app checks its version in the background (first screen, Login, home): each check asks the server for the minimum version.
+            var versionChecks = 0;
+            using var requests = new ActivityListener
+            {
+                ShouldListenTo = source => source.Name == "System.Net.Http",
+                Sample = (ref ActivityCreationOptions<ActivityContext> _) => ActivitySamplingResult.AllData,
+                ActivityStopped = request => { if ($"{request.GetTagItem("url.full")}".Contains("/api/auth/getMinSupportedVersion")) Interlocked.Increment(ref versionChecks); },
+            };
+            ActivitySource.AddActivityListener(requests);
             var host = new AppHost(_output);
 
             // As the README's start: the servers' stand-in first, every base-URL setting pointed at it.
@@ -33,6 +44,8 @@ namespace RALNONO.FundRaising.Android.Tests
             var options = new LaunchOptions { DataFolder = _data };
             BackendProcess.PointSettingsAt(_server.Url, options);
             var first = host.Start(options);
+            // The first screen's check ends by marking the app as run and clearing what an earlier install stored: waited for, so it clears nothing stored below.
+            Until(() => Mvx.IoCProvider.Resolve<ILocalStorage>().GetBool(StorageKeysLocal.RanAlready));
 
             Assert.IsType<LoginOrRegistrationActivity>(first);
             Assert.NotEmpty(_server.State.Store.List("Sessions")); // the version check was answered with a token of its own
@@ -51,6 +64,16 @@ namespace RALNONO.FundRaising.Android.Tests
             Assert.IsType<TabbedHomeActivity>(later);
             // Home finds no event cached for C1, so it logs out and shows Login: waited for, so none of it runs into a later test.
             Assert.IsType<LoginActivity>(ActivityManagerStandIn.WaitForActivity(a => a is LoginActivity));
+            // Login checks the version again: the fourth check (first screen, Login, home, Login), waited for too.
+            Until(() => versionChecks == 4);
+        }
+
+        /// <summary>Runs the main looper until the condition holds; fails after 15 seconds.</summary>
+        private static void Until(Func<bool> condition)
+        {
+            for (var end = DateTime.UtcNow.AddSeconds(15); !condition() && DateTime.UtcNow < end;)
+                ActivityManagerStandIn.Idle(20);
+            Assert.True(condition());
         }
 
         public void Dispose()

@@ -1,5 +1,7 @@
 using System;
+using System.Collections.Concurrent;
 using System.Linq;
+using System.Reflection;
 using System.Text.Json.Nodes;
 using System.Threading.Tasks;
 using Android.App;
@@ -56,8 +58,12 @@ namespace RALNONO.FundRaising.Android.Tests
             selected.EventId = "1001";
             await Done(Mvx.IoCProvider.Resolve<IEventCache>().SaveAsync(selected));
 
-            // The Donations tab with the app's presenter, as home shows it.
+            // The Donations tab with the app's presenter, as home shows it; its two pages (personal, all teams) each save what they load to the
+            // history cache without awaiting it, so the cache notes those saves for the test to wait for.
             Mvx.IoCProvider.RegisterSingleton<IMvxViewPresenter>(Mvx.IoCProvider.Resolve<IMvxAndroidViewPresenter>());
+            var cache = DispatchProxy.Create<IHistoryCache, NotedSaves>();
+            ((NotedSaves)(object)cache).Cache = Mvx.IoCProvider.Resolve<IHistoryCache>();
+            Mvx.IoCProvider.RegisterSingleton(cache);
             var donations = Construct<DonationsViewModel>();
             await Done(donations.Initialize());
             var screen = (Screen)ActivityManagerStandIn.StartActivity(new Intent(ActivityManagerStandIn.Application, typeof(Screen)));
@@ -66,6 +72,8 @@ namespace RALNONO.FundRaising.Android.Tests
             PersonalHistoriesViewModel Page() => fragment.ChildFragmentManager.Fragments.OfType<PersonalHistoryFragment>().SingleOrDefault()?.ViewModel;
             string[] Donors() => Page().Summaries.Select(s => s.DonorName).ToArray();
             await Until(() => Page()?.Summaries?.Count == 3);
+            var saves = ((NotedSaves)(object)cache).Saves;
+            await Until(() => saves.Count == 2 && saves.All(save => save.IsCompleted));
 
             var menu = ActivityManagerStandIn.DumpViewTree();
             ActivityManagerStandIn.SelectMenuItem(Resource.Id.sort_by_amount);
@@ -77,6 +85,21 @@ namespace RALNONO.FundRaising.Android.Tests
             Assert.Contains("item @id/sort_by_amount \"Sort by amount\"", menu);
             Assert.Equal(new[] { "Abe Lee", "Ben Lee", "Cara Lee" }, byName);
             Assert.Equal(new[] { "Cara Lee", "Abe Lee", "Ben Lee" }, byAmount);
+        }
+
+        /// <summary>The app's history cache, noting each save made through it.</summary>
+        public class NotedSaves : DispatchProxy
+        {
+            public IHistoryCache Cache;
+            public readonly ConcurrentQueue<Task> Saves = new ConcurrentQueue<Task>();
+
+            protected override object Invoke(MethodInfo targetMethod, object[] args)
+            {
+                var answer = targetMethod.Invoke(Cache, args);
+                if (targetMethod.Name == nameof(IHistoryCache.SaveAsync))
+                    Saves.Enqueue((Task)answer);
+                return answer;
+            }
         }
     }
 }

@@ -62,7 +62,7 @@ namespace RALNONO.FundRaising.Tests
             Assert.DoesNotContain(Server.Received, r => r.Path == "/api/event/getpersonalrank");
         }
 
-        /// <summary>Opens the personal history on the selected event, as the screen does, and waits until it shows records.</summary>
+        /// <summary>Opens the personal history on the selected event, as the screen does, and waits until it shows records and has them in its cache.</summary>
         private async Task<PersonalHistoriesViewModel> ShowHistoryAsync()
         {
             var history = Ioc.IoCConstruct<PersonalHistoriesViewModel>();
@@ -72,6 +72,10 @@ namespace RALNONO.FundRaising.Tests
             history.PropertyChanged += (s, e) => { if (e.PropertyName == nameof(history.LastFetchEmpty) && ++raised == 2) shown.TrySetResult(); };
             history.SelectedEvent = await SelectEventAsync("T1");
             await shown.Task.WaitAsync(TimeSpan.FromSeconds(10));
+            // It then saves them to the history cache without awaiting that: a save outliving the test fails on its deleted data folder
+            // and alerts "Error fetching new donations" in a later test.
+            for (var i = 0; i < 200 && (await Ioc.Resolve<IHistoryCache>().FetchAsync<PersonalHistoryRecord>()).Count != history.Summaries.Count; i++)
+                await Task.Delay(50);
             return history;
         }
 

@@ -1,5 +1,4 @@
 using System;
-using System.Collections.ObjectModel;
 using System.Linq;
 using System.Text.Json.Nodes;
 using System.Threading.Tasks;
@@ -190,24 +189,6 @@ namespace RALNONO.FundRaising.Tests
 
             Assert.Equal(error, (await dialogs)[1].Message);
             Assert.Equal(400m, (decimal)Server.State.Store.Find("Registrations", r => (string)r["ConstituentId"] == "C1")["PersonalGoal"]);
-        }
-
-        /// <summary>Opens a history on the selected event, as its screen does, and waits until it shows the records and has them in its cache.</summary>
-        private static async Task<HistoriesViewModel<TResponse, TRecord, TRecords>> ShownAsync<TResponse, TRecord, TRecords>(
-            HistoriesViewModel<TResponse, TRecord, TRecords> history, EventViewModel selected)
-            where TResponse : Response, new() where TRecord : Models.Record, new() where TRecords : ObservableCollection<TRecord>, new()
-        {
-            var shown = new TaskCompletionSource();
-            var raised = 0;
-            // LastFetchEmpty is set once by the server call and once more when the records are shown.
-            history.PropertyChanged += (s, e) => { if (e.PropertyName == "LastFetchEmpty" && ++raised == 2) shown.TrySetResult(); };
-            history.SelectedEvent = selected;
-            await shown.Task.WaitAsync(TimeSpan.FromSeconds(10));
-            // It then saves them to the history cache without awaiting that: a save outliving the test fails on its deleted data folder
-            // and alerts "Error fetching new donations" in a later test.
-            for (var i = 0; i < 200 && (await Ioc.Resolve<IHistoryCache>().FetchAsync<TRecord>()).Count != history.Summaries.Count; i++)
-                await Task.Delay(50);
-            return history;
         }
 
         [Fact]

@@ -63,21 +63,8 @@ namespace RALNONO.FundRaising.Tests
         }
 
         /// <summary>Opens the personal history on the selected event, as the screen does, and waits until it shows records and has them in its cache.</summary>
-        private async Task<PersonalHistoriesViewModel> ShowHistoryAsync()
-        {
-            var history = Ioc.IoCConstruct<PersonalHistoriesViewModel>();
-            var shown = new TaskCompletionSource();
-            var raised = 0;
-            // LastFetchEmpty is set once by the server call and once more when the records are shown.
-            history.PropertyChanged += (s, e) => { if (e.PropertyName == nameof(history.LastFetchEmpty) && ++raised == 2) shown.TrySetResult(); };
-            history.SelectedEvent = await SelectEventAsync("T1");
-            await shown.Task.WaitAsync(TimeSpan.FromSeconds(10));
-            // It then saves them to the history cache without awaiting that: a save outliving the test fails on its deleted data folder
-            // and alerts "Error fetching new donations" in a later test.
-            for (var i = 0; i < 200 && (await Ioc.Resolve<IHistoryCache>().FetchAsync<PersonalHistoryRecord>()).Count != history.Summaries.Count; i++)
-                await Task.Delay(50);
-            return history;
-        }
+        private async Task<PersonalHistoriesViewModel> ShowHistoryAsync() =>
+            (PersonalHistoriesViewModel)await ShownAsync(Ioc.IoCConstruct<PersonalHistoriesViewModel>(), await SelectEventAsync("T1"));
 
         [Fact]
         public async Task HistoryShowsNewestFirstAndSortsByNameOrAmount()

@@ -24,9 +24,7 @@ namespace RALNONO.FundRaising.Android.Views.Donation.PersonalAndTeam
 		{
 			base.OnCreateOptionsMenu(menu, inflater);
 
-			// FindItem returns null if the base menu has no check item, and SetVisible would then
-			// throw.
-			menu.FindItem(Resource.Id.check).SetVisible(false);
+			menu.FindItem(Resource.Id.check)?.SetVisible(false);
 		}
 	}
 }

@@ -31,6 +31,8 @@ namespace RALNONO.FundRaising.Android.Controls
 			// With one page or none the strip is hidden, but the dots are still rebuilt.
 			if (totalPages <= 1)
 				this.Visibility = ViewStates.Gone;
+			else
+				this.Visibility = ViewStates.Visible;
 
 			RemoveAllViews();
 

@@ -57,7 +57,7 @@ namespace RALNONO.FundRaising.Android.Controls
             var left = Width > finalSize ? (Width - finalSize) / 2 : 0;
             var top = Height > finalSize ? (Height - finalSize) / 2 : 0;
 
-            var outerRect = new RectF(1 + left, 1 + top, finalSize - 1 - left, finalSize - 1 - top);
+            var outerRect = new RectF(1 + left, 1 + top, finalSize - 1 + left, finalSize - 1 + top);
             var backgroundPaint = new Paint
             {
                 StrokeWidth = 2,
@@ -74,7 +74,7 @@ namespace RALNONO.FundRaising.Android.Controls
             // offsets, so the inner rings sit off-centre from the outer arcs.
             finalSize -= 5;
 
-            var outRect = new RectF(6 + left, 6 + top, finalSize - /* Shadow */ (4 + 2) - left, finalSize - /* Shadow */ (4 + 2) - top);
+            var outRect = new RectF(6 + left, 6 + top, finalSize - /* Shadow */ (4 + 2) + left - 20, finalSize - /* Shadow */ (4 + 2) + top - 20);
             var paint = new Paint
             {
                 StrokeWidth = 4,
@@ -85,7 +85,7 @@ namespace RALNONO.FundRaising.Android.Controls
             // 90°.
             canvas.DrawArc(outRect, 300, 300, false, paint);
 
-            var rect = new RectF(8 + left, 8 + top, finalSize - 8 - left, finalSize - 8 - top);
+            var rect = new RectF(8 + left, 8 + top, finalSize - 8 + left - 20, finalSize - 8 + top - 20);
             paint = new Paint
             {
                 StrokeWidth = 16,

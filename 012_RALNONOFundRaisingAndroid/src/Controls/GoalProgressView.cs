@@ -469,8 +469,8 @@ namespace RALNONO.FundRaising.Android.Controls
         }
 
         /// <summary>
-        /// Raises the event, then sets the flag for one second. The delayed reset runs on a
-        /// thread-pool continuation, not on the UI thread.
+        /// Raises the event, then sets the flag for one second. The delayed reset is posted
+        /// back to the UI thread.
         /// </summary>
         protected virtual void OnRaisedAreaClicked()
         {
@@ -478,8 +478,11 @@ namespace RALNONO.FundRaising.Android.Controls
             _clickedRaised = true;
             Task.Delay(TimeSpan.FromSeconds(1)).ContinueWith(t1 =>
             {
-                _clickedRaised = false;
-                Invalidate();
+                Post(() =>
+                {
+                    _clickedRaised = false;
+                    Invalidate();
+                });
             });
 
             Invalidate();
@@ -491,8 +494,11 @@ namespace RALNONO.FundRaising.Android.Controls
             _clickedUpdateGoal = true;
             Task.Delay(TimeSpan.FromSeconds(1)).ContinueWith(t1 =>
             {
-                _clickedUpdateGoal = false;
-                Invalidate();
+                Post(() =>
+                {
+                    _clickedUpdateGoal = false;
+                    Invalidate();
+                });
             });
 
             Invalidate();

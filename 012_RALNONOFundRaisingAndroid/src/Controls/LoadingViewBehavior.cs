@@ -139,9 +139,10 @@ namespace RALNONO.FundRaising.Android.Controls
         {
             baseOnAttachedToWindow?.Invoke();
 
-            // Views are processed on every attach, and a context cached during detachment is
+            // Views are processed on the first attach only, and a context cached during detachment is
             // restored only after the flag is set, so it goes through to the binding context.
-            ProcessViews();
+            if (LoadingView == null)
+                ProcessViews();
             _isAttachedToWindow = true;
             if (_cachedDataContext != null && DataContext == null)
                 DataContext = _cachedDataContext;

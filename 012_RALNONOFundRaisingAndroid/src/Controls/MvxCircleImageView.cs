@@ -55,7 +55,7 @@ namespace RALNONO.FundRaising.Android.Controls
                 // The alpha is masked off, leaving six hex digits of RGB; for example, opaque
                 // white gives "#FFFFFF".
                 string strokeColorHex = "#" + string.Format("{0:X6}", (0xFFFFFF & strokeColor.ToArgb()));
-                transformation = new CircleTransformation(((int)strokeWidth).DpToPixels(), strokeColorHex);
+                transformation = new CircleTransformation(strokeWidth, strokeColorHex);
             }
             else
             {

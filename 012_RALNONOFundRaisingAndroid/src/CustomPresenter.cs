@@ -409,7 +409,7 @@ public class CustomPresenter : MvxAndroidViewPresenter
                 var topFragmentName = fragmentManager.GetBackStackEntryAt(0).Name;
                 fragmentToHide = fragmentManager.FindFragmentByTag(topFragmentName);
 
-                if (fragmentToHide.IsHidden)
+                if (fragmentToHide == null || fragmentToHide.IsHidden)
                     fragmentToHide = FindLastVisibleFragment(fragmentManager);
             }
         }

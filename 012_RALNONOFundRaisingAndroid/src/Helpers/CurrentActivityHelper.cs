@@ -46,7 +46,8 @@ namespace RALNONO.FundRaising.Android.Helpers
             {
                 // With the flag set, an activity already in front satisfies the wait without
                 // listening for events.
-                if (returnImmediatelyIfResumed && IsProperActivity(CrossCurrentActivity.Current.Activity))
+                var currentActivity = CrossCurrentActivity.Current.Activity;
+                if (returnImmediatelyIfResumed && currentActivity != null && IsProperActivity(currentActivity))
                 {
                     return true;
                 }

@@ -43,6 +43,7 @@ namespace RALNONO.FundRaising.Android.Helpers
 
                 // The handler is attached before the activity starts so the result is never
                 // missed, and detaches itself on the first result it receives.
+                this._intentResultSource.Result -= CheckScanResult;
                 this._intentResultSource.Result += CheckScanResult;
 
                 var misnapSettings = new JSONObject();

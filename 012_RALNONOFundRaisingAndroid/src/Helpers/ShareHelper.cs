@@ -33,16 +33,16 @@ namespace RALNONO.FundRaising.Android.Helpers
                     sendIntent.SetPackage(pkgName);
                 } else if (pkgName.Contains("twitter")) {
                     intent = CreateSendIntent(pkgName, match);
-                    intent.PutExtra("android.intent.extra.TEXT", "Twitter");
+                    intent.PutExtra("android.intent.extra.TEXT", Html.FromHtml(what));
                 } else if (pkgName.Contains("facebook")) {
                     intent = CreateSendIntent(pkgName, match);
-                    intent.PutExtra("android.intent.extra.TEXT", "Facebook");
+                    intent.PutExtra("android.intent.extra.TEXT", Html.FromHtml(what));
                 } else if (pkgName.Contains("mms")) {
                     intent = CreateSendIntent(pkgName, match);
-                    intent.PutExtra("android.intent.extra.TEXT", "SMS");
+                    intent.PutExtra("android.intent.extra.TEXT", Html.FromHtml(what));
                 } else if (pkgName.Contains("android.gm")) {
                     intent = CreateSendIntent(pkgName, match);
-                    intent.PutExtra("android.intent.extra.TEXT", Html.FromHtml("Gmail"));
+                    intent.PutExtra("android.intent.extra.TEXT", Html.FromHtml(what));
                     intent.PutExtra("android.intent.extra.SUBJECT", "subject");
                     intent.SetType("message/rfc822");
                 }

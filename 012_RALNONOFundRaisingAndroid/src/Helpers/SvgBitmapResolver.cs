@@ -61,9 +61,10 @@ namespace RALNONO.FundRaising.Android.Helpers
                     catch (Exception ex)
                     {
                         Console.WriteLine($"[SvgBitmapResolver] Error rendering SVG image: {ex.Message}");
-                        // On failure the bitmap is released but still returned in the result.
+                        // On failure the bitmap is released and the error is passed on to the loader.
                         bitmap?.Recycle();
                         bitmap?.Dispose();
+                        throw;
                     }
 
                     var decoded = new DecodedImage

@@ -64,9 +64,7 @@ namespace RALNONO.FundRaising.Android.Receivers
 						// missing handler for it ends up here.
 						var exception = new Exception("Braze uri is: " + uri, ex);
 						Analytics.TrackEvent("HandledException",new Dictionary<string,string> {{"InnerException",exception.ToString()}});
-					}
-					finally
-					{
+
 						// start new activity with extras from App Boy campaign
 						context.StartActivity(getStartActivityIntent(context, extras));
 					}

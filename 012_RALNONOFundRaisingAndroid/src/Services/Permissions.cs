@@ -50,7 +50,7 @@ namespace RALNONO.FundRaising.Android.Services
         { 
             var result = await base.RequestPermissionsAsync<T>();
 
-            if(typeof(T) == typeof(LocationAlways) || typeof(T) == typeof(LocationWhenInUse))
+            if(result == PermissionStatus.Granted && (typeof(T) == typeof(LocationAlways) || typeof(T) == typeof(LocationWhenInUse)))
             {
                 try
                 {
@@ -66,8 +66,8 @@ namespace RALNONO.FundRaising.Android.Services
                             // A cast result of null would throw inside AskToResolve, which is
                             // caught there and turned into false.
                             var resolvable = ex as ResolvableApiException;
-                            // Granted here depends only on the dialog result, not on the earlier
-                            // permission result.
+                            // Granted here depends on the dialog result; this is only reached
+                            // after a granted permission result.
                             var userSwitchedToQuickSettings = await AskToResolveLocationSettingsAsync(resolvable);
                             if(!userSwitchedToQuickSettings)
                                 return PermissionStatus.Denied;

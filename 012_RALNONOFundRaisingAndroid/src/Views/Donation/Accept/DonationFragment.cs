@@ -79,7 +79,7 @@ namespace RALNONO.FundRaising.Android.Views.Donation.Accept
 		/// </summary>
 		private void RemoveDonorEmailFieldIfNeeded()
 		{
-			if (ViewModel.PayBy.PaymentRequestType == PaymentRequestType.PayByRequest)
+			if (ViewModel.PayBy?.PaymentRequestType == PaymentRequestType.PayByRequest)
 			{
 				var emailEntryGroup = View?.FindViewById(Resource.Id.groupDonorEmailEntry);
 				// View can be null between layout passes and teardown, and the group may be absent

@@ -44,9 +44,8 @@ namespace RALNONO.FundRaising.Android.Views.Donation.Accept
 		public bool OnTouch(View v, MotionEvent e)
 		{
 			// A touch counts only on release and only inside the right drawable's width, measured
-			// from the field's right edge. If the field is not at the left edge of the screen,
-			// RawX and Right use different origins.
-			var eventTrigger = e.Action == MotionEventActions.Up && e.RawX >= (_numberEntry.Right - _numberEntry.GetCompoundDrawables()[2].Bounds.Width());
+			// from the field's right edge. Both X and Width are in the field's own coordinates.
+			var eventTrigger = e.Action == MotionEventActions.Up && e.GetX() >= (_numberEntry.Width - _numberEntry.GetCompoundDrawables()[2].Bounds.Width());
 			if (eventTrigger)
 			{
 				ViewModel.Scan.Command.Execute(null);

@@ -33,7 +33,7 @@ namespace RALNONO.FundRaising.Android.Views.Donation.Accept
 				case PaymentRequestType.PayByRequest:
 					// Pay-by-request collects an email address and corporate digital pay collects
 					// a phone number; any other type keeps the layout's input type.
-					feeEntry.InputType = InputTypes.TextVariationEmailAddress;
+					feeEntry.InputType = InputTypes.ClassText | InputTypes.TextVariationEmailAddress;
 					break;
 				case PaymentRequestType.CorporateDigitalPay:
 					feeEntry.InputType = InputTypes.ClassPhone;

@@ -55,15 +55,22 @@ namespace RALNONO.FundRaising.Android.Views
         }
 
         /// <summary>
-        /// Adds a listener for each entry every time this runs, so repeated calls add more
-        /// listeners to the same layouts.
+        /// Replaces the listener of each entry every time this runs, so each layout keeps one
+        /// listener.
         /// </summary>
         public void SetNextOrDoneOnVisibleItems()
         {
             // Setup visibility listener
-            this.ForEach((item) => 
-                item.Layout?.ViewTreeObserver?.AddOnGlobalLayoutListener(new VisibilityListener(item, this))
-                );
+            this.ForEach((item) =>
+            {
+                var observer = item.Layout?.ViewTreeObserver;
+                if (observer == null)
+                    return;
+                if (item.Listener != null)
+                    observer.RemoveOnGlobalLayoutListener(item.Listener);
+                item.Listener = new VisibilityListener(item, this);
+                observer.AddOnGlobalLayoutListener(item.Listener);
+            });
 
             // Setup the visible ones
             var visibles = this.Where(item => item.Layout?.Visibility == ViewStates.Visible).ToList();
@@ -129,8 +136,8 @@ namespace RALNONO.FundRaising.Android.Views
         {
             _entry = entry;
             _entries = entries;
-            // The stored visibility is set only here, so once it differs every layout pass redoes
-            // the chain.
+            // The stored visibility is set only here; each chain rebuild creates a new listener
+            // that records the current visibility.
             _entry.Visibility = entry.Layout.Visibility;
         }
 
@@ -148,6 +155,7 @@ namespace RALNONO.FundRaising.Android.Views
         public int Id { get; set; }
         public TextInputLayoutEx Layout { get; internal set; }
         public ViewStates Visibility { get; set; }
+        internal VisibilityListener Listener { get; set; }
 
         public Entry(int id)
         {

@@ -696,6 +696,11 @@ namespace Android.Views
 				globalLayoutListeners.Add (listener);
 		}
 
+		public void RemoveOnGlobalLayoutListener (IOnGlobalLayoutListener listener)
+		{
+			globalLayoutListeners.Remove (listener);
+		}
+
 		/// <summary>Calls the global layout listeners, as a layout pass does.</summary>
 		public void DispatchOnGlobalLayout ()
 		{

@@ -22,8 +22,8 @@ namespace RALNONO.FundRaising.Android.Views
 
             if (this.ShouldSetNextAndDoneOnEntries)
             {
-                // The handler is built once per fragment instance and reused when the view is
-                // created again, so it keeps the entries it captured first.
+                // The handler is built once per view and cleared when that view is destroyed,
+                // so it always captures the current view's entries.
                 if (NextDoneActionSetterHandler == null)
                     NextDoneActionSetterHandler = ViewHelper.CreateNextDoneActionOnEditText(view, DoneAction);
                 
@@ -40,6 +40,7 @@ namespace RALNONO.FundRaising.Android.Views
             base.OnDestroyView();
             // Unsubscribes after base teardown; this.View must still be non-null at that point.
             this.View.ViewTreeObserver.GlobalLayout -= NextDoneActionSetterHandler;
+            NextDoneActionSetterHandler = null;
         }
     }
 }

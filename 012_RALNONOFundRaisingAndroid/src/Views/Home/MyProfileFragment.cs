@@ -62,7 +62,7 @@ namespace RALNONO.FundRaising.Android.Views.Home
 			var viewPager = view.FindViewById<ViewPager>(Resource.Id.viewPager);
 			// The adapter starts with an empty page list. LoadTabsAsync fills in the tabs later.
 			viewPager.Adapter = new MvxCachingFragmentStatePagerAdapterEx(Plugin.CurrentActivity.CrossCurrentActivity.Current.Activity,
-				FragmentManager, new System.Collections.Generic.List<MvvmCross.Platforms.Android.Views.ViewPager.MvxViewPagerFragmentInfo>());
+				ChildFragmentManager, new System.Collections.Generic.List<MvvmCross.Platforms.Android.Views.ViewPager.MvxViewPagerFragmentInfo>());
 			// Up to three pages on each side of the current one are kept alive.
 			viewPager.OffscreenPageLimit = 3;
 
@@ -108,7 +108,7 @@ namespace RALNONO.FundRaising.Android.Views.Home
 			if (ViewModel.Page != null)
 			{
 				// After loading, the strip is moved to the page stored in the view model.
-				_tabLayout.GetTabAt(ViewModel.Page.SelectedInt)?.Select();
+				Activity?.RunOnUiThread(() => _tabLayout.GetTabAt(ViewModel.Page.SelectedInt)?.Select());
 			}
 		}
 

@@ -388,10 +388,11 @@ namespace RALNONO.FundRaising.Android.Views.Home
             // stays.
             if (Mvx.IoCProvider.Resolve<IMvxViewModelByNameLookup>().TryLookupByName(ViewModel.UrlParameter.TabToBeSelected + "ViewModel", out var tabType))
             {
-                // FindIndex returns -1 when no tab uses the resolved type. SelectTab would then
-                // fail in GetItem.
+                // FindIndex returns -1 when no tab uses the resolved type. The current tab then
+                // stays.
                 var index = ViewModel.Tabs.FindIndex(tab => tab.ViewModelType == tabType);
-                SelectTab(index);
+                if (index >= 0)
+                    SelectTab(index);
             }
         }
 

@@ -146,5 +146,12 @@ namespace RALNONO.FundRaising.Android.Views.Login
 			FindViewById(Resource.Id.layoutLoginOptions).Alpha = alpha;
 		}
 
+		protected override void OnDestroy()
+		{
+			_timer?.Dispose();
+			_timer = null;
+			base.OnDestroy();
+		}
+
 	}
 }

@@ -36,6 +36,13 @@ public class MyWebViewClient : WebViewClient
        static void StartActivity(Context context, IWebResourceRequest request, string action)
        {
               Intent intent = new(action, request.Url);
-              context.StartActivity(intent);
+              try
+              {
+                     context.StartActivity(intent);
+              }
+              catch (ActivityNotFoundException)
+              {
+                     // No installed app can handle this link; leave the page as it is.
+              }
        }
 }

@@ -26,6 +26,12 @@ namespace RALNONO.FundRaising.Android.Views.Registration
 			return view;
 		}
 
+		public override void OnDestroyView()
+		{
+			_handler.RemoveCallbacks(runnableCode);
+			base.OnDestroyView();
+		}
+
 		/// <remarks>
 		/// Xamarin does not show the selected card until the area is made visible. This kludge checks every second until
 		/// the fragment is visible, and then performs the logic to display the payment type.
@@ -37,11 +43,11 @@ namespace RALNONO.FundRaising.Android.Views.Registration
 			if (IsVisible)
 			{
 				ViewModel.ShowPaymentType();
-				_handler.RemoveCallbacks(KludgeShowPaymentTypeOnceVisible);
+				_handler.RemoveCallbacks(runnableCode);
 			}
 			else
 			{
-				_handler.PostDelayed(KludgeShowPaymentTypeOnceVisible, 1000);
+				_handler.PostDelayed(runnableCode, 1000);
 			}
 		}
 

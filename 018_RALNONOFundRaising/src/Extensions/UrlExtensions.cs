@@ -11,7 +11,7 @@ namespace RALNONO.FundRaising.Extensions
         {
             if (string.IsNullOrWhiteSpace(text)) return text;
             
-            return Regex.Replace(text, @"((http\://|https\://|ftp\://)|(www.))+(([a-zA-Z0-9\.-]+\.[a-zA-Z]{2,4})|([0-9]{1,3}\.[0-9]{1,3}\.[0-9]{1,3}\.[0-9]{1,3}))(/[a-zA-Z0-9%:/-_\?\'~]*)?",
+            return Regex.Replace(text, @"((http\://|https\://|ftp\://)|(www.))+(([a-zA-Z0-9\.-]+\.[a-zA-Z]{2,4})|([0-9]{1,3}\.[0-9]{1,3}\.[0-9]{1,3}\.[0-9]{1,3}))(/[a-zA-Z0-9%:/-_\?\'~\.\-]*)?",
             @"<a href=""$&"">$&</a>");
         }
     }

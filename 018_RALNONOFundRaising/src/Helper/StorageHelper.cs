@@ -117,6 +117,11 @@ namespace RALNONO.FundRaising.Helper
                 return null;
             }
 
+            if (obj is DateTime dateTime)
+            {
+                return dateTime;
+            }
+
             return ToDateTime(obj.ToString());
         }
     }

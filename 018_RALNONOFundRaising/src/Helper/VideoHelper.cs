@@ -32,7 +32,7 @@ namespace RALNONO.FundRaising.Helper
         public static async Task<string> ExtractYoutubeIdAsync(string url)
         {
             // see http://stackoverflow.com/questions/5830387/how-to-find-all-youtube-video-ids-in-a-string-using-a-regex
-            const string pattern = @"(?:youtube\.com\/(?:[^\/]+\/.+\/|(?:v|e(?:mbed)?)\/|.*[?&amp;]v=)|youtu\.be\/)([^""&amp;?\/ ]{11})";
+            const string pattern = @"(?:youtube\.com\/(?:[^\/]+\/.+\/|(?:v|e(?:mbed)?)\/|.*[?&]v=)|youtu\.be\/)([^""&?\/ ]{11})";
             var regEx = new Regex(pattern);
             // Group 1 holds the ID; with no match its Value is an empty string.
             var youTubeId = regEx.Match(url).Groups[1].Value;

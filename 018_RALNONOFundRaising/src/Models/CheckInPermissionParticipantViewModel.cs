@@ -24,8 +24,8 @@ namespace RALNONO.FundRaising.Models
                 if (_hasPermission == value) return;
                 _hasPermission = value;
                 RaisePropertyChanged(() => HasPermission);
-                // Runs fire-and-forget off the UI thread; a failure reverts the flag through this
-                // setter, which sends one more update.
+                // Runs fire-and-forget off the UI thread; a failure reverts the flag without
+                // sending another update.
                 Task.Run(UpdatePermissionChangeAsync);
             }
         }
@@ -51,7 +51,8 @@ namespace RALNONO.FundRaising.Models
             if (!response.Success())
             {
                 // Reverts the toggle so the UI matches the server again.
-                HasPermission = !HasPermission;
+                _hasPermission = !_hasPermission;
+                RaisePropertyChanged(() => HasPermission);
                 await AlertAsync("Error, while updating the permission", "Error");
             }
         }

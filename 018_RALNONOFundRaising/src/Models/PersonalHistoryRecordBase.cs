@@ -54,6 +54,7 @@ namespace RALNONO.FundRaising.Models
 
         public void SetShared()
         {
+            _shared = Enums.Shared.Dont;
             UpdateHistoryCache();
         }
 

@@ -74,7 +74,7 @@ namespace RALNONO.FundRaising.Services
             {
                 hasPermission = await Permissions.HandlePermissionAsync<Xamarin.Essentials.Permissions.LocationWhenInUse>(false);
             }
-            return hasPermission;
+            return hasPermission || permissionStatus == Xamarin.Essentials.PermissionStatus.Granted;
         }
 
         public abstract Task<bool> IsRegisteredForPushAsync();

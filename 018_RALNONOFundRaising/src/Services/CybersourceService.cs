@@ -216,7 +216,7 @@ namespace RALNONO.FundRaising.Services
 
                 { "locale", "en"},
                 { "transaction_type", "create_payment_token"},
-                { "amount", amount.ToString()},
+                { "amount", amount.ToString(System.Globalization.CultureInfo.InvariantCulture)},
                 { "currency", "USD"},
                 { "payment_method", "card"},
                 { "bill_to_forename", ValueOrDefault(donor.FirstName, "None").StripCharacters()},

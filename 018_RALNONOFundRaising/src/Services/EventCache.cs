@@ -102,8 +102,7 @@ namespace RALNONO.FundRaising.Services
         }
 
         /// <summary>
-        /// needToRegister is not used by the filter; only events with NeedsToRegister false are
-        /// ever returned.
+        /// Only events whose NeedsToRegister matches needToRegister are returned.
         /// </summary>
         public async Task<List<Event>> FetchEventsAsync(EventType eventType, bool needToRegister = false)
         {
@@ -112,7 +111,7 @@ namespace RALNONO.FundRaising.Services
             {
                 var guid = TraceBegin("", nameof(FetchEventsAsync));
                 SQLiteAsyncConnection connection = await GetConnectionAsync();
-                var events = await AttemptAndRetry(() => connection.GetAllWithChildrenAsync<Event>(e => e.EventType == eventType && !e.NeedsToRegister), 10);
+                var events = await AttemptAndRetry(() => connection.GetAllWithChildrenAsync<Event>(e => e.EventType == eventType && e.NeedsToRegister == needToRegister), 10);
                 TraceEnd(guid, "", nameof(FetchEventsAsync));
                 return events;
             }

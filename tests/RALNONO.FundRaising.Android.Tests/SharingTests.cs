@@ -97,7 +97,7 @@ namespace RALNONO.FundRaising.Android.Tests
 
             var view = Assert.Single(_activity.Started);
             Assert.Equal(Intent.ActionView, view.Action);
-            Assert.Equal("https://www.linkedin.com/shareArticle?mini=true&url=https://example.org/p/42&title=My+page&summary=Your+gift+%26+support",
+            Assert.Equal("https://www.linkedin.com/shareArticle?mini=true&url=https%3A%2F%2Fexample.org%2Fp%2F42&title=My+page&summary=Your+gift+%26+support",
                 view.Data.ToString());
             Assert.Equal(new[] { AppboyEvent.ShareViaLinkedIn }, LoggedEvents);
         }

@@ -38,8 +38,8 @@ namespace RALNONO.FundRaising.Utilities
         }
 
         /// <summary>
-        /// Not synchronised. The timer callback runs on a thread-pool thread and reads and writes
-        /// once, due, last and timer alongside OnNext.
+        /// The timer callback runs on a thread-pool thread and reads and writes once, due, last
+        /// and timer alongside OnNext, so both hold the gate lock while doing so.
         /// </summary>
         private sealed class ThrottleFirstAndLastObserver : IDisposable, IObserver<T>
         {
@@ -64,6 +64,8 @@ namespace RALNONO.FundRaising.Utilities
             T last;
 
             Timer timer;
+
+            readonly object gate = new object();
 
             internal ThrottleFirstAndLastObserver(IObserver<T> downstream, IScheduler timeSource, TimeSpan timespan)
             {
@@ -108,41 +110,44 @@ namespace RALNONO.FundRaising.Utilities
             {
                 // Time is read from the scheduler, but the delay itself runs on a real task timer.
                 // A virtual-time scheduler therefore will not drive the trailing emission.
-                var now = timeSource.Now.ToUnixTimeMilliseconds();
+                lock (gate)
+                {
+                    var now = timeSource.Now.ToUnixTimeMilliseconds();
 
-                if (!once)
-                {
-                    once = true;
-                    due = now + timespan.TotalMilliseconds;
-                    downstream.OnNext(value);
-                }
-                else
-                {
-                    // A value passes straight through only when the window has ended and no
-                    // trailing emission is pending. Otherwise it replaces the value held for the
-                    // timer.
-                    if (now >= due && timer == null)
+                    if (!once)
                     {
+                        once = true;
                         due = now + timespan.TotalMilliseconds;
                         downstream.OnNext(value);
                     }
                     else
                     {
-                        last = value;
-                        if (timer == null)
+                        // A value passes straight through only when the window has ended and no
+                        // trailing emission is pending. Otherwise it replaces the value held for the
+                        // timer.
+                        if (now >= due && timer == null)
                         {
-                            // Only one timer runs at a time, firing when the current window ends.
-                            // With a 500 ms window and a value 200 ms into it, the delay is 300
-                            // ms.
-                            timer = new Timer(
-                                (State) =>
-                                {
-                                    TimerCopleted();
-                                },
-                                null,
-                                (int)(due - now),
-                                0,
-                                true);
+                            due = now + timespan.TotalMilliseconds;
+                            downstream.OnNext(value);
+                        }
+                        else
+                        {
+                            last = value;
+                            if (timer == null)
+                            {
+                                // Only one timer runs at a time, firing when the current window ends.
+                                // With a 500 ms window and a value 200 ms into it, the delay is 300
+                                // ms.
+                                timer = new Timer(
+                                    (State) =>
+                                    {
+                                        TimerCopleted();
+                                    },
+                                    null,
+                                    (int)(due - now),
+                                    0,
+                                    true);
+                            }
                         }
                     }
                 }
@@ -154,13 +159,16 @@ namespace RALNONO.FundRaising.Utilities
             /// </summary>
             void TimerCopleted()
             {
-                var now = timeSource.Now.ToUnixTimeMilliseconds();
+                lock (gate)
+                {
+                    var now = timeSource.Now.ToUnixTimeMilliseconds();
 
-                due = now + timespan.TotalMilliseconds;
+                    due = now + timespan.TotalMilliseconds;
 
-                downstream.OnNext(last);
-                timer?.Dispose();
-                timer = null;
+                    downstream.OnNext(last);
+                    timer?.Dispose();
+                    timer = null;
+                }
             }
         }
     }

@@ -64,13 +64,6 @@ namespace RALNONO.FundRaising.Tests
                 (session["ConstituentId"], session["EventId"]) = (constituentId, "1001");
         }
 
-        private static async Task Until(Func<bool> done)
-        {
-            for (var i = 0; i < 100 && !done(); i++)
-                await Task.Delay(50);
-            Assert.True(done());
-        }
-
         /// <summary>The search screen's rows for <paramref name="text"/>, with the details each row loads.</summary>
         private async Task<List<TRecord>> SearchAsync<TScreen, TRecord>(string text)
             where TScreen : CheckInBaseViewModel<TRecord> where TRecord : ParticipantViewModelBase, new()

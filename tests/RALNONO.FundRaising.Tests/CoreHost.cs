@@ -12,6 +12,7 @@ using MvvmCross.Plugin.Messenger;
 using RALNONO.FundRaising.Interfaces;
 using RALNONO.FundRaising.Services;
 using RALNONO.FundRaising.ViewModels;
+using Xunit;
 
 namespace RALNONO.FundRaising.Tests
 {
@@ -61,6 +62,13 @@ namespace RALNONO.FundRaising.Tests
             for (var i = 0; i < 200 && (await Ioc.Resolve<IHistoryCache>().FetchAsync<TRecord>()).Count != history.Summaries.Count; i++)
                 await Task.Delay(50);
             return history;
+        }
+
+        protected static async Task Until(Func<bool> done)
+        {
+            for (var i = 0; i < 100 && !done(); i++)
+                await Task.Delay(50);
+            Assert.True(done());
         }
     }
 

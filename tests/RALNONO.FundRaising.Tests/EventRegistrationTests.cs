@@ -154,6 +154,7 @@ namespace RALNONO.FundRaising.Tests
             Assert.Equal(new[] { "Address", "City", "State", "Zip" }.Select(f => f + ": Please fill in"), contact.ValidationErrors.Select(e => e.Message));
 
             contact.Address.CurrentTextHint = "265 Park Ave W, Atl";
+            await Until(() => contact.Address.Suggestions?.Count > 0);
             await contact.Address.SetPredictionAsync(Assert.Single(contact.Address.Suggestions));
 
             Assert.Equal(("265 Park Ave W", "Atlanta", "GA", "30303"), (contact.Address.Entry, contact.City.Entry, contact.State.Entry, contact.Zip.Entry));

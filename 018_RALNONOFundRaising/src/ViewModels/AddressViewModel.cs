@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
@@ -113,19 +114,34 @@ namespace RALNONO.FundRaising.ViewModels
                         return;
                     }
 
-                    // This blocks the setter until autocomplete returns, so each keystroke waits
-                    // on the places lookup, and any failure is thrown here.
-                    IEnumerable<Prediction> predictions = Task.Run(() => _geolocationHelper.GetAutoCompleteListAsync(_currentTextHint)).Result;
-                    if (predictions != null && predictions.Any())
-                    {
-                        var list = CreatePredictionHolderList(predictions);
-                        Suggestions = new ObservableCollection<PredictionHolder>(list);
-                    }
-                    else
-                    {
-                        SetSuggestionsEmpty();
-                    }
+                    // Autocomplete runs without blocking the setter; suggestions fill when it returns.
+                    _ = LoadSuggestionsAsync(_currentTextHint);
                 }
+            }
+        }
+
+        private async Task LoadSuggestionsAsync(string hint)
+        {
+            IEnumerable<Prediction> predictions;
+            try
+            {
+                predictions = await _geolocationHelper.GetAutoCompleteListAsync(hint);
+            }
+            catch (Exception ex)
+            {
+                Log.LogWarning(ex, "Autocomplete lookup failed");
+                predictions = null;
+            }
+            if (hint != _currentTextHint)
+                return;
+            if (predictions != null && predictions.Any())
+            {
+                var list = CreatePredictionHolderList(predictions);
+                Suggestions = new ObservableCollection<PredictionHolder>(list);
+            }
+            else
+            {
+                SetSuggestionsEmpty();
             }
         }
 

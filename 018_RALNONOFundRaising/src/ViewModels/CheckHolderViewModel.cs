@@ -63,6 +63,9 @@ namespace RALNONO.FundRaising.ViewModels
             // Clears the current data object in place rather than replacing it, so anything bound
             // to DataColor keeps the same instance.
             DataColor.Clear();
+
+            RaisePropertyChanged(() => ScanLabel);
+            RaisePropertyChanged(() => TintColor);
         }
     }
 }

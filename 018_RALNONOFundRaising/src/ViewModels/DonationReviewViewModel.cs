@@ -264,7 +264,7 @@ namespace RALNONO.FundRaising.ViewModels
 
         public override async Task HandleSubmitSuccessAsync()
         {
-            await ShowDonationSuccessAsnyc();
+            await ShowSuccessAsync();
         }
 
         public abstract string TrackingLabel { get; }

@@ -148,9 +148,8 @@ namespace RALNONO.FundRaising.ViewModels
         public override void PrefillDonation(string value, int amountEntry)
         {
             Amount.Entry = amountEntry;
-            // Amount.Entry uses amountEntry, while the base call always gets 30 no matter what
-            // amountEntry is.
-            base.PrefillDonation(value, 30);
+            // Amount.Entry and the base call both use amountEntry.
+            base.PrefillDonation(value, amountEntry);
         }
 
         public override bool IsRegistrationFee => false;

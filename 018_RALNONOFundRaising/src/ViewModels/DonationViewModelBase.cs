@@ -294,7 +294,10 @@ namespace RALNONO.FundRaising.ViewModels
             SelectedDonor.Selected = DonorType.Individual;
             SelectedDonor.Donor.FirstName.ClearEntry();
             SelectedDonor.Donor.LastName.ClearEntry();
-            SelectedDonor.Donor.Email.EntryOptional = true;
+            if (PaymentTypeParameter.PaymentRequestType != PaymentRequestType.Email)
+            {
+                SelectedDonor.Donor.Email.EntryOptional = true;
+            }
 
             // Syncs the amount's donor type with the Individual default without waiting for a
             // selection event.

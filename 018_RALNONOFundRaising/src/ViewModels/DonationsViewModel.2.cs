@@ -29,10 +29,10 @@ namespace RALNONO.FundRaising.ViewModels
         }
 
         /// <summary>
-        /// First throws when no tab matches the selected option, so the null-conditional only
+        /// Null when no tab matches the selected option; the null-conditional also
         /// covers a matching tab that has null Histories.
         /// </summary>
-        public IHistories Histories => Tabs.First(tab => tab.Option == HistoryOption.Selected) ?.Histories;
+        public IHistories Histories => Tabs.FirstOrDefault(tab => tab.Option == HistoryOption.Selected) ?.Histories;
 
         public string NoDataTitle => "What are you waiting for?\nStart Fundraising!";
 
@@ -63,7 +63,7 @@ namespace RALNONO.FundRaising.ViewModels
                 {
                     Refreshing = true;
                     //You need the code to return a task so your await can finish.
-                    await Task.Run(async () => await Histories.FetchAsync(true));
+                    await Task.Run(async () => { var histories = Histories; if (histories != null) await histories.FetchAsync(true); });
                 }
                 finally
                 {

@@ -228,6 +228,8 @@ namespace RALNONO.FundRaising.ViewModels
                 return;
             }
 
+            IsLoading = true;
+
             try
             {
                 await FetchAsync(true);

@@ -25,6 +25,10 @@ namespace RALNONO.FundRaising.ViewModels.ParameterTypes
             // parsing would fail here.
             foreach (var key in query)
             {
+                if (key == null)
+                {
+                    continue;
+                }
                 var strKey = key.ToString();
                 // Get joins repeated values of one key with commas, for example "a=1&a=2" gives
                 // "1,2".

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.Threading.Tasks;
 using Refit;
@@ -39,7 +40,7 @@ namespace RALNONO.FundRaising.ViewModels
         protected override async Task<ApiResponse<TResponse>> FetchFunctionAsync()
         {
             // Server expects MM/dd/yyyy; run on 2024-03-15 this gives "03/15/2023".
-            var oneYearAgo = DateTime.Now.AddYears(-1).ToString("MM/dd/yyyy");
+            var oneYearAgo = DateTime.Now.AddYears(-1).ToString("MM/dd/yyyy", CultureInfo.InvariantCulture);
             return await GatewayApi.GetHistoryAsync<TResponse>(RequestHelper.GetSubmitRequest(), TeamGift, oneYearAgo);
         }
 

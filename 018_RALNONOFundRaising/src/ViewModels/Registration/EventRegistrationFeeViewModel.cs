@@ -246,9 +246,10 @@ namespace RALNONO.FundRaising.ViewModels.Registration
         {
             if (PaymentRequired)
             {
-                // Filled only once so repeated fee changes do not add duplicates.
-                if (!ChildValidations.Any())
+                // Refilled only when the donation is missing so repeated fee changes do not add duplicates.
+                if (!ChildValidations.Contains(DonationViewModel))
                 {
+                    ChildValidations.Clear();
                     ChildValidations.Add(DonationViewModel);
                     ChildValidations.Add(DiscountCode);
                 }

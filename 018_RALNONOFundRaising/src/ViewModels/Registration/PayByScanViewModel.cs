@@ -41,7 +41,13 @@ namespace RALNONO.FundRaising.ViewModels.Registration
             // Awaiting the task and then passing it on lets the handler read IsCanceled as well as
             // the result.
             Task<ApiResponse<TResponse>> taskSubmit = scan.ScanAsync(model, SubmissionFailedTitle);
-            await taskSubmit;
+            try
+            {
+                await taskSubmit;
+            }
+            catch (OperationCanceledException) when (taskSubmit.IsCanceled)
+            {
+            }
             return HandleSubmitScanResult(taskSubmit);
         }
 

@@ -45,12 +45,15 @@ namespace RALNONO.FundRaising.ViewModels.Registration
                 StartLoading();
                 PreValidate(what);
                 var success= await ValidateAsync(what);
-                EndLoading();
                 return success;
             }
             catch (TaskCanceledException)
             {
                 return false;
+            }
+            finally
+            {
+                EndLoading();
             }
         }
 

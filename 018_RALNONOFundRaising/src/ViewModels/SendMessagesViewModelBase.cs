@@ -48,6 +48,8 @@ namespace RALNONO.FundRaising.ViewModels
             {
                 Messages.Add(messageType.Create(SelectedEvent));
             }
+
+            RaisePropertyChanged(() => Messages);
         }
 
         /// <summary>

@@ -177,10 +177,12 @@ namespace RALNONO.FundRaising.ViewModels
 			{
 				try
 				{
+					// Tab navigation uses up UrlParameter, so the primer reads the one the screen opened with.
+					var urlParameter = UrlParameter;
 					await ShowProperViewAsync();
 
 					// Geofencing is configured only when the permission primer was shown.
-					if (await HandleLocationPrimerAsync())
+					if (await HandleLocationPrimerAsync(urlParameter))
 						await ConfigureGeofencingAsync();
 				}
 				catch (Exception e)
@@ -403,13 +405,13 @@ namespace RALNONO.FundRaising.ViewModels
 				_appBoy.LogHomeScreenViewed();
 		}
 
-		public async Task<bool> HandleLocationPrimerAsync()
+		public async Task<bool> HandleLocationPrimerAsync(UrlParameter urlParameter)
 		{
 			bool isShown = false;
 			
-			if (UrlParameter != null)
+			if (urlParameter != null)
 			{
-				if (UrlParameter.UrlParameterDictionary.TryGetValue("askLocationPermission", out var boolResult))
+				if (urlParameter.UrlParameterDictionary.TryGetValue("askLocationPermission", out var boolResult))
 				{
 					// Convert.ToBoolean throws if the value is not a valid boolean; that failure
 					// reaches the catch in ViewPostCreated.

@@ -381,7 +381,7 @@ namespace RALNONO.FundRaising.Android.Views.Home
         {
             ViewModel.UrlParameter = PrepareUrlParameter(url);
             // The returned task is not awaited, so tab selection below runs straight away.
-            ViewModel.HandleLocationPrimerAsync();
+            ViewModel.HandleLocationPrimerAsync(ViewModel.UrlParameter);
 
             // The tab name from the URL is looked up by adding "ViewModel" to it. For example,
             // "MyCause" resolves to MyCauseViewModel. If no view model matches, the current tab

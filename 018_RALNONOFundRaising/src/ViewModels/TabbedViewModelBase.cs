@@ -56,12 +56,12 @@ namespace RALNONO.FundRaising.ViewModels
 		{
 			// Each call replaces the token source without cancelling the previous one; use
 			// CancelShowTabs to stop an earlier run.
-			_ctsShowTabs = new CancellationTokenSource();
+			var cts = _ctsShowTabs = new CancellationTokenSource();
 			foreach (var tab in Tabs)
 			{
 				var host = Mvx.IoCProvider.IoCConstruct(tab.HostViewModelType) as IHost;
 
-				var ct = _ctsShowTabs.Token;
+				var ct = cts.Token;
 
 				if (urlParameter != null)
 				{

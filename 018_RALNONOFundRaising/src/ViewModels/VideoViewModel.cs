@@ -215,14 +215,15 @@ namespace RALNONO.FundRaising.ViewModels
 		{
 			var result = await PromptAsync (message, title, OK, Cancel, prompt, inputType);
 			if (result.Ok) {
-				// The loading indicator started here is ended inside SaveYouTubeIdAsync only; on
-				// the non-YouTube path it stays up through the confirmation and save.
+				// The loading indicator started here is ended inside SaveYouTubeIdAsync on the
+				// YouTube path, and before the confirmation on the non-YouTube path.
 				StartLoading ("Validating Url");
 				var url = result.Text;
 				var id = await VideoHelper.ExtractYoutubeIdAsync (url);
 				if (!id.IsNullOrEmpty ()) {
 					await SaveYouTubeIdAsync (id);
 				} else {
+					EndLoading ();
 					// A link with no YouTube ID is saved as typed, only after confirmation.
 					var dontskip = await RaiseInvalidYoutubeUrlAsync (url);
 

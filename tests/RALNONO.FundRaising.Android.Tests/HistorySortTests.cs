@@ -9,6 +9,7 @@ using Android.Content;
 using Android.OS;
 using Android.Widget;
 using AndroidX.AppCompat.App;
+using AndroidX.ViewPager.Widget;
 using MvvmCross;
 using MvvmCross.Commands;
 using MvvmCross.Platforms.Android.Presenters;
@@ -16,6 +17,7 @@ using MvvmCross.Presenters;
 using RALNONO.FundRaising.Android.Views.Donation;
 using RALNONO.FundRaising.Android.Views.Donation.History;
 using RALNONO.FundRaising.Android.Views.Donation.PersonalAndTeam;
+using RALNONO.FundRaising.Android.Views.Home;
 using RALNONO.FundRaising.Interfaces;
 using RALNONO.FundRaising.ViewModels;
 using Xunit;
@@ -96,6 +98,39 @@ namespace RALNONO.FundRaising.Android.Tests
 
             Assert.True(Members().HasOptionsMenu);
             Assert.Contains("@id/view_pager", shown);
+        }
+
+        [Fact]
+        public async Task WithNoEventSelectedTheDonationsTabHasNoHistoriesAndRefreshesQuietly()
+        {
+            var donations = Construct<DonationsViewModel>();
+
+            Assert.Null(donations.Histories);
+            await donations.RefreshAsync();
+        }
+
+        [Fact]
+        public async Task MyProfileShowsItsPageAgainWhenItsTabComesBack()
+        {
+            await SignInWithEventAsync();
+            Mvx.IoCProvider.RegisterSingleton<IMvxViewPresenter>(Mvx.IoCProvider.Resolve<IMvxAndroidViewPresenter>());
+            var profile = Construct<MyProfileViewModel>();
+            await Done(profile.Initialize());
+            var screen = (Screen)ActivityManagerStandIn.StartActivity(new Intent(ActivityManagerStandIn.Application, typeof(Screen)));
+            var fragment = new MyProfileFragment { ViewModel = profile };
+            screen.SupportFragmentManager.BeginTransaction().Add(Resource.Id.home_container, fragment).Commit();
+            await Until(() => ActivityManagerStandIn.DumpViewTree().Contains("Edit page"));
+
+            // Another home tab and back: home detaches the cached fragment and attaches it again, and its pager loads its pages anew.
+            screen.SupportFragmentManager.BeginTransaction().Detach(fragment).CommitNow();
+            screen.SupportFragmentManager.BeginTransaction().Attach(fragment).CommitNow();
+            await Until(() => fragment.View.FindViewById<ViewPager>(Resource.Id.viewPager).Adapter.Count == 1);
+            ActivityManagerStandIn.RunPending();
+            var shown = ActivityManagerStandIn.DumpViewTree();
+            screen.Finish();
+
+            Assert.Contains("Edit page", shown);
+            Assert.IsType<PersonalPageFragment>(Assert.Single(fragment.ChildFragmentManager.Fragments));
         }
 
         /// <summary>C1 signed in, with event 1001 selected.</summary>

@@ -11,6 +11,7 @@ using RALNONO.FundRaising.Enums;
 using RALNONO.FundRaising.Models;
 using RALNONO.FundRaising.Presentation;
 using RALNONO.FundRaising.ViewModels;
+using RALNONO.FundRaising.ViewModels.ParameterTypes;
 using Xunit;
 
 namespace RALNONO.FundRaising.Android.Tests
@@ -49,6 +50,12 @@ namespace RALNONO.FundRaising.Android.Tests
             var send = (Intent)Assert.Single(_screen.Started).GetParcelableExtra(Intent.ExtraIntent);
             Assert.Equal("Team Join me https://example.org/t/1", send.GetStringExtra(Intent.ExtraText));
             Assert.Equal(new[] { AppboyEvent.ShareViaNativeShare }, LoggedEvents);
+        }
+
+        [Fact]
+        public void ADeepLinkWithABareFlagStillSelectsItsTab()
+        {
+            Assert.Equal("Home", UrlParameter.Create("select=Home&flag").TabToBeSelected);
         }
 
         private class Finished : MvxViewModel, INextTab

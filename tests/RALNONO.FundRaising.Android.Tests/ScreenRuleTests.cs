@@ -2,11 +2,15 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Globalization;
+using System.IO;
 using Android.App;
+using Android.Content.Res;
+using Android.Graphics;
 using Android.Views;
 using Android.Widget;
 using MvvmCross.Binding.BindingContext;
 using MvvmCross.Converters;
+using RALNONO.FundRaising.Android.Controls;
 using RALNONO.FundRaising.Android.Converters;
 using RALNONO.FundRaising.Android.Extensions;
 using RALNONO.FundRaising.Android.Views.Donation.Accept;
@@ -82,6 +86,18 @@ namespace RALNONO.FundRaising.Android.Tests
             form.GetAllChildTextInputLayouts(ref found);
 
             Assert.Equal(new[] { name, email }, found);
+        }
+
+        [Fact]
+        public void TheCarouselDotsShowAgainWhenAOnePageCarouselGetsThreePages()
+        {
+            ResourceTables.ResourceFolder = Path.Combine(AppContext.BaseDirectory, "Resources");
+            var carousel = new Carousel(new Activity(), null);
+
+            carousel.Initialize(0, 1, Color.White);
+            carousel.Initialize(0, 3, Color.White);
+
+            Assert.Equal((ViewStates.Visible, 3), (carousel.Visibility, carousel.ChildCount));
         }
 
         private class Owner : IMvxBindingContextOwner

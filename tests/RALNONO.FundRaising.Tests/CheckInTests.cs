@@ -132,6 +132,22 @@ namespace RALNONO.FundRaising.Tests
         }
 
         [Fact]
+        public async Task AGrantTheServerRefusesIsUndoneOnceWithOneAlert()
+        {
+            await SignInAsync("1000001");
+            var pat = Assert.Single(await SearchAsync<CheckInPermissionsViewModel, CheckInPermissionParticipantViewModel>("Pat"));
+            await SignInAsync("1000003");
+
+            pat.HasPermission = true;
+            await Until(() => _dialogs.Contains("Error, while updating the permission"));
+            await Task.Delay(100);
+
+            Assert.Single(_dialogs.ToArray(), d => d == "Error, while updating the permission");
+            Assert.False(pat.HasPermission);
+            Assert.Null(RegistrationOf("1000002")["CanCheckIn"]);
+        }
+
+        [Fact]
         public async Task ACheckInByOneWithoutTheRightIsRefusedAndNothingIsStored()
         {
             await SignInAsync("1000003");

@@ -1,3 +1,4 @@
+using System.Globalization;
 using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
@@ -28,11 +29,11 @@ namespace RALNONO.FundRaising.Tests
                 + (token == null ? "" : $"<input id=\"payment_token\" value=\"{token}\"/>")
                 + (message == null ? "" : $"<input id=\"message\" value=\"{message}\"/>") + "</form>", "text/html");
 
-        private Task<ApiResponse<TokenizedResponse>> TokenizeAsync()
+        private Task<ApiResponse<TokenizedResponse>> TokenizeAsync(decimal amount = 25m)
         {
             var donation = Ioc.IoCConstruct<DonationSubmitRequest>();
             donation.SecureCardInfo = new SecureCardInfo("4111111111111111", "123", 7, 29, "30301", null);
-            donation.Payment.Amount = 25m;
+            donation.Payment.Amount = amount;
             donation.Donor.FirstName = "Ann!";
             donation.Donor.LastNameBusiness = "O'Lee";
             return Ioc.Resolve<ICybersourceService>().TokenizeDonationAsync(donation, CancellationToken.None);
@@ -55,6 +56,18 @@ namespace RALNONO.FundRaising.Tests
             Assert.Contains("card_type=001", posted);
             Assert.Contains("signature=SIG", posted);
             Assert.Contains("reference_number=REF1", posted);
+        }
+
+        [Fact]
+        public async Task TheAmountIsSignedWithADecimalPointWhateverTheDeviceCulture()
+        {
+            _payReply = Html("ACCEPT", "Y", "PT-1");
+            var culture = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = new CultureInfo("de-DE");
+            try { await TokenizeAsync(25.50m); }
+            finally { CultureInfo.CurrentCulture = culture; }
+
+            Assert.Contains("\"amount\":\"25.50\"", Server.Received.Single(r => r.Path == Sign).Body);
         }
 
         [Theory]

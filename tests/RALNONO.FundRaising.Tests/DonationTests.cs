@@ -171,6 +171,18 @@ namespace RALNONO.FundRaising.Tests
 
             Assert.Equal("4045550199", (string)Donations.Single()["ApprovalPhoneNumber"]);
         }
+
+        [Fact]
+        public async Task PayRequestByEmailKeepsTheDonorsEmailRequired()
+        {
+            var (form, request) = await OpenDonationAsync<PayByRequestViewModel>(PaymentType.PayPal, PaymentRequestType.Email);
+            request.PayRequest.Entry = "ann@example.org";
+
+            form.SetShowValidationErrors();
+
+            Assert.False(form.SelectedDonor.Donor.Email.EntryOptional);
+            Assert.Contains(form.ValidationErrors, e => e.Message.StartsWith("Email"));
+        }
     }
 
     /// <summary>The registration fee paid by card on the event registration's fee screen.</summary>

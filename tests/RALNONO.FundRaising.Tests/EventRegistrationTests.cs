@@ -31,6 +31,7 @@ namespace RALNONO.FundRaising.Tests
             Ioc.RegisterSingleton(Inert<ILocationService>());
             Ioc.RegisterSingleton(Inert<IPermissions>());
             Ioc.RegisterSingleton(Inert<IApiKey>());
+            Ioc.RegisterSingleton(Inert<ICreditCardScanFacade>());
             // The person account creation leaves in the servers' store.
             Server.State.Store.List("Constituents").Add(new JsonObject
             {
@@ -179,6 +180,22 @@ namespace RALNONO.FundRaising.Tests
             Assert.False(fee.PaymentRequired);
             Assert.True(await fee.NextAsync(0));
             Assert.NotNull(Server.State.FindRegistration("1002", "1000001"));
+        }
+
+        [Fact]
+        public async Task AnExtraAmountAfterAFullDiscountAsksForThePaymentAgain()
+        {
+            var fee = await FeeScreenAsync("survivor");
+            fee.ViewAppearing();
+            Assert.False(fee.PaymentRequired);
+
+            fee.KickstartAmount.Entry = 10;
+            var payment = (EventRegistrationPaymentViewModel)fee.Payment;
+            payment.ViewAppeared();
+            payment.ShowPaymentType();
+            fee.SetShowValidationErrors();
+
+            Assert.Contains("Credit Card #: Please fill in", fee.ValidationErrors.Select(e => e.Message));
         }
 
         [Fact]

@@ -64,13 +64,6 @@ namespace RALNONO.FundRaising.Tests
                 (session["ConstituentId"], session["EventId"]) = (constituentId, "1001");
         }
 
-        private static async Task Until(Func<bool> done)
-        {
-            for (var i = 0; i < 100 && !done(); i++)
-                await Task.Delay(50);
-            Assert.True(done());
-        }
-
         /// <summary>The search screen's rows for <paramref name="text"/>, with the details each row loads.</summary>
         private async Task<List<TRecord>> SearchAsync<TScreen, TRecord>(string text)
             where TScreen : CheckInBaseViewModel<TRecord> where TRecord : ParticipantViewModelBase, new()
@@ -136,6 +129,22 @@ namespace RALNONO.FundRaising.Tests
             await Until(() => (bool?)RegistrationOf("1000002")["CanCheckIn"] == false);
             await SignInAsync("1000002");
             Assert.True(await CheckInItemHiddenAsync());
+        }
+
+        [Fact]
+        public async Task AGrantTheServerRefusesIsUndoneOnceWithOneAlert()
+        {
+            await SignInAsync("1000001");
+            var pat = Assert.Single(await SearchAsync<CheckInPermissionsViewModel, CheckInPermissionParticipantViewModel>("Pat"));
+            await SignInAsync("1000003");
+
+            pat.HasPermission = true;
+            await Until(() => _dialogs.Contains("Error, while updating the permission"));
+            await Task.Delay(100);
+
+            Assert.Single(_dialogs.ToArray(), d => d == "Error, while updating the permission");
+            Assert.False(pat.HasPermission);
+            Assert.Null(RegistrationOf("1000002")["CanCheckIn"]);
         }
 
         [Fact]

@@ -31,6 +31,7 @@ namespace RALNONO.FundRaising.Tests
             Ioc.RegisterSingleton(Inert<ILocationService>());
             Ioc.RegisterSingleton(Inert<IPermissions>());
             Ioc.RegisterSingleton(Inert<IApiKey>());
+            Ioc.RegisterSingleton(Inert<ICreditCardScanFacade>());
             // The person account creation leaves in the servers' store.
             Server.State.Store.List("Constituents").Add(new JsonObject
             {
@@ -154,6 +155,7 @@ namespace RALNONO.FundRaising.Tests
             Assert.Equal(new[] { "Address", "City", "State", "Zip" }.Select(f => f + ": Please fill in"), contact.ValidationErrors.Select(e => e.Message));
 
             contact.Address.CurrentTextHint = "265 Park Ave W, Atl";
+            await Until(() => contact.Address.Suggestions?.Count > 0);
             await contact.Address.SetPredictionAsync(Assert.Single(contact.Address.Suggestions));
 
             Assert.Equal(("265 Park Ave W", "Atlanta", "GA", "30303"), (contact.Address.Entry, contact.City.Entry, contact.State.Entry, contact.Zip.Entry));
@@ -178,6 +180,22 @@ namespace RALNONO.FundRaising.Tests
             Assert.False(fee.PaymentRequired);
             Assert.True(await fee.NextAsync(0));
             Assert.NotNull(Server.State.FindRegistration("1002", "1000001"));
+        }
+
+        [Fact]
+        public async Task AnExtraAmountAfterAFullDiscountAsksForThePaymentAgain()
+        {
+            var fee = await FeeScreenAsync("survivor");
+            fee.ViewAppearing();
+            Assert.False(fee.PaymentRequired);
+
+            fee.KickstartAmount.Entry = 10;
+            var payment = (EventRegistrationPaymentViewModel)fee.Payment;
+            payment.ViewAppeared();
+            payment.ShowPaymentType();
+            fee.SetShowValidationErrors();
+
+            Assert.Contains("Credit Card #: Please fill in", fee.ValidationErrors.Select(e => e.Message));
         }
 
         [Fact]

@@ -381,17 +381,18 @@ namespace RALNONO.FundRaising.Android.Views.Home
         {
             ViewModel.UrlParameter = PrepareUrlParameter(url);
             // The returned task is not awaited, so tab selection below runs straight away.
-            ViewModel.HandleLocationPrimerAsync();
+            ViewModel.HandleLocationPrimerAsync(ViewModel.UrlParameter);
 
             // The tab name from the URL is looked up by adding "ViewModel" to it. For example,
             // "MyCause" resolves to MyCauseViewModel. If no view model matches, the current tab
             // stays.
             if (Mvx.IoCProvider.Resolve<IMvxViewModelByNameLookup>().TryLookupByName(ViewModel.UrlParameter.TabToBeSelected + "ViewModel", out var tabType))
             {
-                // FindIndex returns -1 when no tab uses the resolved type. SelectTab would then
-                // fail in GetItem.
+                // FindIndex returns -1 when no tab uses the resolved type. The current tab then
+                // stays.
                 var index = ViewModel.Tabs.FindIndex(tab => tab.ViewModelType == tabType);
-                SelectTab(index);
+                if (index >= 0)
+                    SelectTab(index);
             }
         }
 

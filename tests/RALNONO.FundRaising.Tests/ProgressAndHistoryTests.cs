@@ -28,7 +28,7 @@ namespace RALNONO.FundRaising.Tests
             Results = new()
             {
                 new PersonalHistoryRecord { DonationId = "D1", DonorName = "Bea", GiftAmount = 50m, GiftDate = new DateTime(2026, 3, 1) },
-                new PersonalHistoryRecord { DonationId = "D2", DonorName = "Cal", GiftAmount = 10m, GiftDate = new DateTime(2026, 3, 3) },
+                new PersonalHistoryRecord { DonationId = "D2", DonorName = "Cal", GiftAmount = 10m, GiftDate = new DateTime(2026, 3, 3), Context = new EventContext { EventId = "E1", TeamId = "T9", ConstituentId = "C7" } },
                 new PersonalHistoryRecord { DonationId = "D3", DonorName = "Ada", GiftAmount = 25m, GiftDate = new DateTime(2026, 3, 2) },
             }
         });
@@ -93,6 +93,7 @@ namespace RALNONO.FundRaising.Tests
             var history = await ShowHistoryAsync();
 
             Assert.Equal(new[] { "Cal", "Ada", "Bea" }, history.Summaries.Select(s => s.DonorName));
+            Assert.Equal(("E1", "T9", "C7"), (history.Summaries[0].Context.EventId, history.Summaries[0].Context.TeamId, history.Summaries[0].Context.ConstituentId));
             Assert.False(history.FetchSuccess);
             Assert.Contains("Never", history.LastRefreshedOnFormatted);
         }

@@ -75,8 +75,8 @@ namespace RALNONO.FundRaising.Android.Services
 
             Trace(user);
 
-            // Sends a fresh default Notifications set, so every save of the user also resets the
-            // preference attributes to those defaults.
+            // Sends a fresh Notifications set, each choice read back from the device (the default
+            // only where none was saved), so the user's stored choices are kept.
             SaveUserPreferences(new ViewModels.AppBoy.Notifications());
 
             // Push registration runs after the user change, so the token is attached to the new

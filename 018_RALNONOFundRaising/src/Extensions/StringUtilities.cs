@@ -87,7 +87,7 @@ namespace RALNONO.FundRaising.Extensions
 
         /// <summary>
         /// Null, empty, whitespace-only and a lone dash pass; otherwise every character must be a
-        /// letter or number, or an apostrophe when allowed.
+        /// letter, number, dash or space, or an apostrophe when allowed.
         /// </summary>
         public static bool IsLetterNumberDashOrSpace(string value, bool allowApostrophe = false)
         {
@@ -100,7 +100,7 @@ namespace RALNONO.FundRaising.Extensions
 
             bool LetterNumberDashOrSpace(char c)
             {
-                return (allowApostrophe && c == '\'') || char.IsLetter(c) || char.IsNumber(c);
+                return (allowApostrophe && c == '\'') || c == '-' || c == ' ' || char.IsLetter(c) || char.IsNumber(c);
             }
         }
 

@@ -28,17 +28,17 @@ namespace RALNONO.FundRaising.Models
         public override bool CaptainMarkerHidden => true;
 
         /// <summary>
-        /// Each id reads as empty when there is no context, rather than throwing.
+        /// Each id reads as empty when there is no context, rather than throwing. The ids are the
+        /// context's stored flat: the cache writes them as columns and sets them back into a context.
         /// </summary>
-        public string EventId => Context == null ? string.Empty : Context.EventId;
+        public string EventId { get => Context == null ? string.Empty : Context.EventId; set => (Context ??= new EventContext()).EventId = value; }
 
-        public string TeamId => Context == null ? string.Empty : Context.TeamId;
+        public string TeamId { get => Context == null ? string.Empty : Context.TeamId; set => (Context ??= new EventContext()).TeamId = value; }
 
-        public string ConstituentId => Context == null ? string.Empty : Context.ConstituentId;
+        public string ConstituentId { get => Context == null ? string.Empty : Context.ConstituentId; set => (Context ??= new EventContext()).ConstituentId = value; }
 
         /// <summary>
-        /// Creates the context first when it is missing. Each id is then assigned its own current
-        /// value read through the context.
+        /// Creates the context first when it is missing; the ids the cache read are already in it.
         /// </summary>
         public void Unflatten()
         {

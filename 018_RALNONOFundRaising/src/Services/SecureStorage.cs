@@ -79,12 +79,10 @@ namespace RALNONO.FundRaising.Services
                 return obj;
             }
 
-            // The constructor already loads or initialises from storage before the clear-and-save
-            // calls run.
+            // The constructor already migrates or initialises the values, which are then stored.
             var newObj = new T();
 
             // On creation, Initialize the obj to stored -- since it had nothing beforehand
-            await newObj.ClearAndSaveAsync();
             await newObj.SaveAsync();
 
             return await Task.FromResult(newObj);

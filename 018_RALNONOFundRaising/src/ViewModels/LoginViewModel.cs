@@ -425,7 +425,8 @@ namespace RALNONO.FundRaising.ViewModels
             Log.LogTrace("User: {0}", user);
             var lanribexSessionCache = CreateLanribexSession(user);
             var result = await Task.Run(async () => await _loginRepository.LinkGatewayToLanribexUserIdAsync(user.ConstituentId, lanribexSessionCache, cancellationToken: cts.Token));
-            // Falls back to the stored constituent id when the login response gave none.
+            // Falls back to the stored constituent id, which the link's answer has just set, when
+            // the login response gave none.
             user.ConstituentId ??= _currentUser.ConstituentId;
             var linked = result.Success();
             Instrument.Log("LinkGatewayToLanribexUserIdAsync: {0}", linked);

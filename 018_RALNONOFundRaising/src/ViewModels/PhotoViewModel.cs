@@ -36,8 +36,8 @@ namespace RALNONO.FundRaising.ViewModels
         /// </summary>
         private static readonly SemaphoreSlim _pickPhotoLock = new SemaphoreSlim(1, 1);
         /// <summary>
-        /// WaitAsync with this timeout returns false after 30 seconds, but the result is ignored
-        /// and the flow goes on without holding the lock.
+        /// WaitAsync with this timeout returns false after 30 seconds; the flow then goes on
+        /// without holding the lock, and releases it only when it got it.
         /// </summary>
         private static readonly TimeSpan PickPhotoTimeout = TimeSpan.FromSeconds(30);
 
@@ -196,7 +196,7 @@ namespace RALNONO.FundRaising.ViewModels
             StartLoading($"", membername: "" + nameof(PickPhotoFromGalleryAsync));
             // The loading indicator shows while waiting for the lock and is cleared once the lock
             // is obtained, before the picker opens.
-            await _pickPhotoLock.WaitAsync(PickPhotoTimeout);
+            var locked = await _pickPhotoLock.WaitAsync(PickPhotoTimeout);
             try
             {
                 EndLoading(nameof(PickPhotoFromGalleryAsync));
@@ -204,7 +204,10 @@ namespace RALNONO.FundRaising.ViewModels
             }
             finally
             {
-                _pickPhotoLock.Release();
+                if (locked)
+                {
+                    _pickPhotoLock.Release();
+                }
                 // EndLoading is called again here so the indicator is cleared even when the pick
                 // throws past the retry handler.
                 EndLoading(nameof(PickPhotoFromGalleryAsync));
@@ -345,7 +348,7 @@ namespace RALNONO.FundRaising.ViewModels
         {
 
             StartLoading($"", membername: "" + nameof(TakePhotoFromCameraAsync));
-            await _pickPhotoLock.WaitAsync(PickPhotoTimeout);
+            var locked = await _pickPhotoLock.WaitAsync(PickPhotoTimeout);
             try
             {
                 EndLoading(nameof(TakePhotoFromCameraAsync));
@@ -353,7 +356,10 @@ namespace RALNONO.FundRaising.ViewModels
             }
             finally
             {
-                _pickPhotoLock.Release();
+                if (locked)
+                {
+                    _pickPhotoLock.Release();
+                }
                 EndLoading(nameof(TakePhotoFromCameraAsync));
             }
         }
